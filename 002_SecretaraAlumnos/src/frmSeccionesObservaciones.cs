@@ -1,0 +1,78 @@
+using System;
+using System.Windows.Forms;
+
+namespace Secretaría_Alumnos
+{
+	public partial class frmSeccionesObservaciones : FrmBase
+	{
+		private string codSeccion;
+
+		public frmSeccionesObservaciones(string codSec)
+		{
+			InitializeComponent();
+			// The section code is the key for both the load and the update.
+			codSeccion = codSec;
+		}
+
+		private void frmSeccionesObservaciones_Load(object sender, EventArgs e)
+		{
+			CargarObservaciones();
+		}
+
+		private void CargarObservaciones()
+		{
+			try
+			{
+				string strConsulta = "SELECT OBSDELAN, OBSDORSO " +
+									 "FROM seccion " +
+									 "WHERE S_CODIGO = " + SqlStr(codSeccion) + " ";
+
+				MySql.Data.MySqlClient.MySqlDataReader dr = Init.bd.consultar(strConsulta);
+
+				// Only the first row is read; if no section matches, both boxes keep their
+				// designer-empty text.
+				if (dr.Read())
+				{
+					txtFrente.Text = Convert.ToString(dr["OBSDELAN"]);
+					txtDorso.Text = Convert.ToString(dr["OBSDORSO"]);
+				}
+
+				// Closed only on success; an exception before this leaves the reader open.
+				dr.Close();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.ToString(), "ERROR",
+					MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void GrabarDatos()
+		{
+			string Consulta = "UPDATE seccion SET " +
+							  "OBSDELAN = " + SqlStr(txtFrente.Text) + ", ";
+			Consulta = Consulta + "OBSDORSO = " + SqlStr(txtDorso.Text) + " ";
+
+			Consulta = Consulta + "WHERE S_CODIGO = " + SqlStr(codSeccion) + " ";
+
+			// A failed update shows the error but execution continues, so the edit is still logged
+			// below and the dialog still closes.
+			if (!Init.bd.EjecutarSentencia(Consulta))
+				MessageBox.Show("No se pudo actualizar el período", "ERROR",
+					MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+			RegistroAccion("Modificación de Observaciones. Sección '" + codSeccion + "'.");
+		}
+
+		private void cmdAceptar_Click(object sender, EventArgs e)
+		{
+			GrabarDatos();
+			Close();
+		}
+
+		private void cmdCancelar_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+	}
+}
