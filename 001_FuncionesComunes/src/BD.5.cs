@@ -290,6 +290,14 @@ namespace FuncionesComunes
 
             EjecutarSentenciaMan(query);
         }
+        /// <summary>
+        /// The build expires 90 days after it was compiled: the date of the program's own
+        /// assembly file plus 90 days.
+        /// </summary>
+        public DateTime Traer_Fecha_Vto_EXE()
+        {
+            return System.IO.File.GetLastWriteTime(typeof(BD).Assembly.Location).Date.AddDays(90);
+        }
         public int TraerCantidadDiasVencidoEXE()
         {
             // This initial value is always overwritten by the calculation below.

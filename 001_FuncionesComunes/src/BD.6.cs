@@ -160,5 +160,14 @@ namespace FuncionesComunes
             // this line to keep the ascending order.
             this.lisCli.Add(new Cliente() { codCliente = "11145", terminales = 3, nombre = "Centro Educativo Ficticio 125" });
         }       
+
+        /// <summary>
+        /// Fills lisFactuWeb with the clients adhered to the FactuWeb service and the name of
+        /// their web database. Like CargarListaClientes, each call appends the set again.
+        /// </summary>
+        private void CargarListaClientesFactuWeb()
+        {
+            this.lisFactuWeb.Add(new ClienteFactuWeb() { codCliente = "50000", nombreBase = "factuweb_pruebas" });
+        }
     }
 }

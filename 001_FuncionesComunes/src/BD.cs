@@ -33,6 +33,25 @@ namespace FuncionesComunes
         public String glbPlanInscriptos;        //Indica que plan del sistema se elegira.
         /***********************************/
 
+        /* CONEXIONES Y CREDENCIALES */
+        /***********************************/
+        public MySqlConnection dbDat = new MySqlConnection();   //Base de Datos Secretaría
+        public MySqlConnection dbDat2 = new MySqlConnection();
+        public MySqlConnection dbDat3 = new MySqlConnection();
+        public MySqlConnection dbDat4 = new MySqlConnection();
+        public MySqlConnection dbMan = new MySqlConnection();   //Base Manager
+        public MySqlConnection dbTemp = new MySqlConnection();  //Base Temporal
+        public MySqlConnection dbWeb = new MySqlConnection();   //Base FactuWeb
+        public MySqlConnection dbWeb2 = new MySqlConnection();
+
+        public String UsuarioMySQL = "root";
+        public String PasswordMySQL;
+        public String glbPathMySQL = @"C:\MySQL\";
+
+        public List<Cliente> lisCli = new List<Cliente>();
+        public List<ClienteFactuWeb> lisFactuWeb = new List<ClienteFactuWeb>();
+        /***********************************/
+
         public void Dispose()
         {
             // Disposes the four data connections and the manager connection. dbTemp, dbWeb and

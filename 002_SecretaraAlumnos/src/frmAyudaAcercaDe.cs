@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Secretaría_Alumnos.Properties;
 using FuncionesComunes;
 using MySql.Data.MySqlClient;
-using FuncionesComunes.InicioSesion;
 
 namespace Secretaría_Alumnos
 {
@@ -86,7 +85,7 @@ namespace Secretaría_Alumnos
         {
             string consulta;
             string pass = "admin";
-            consulta = "UPDATE usuario SET usu_Pass = AES_ENCRYPT(" + this.SqlStr(pass) + ", " + this.SqlStr(FuncionesComunes.BD.glbClaveEncriptar) + ") ";
+            consulta = "UPDATE usuario SET usu_Pass = AES_ENCRYPT(" + this.SqlStr(pass) + ", " + this.SqlStr(Init.glbClaveEncriptar) + ") ";
             consulta += "WHERE usu_nombre = 'admin' ";
             if (!Init.bd.EjecutarSentenciaMan(consulta))
             {
@@ -153,9 +152,9 @@ namespace Secretaría_Alumnos
             }
 
             lblVersion.Text = "Versión " + vporciones[0] + "." + vporciones[1] + "." + vporciones[2];
-            this.txtCodCliente.Text = Init.bd.glbCliente.CodigoCliente();
-            this.txtDescCliente.Text = Init.bd.glbCliente.Nombre();
-            this.txtTerminales.Text = Init.bd.glbCliente.CantTerminales().ToString();
+            this.txtCodCliente.Text = Init.bd.glbCliente.codCliente;
+            this.txtDescCliente.Text = Init.bd.glbCliente.nombre;
+            this.txtTerminales.Text = Init.bd.glbCliente.terminales.ToString();
             CargarSistemaRelacionado();
         }
         private void CargarSistemaRelacionado()
@@ -181,7 +180,7 @@ namespace Secretaría_Alumnos
         }
         private void cmdVersion_Click(object sender, EventArgs e)
         {
-            DateTime fecha = Init.bd.MostrarFechaVtoEXE();
+            DateTime fecha = Init.bd.Traer_Fecha_Vto_EXE();
             // Shown as day/month/year.
             MessageBox.Show("Fecha Vto: " + fecha.ToString("dd/MM/yyyy"), "Vto. Sistema",
                 MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 using MySql.Data.MySqlClient;
 
-using Funciones;
-using ValidacionesAlumnos;
 using TextBoxConFormato;
 
 namespace Secretaría_Alumnos

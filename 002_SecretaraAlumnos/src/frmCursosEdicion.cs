@@ -2,7 +2,6 @@ using System;
 using System.Data.Common;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-using Funciones;
 
 
 namespace Secretaría_Alumnos

@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using FGestor;
 using FuncionesComunes;
 using MySql.Data.MySqlClient;
 
 
 namespace Secretaría_Alumnos
 {
-    public partial class frmEstadistAprobados : FGestor.FrmBase
+    public partial class frmEstadistAprobados : FrmBase
     {        
         string secPer;        
         string ultCurSec;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using FuncionesComunes.Clases;
 using TextBoxConFormato;
 
 namespace Secretaría_Alumnos

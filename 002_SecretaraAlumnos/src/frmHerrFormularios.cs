@@ -6,7 +6,7 @@ using FuncionesComunes;
 
 namespace Secretaría_Alumnos
 {
-	public class frmHerrFormularios : FuncionesComunes.FrmBase
+	public class frmHerrFormularios : FrmBase
 	{
         #region " VARIABLES GLOBALES "
 

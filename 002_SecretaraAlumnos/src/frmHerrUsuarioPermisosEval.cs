@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 
 using FuncionesComunes;
 
-using FuncionesComunes.Datos;
 
 namespace Secretaría_Alumnos
 {

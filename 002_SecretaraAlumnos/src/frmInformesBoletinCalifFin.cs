@@ -1166,7 +1166,7 @@ namespace Secretaría_Alumnos
             SetearParametrosReporte();
             pathPDF = TraerPathPDF();
             strSQL = "SELECT mail_Asunto, mail_Cuerpo, mail_Direccion, mail_CCO, mail_NombreEnvia, mail_NombreRecibe, ";
-            strSQL += "CONVERT(AES_DECRYPT(mail_Pass, " + SqlStr(BD.glbClaveEncriptar) + "), char) AS CLAVE_MAIL ";
+            strSQL += "CONVERT(AES_DECRYPT(mail_Pass, " + SqlStr(Init.glbClaveEncriptar) + "), char) AS CLAVE_MAIL ";
             strSQL += "FROM temp_mail WHERE mail_terminal = " + SqlStr(nomMaquina) + " ";
             dr= Init.bd.consultar(strSQL);
             if (dr.Read()) {

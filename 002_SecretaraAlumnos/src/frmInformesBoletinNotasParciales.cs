@@ -208,7 +208,7 @@ namespace Secretaría_Alumnos {
             String carpetaDestino = TraerPathPDF();
             
             vSQL = "SELECT mail_Asunto, mail_Cuerpo, mail_Direccion, mail_CCO, mail_NombreEnvia, mail_NombreRecibe, ";
-            vSQL += "CONVERT(AES_DECRYPT(mail_Pass, " + SqlStr(BD.glbClaveEncriptar) + "), char) AS CLAVE_MAIL ";
+            vSQL += "CONVERT(AES_DECRYPT(mail_Pass, " + SqlStr(Init.glbClaveEncriptar) + "), char) AS CLAVE_MAIL ";
             vSQL += "FROM temp_mail WHERE mail_terminal = " + SqlStr(terminal) + " ";
             da = Init.bd.consultar(vSQL);
             if (da.Read()) {
@@ -314,11 +314,11 @@ namespace Secretaría_Alumnos {
             // Gmail senders go through a separate authorised path; other accounts use SMTP
             // settings looked up from mail_cuenta and mail_servidor.
             if (EsServidorGmail(mailDe)) {
-                if (!ValidarAuthGmailMHG(mailDe)) { return false; }
+                if (!ValidarAuthGmailDRABERIX(mailDe)) { return false; }
                 try {
                     if (nombreEnvia.Trim() == "") { nombreEnvia = mailDe; }
                     if (nombreRecibe.Trim() == "") { nombreRecibe = mailPara; }
-                    if (!EnviarMailGmailMHG(hWnd, mailDe, nombreEnvia, mailPara, nombreRecibe, asunto, mensaje, archAdjunto, CCO)) { return false; }
+                    if (!EnviarMailGmailDRABERIX(hWnd, mailDe, nombreEnvia, mailPara, nombreRecibe, asunto, mensaje, archAdjunto, CCO)) { return false; }
                     return true;
                 }
                 catch (Exception vError) {

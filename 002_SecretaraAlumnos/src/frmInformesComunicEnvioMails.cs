@@ -165,7 +165,7 @@ namespace Secretaría_Alumnos
             // The password is stored encrypted and only decrypted inside the query with the shared
             // key. If the key differs from the one used when the row was saved, AES_DECRYPT
             // returns NULL and clave ends up empty.
-            SQL += "CONVERT(AES_DECRYPT(mail_Pass, " + SqlStr(BD.glbClaveEncriptar) + "), char) AS CLAVE_MAIL ";
+            SQL += "CONVERT(AES_DECRYPT(mail_Pass, " + SqlStr(Init.glbClaveEncriptar) + "), char) AS CLAVE_MAIL ";
             // Rows are keyed by machine name, so two offices sending at the same time each read
             // their own settings. Only the first matching row is used.
             SQL += "FROM temp_mail WHERE mail_terminal = " + SqlStr(terminal) + " ";
@@ -329,7 +329,7 @@ namespace Secretaría_Alumnos
 
             if (EsServidorGmail(mailDe))
             {
-                if (!ValidarAuthGmailMHG(mailDe))
+                if (!ValidarAuthGmailDRABERIX(mailDe))
                 {
                     return false;
                 }
@@ -348,7 +348,7 @@ namespace Secretaría_Alumnos
                         nombreRecibe = mailPara;
                     }
 
-                    if (!EnviarMailGmailMHG(formHwnd, mailDe, nombreEnvia, mailPara, nombreRecibe, asunto, mensaje, "", CCO))
+                    if (!EnviarMailGmailDRABERIX(formHwnd, mailDe, nombreEnvia, mailPara, nombreRecibe, asunto, mensaje, "", CCO))
                     {
                         return false;
                     }

@@ -70,7 +70,7 @@ namespace Secretaría_Alumnos
             Rpt.SetParameterValue("orden", cboOrden.SelectedValue.ToString());
             Rpt.SetParameterValue("terminal", Environment.MachineName);
 
-            FuncionesComunes.frmReporte Rpt1 = new frmReporte(Rpt, "Listado de Alumnos (Modelo " + codModelo + ")");
+            frmReporte Rpt1 = new frmReporte(Rpt, "Listado de Alumnos (Modelo " + codModelo + ")");
             Rpt1.ShowDialog(this);
             Rpt1.Dispose();
         }

@@ -217,7 +217,7 @@ namespace Secretaría_Alumnos
 			sql = "SELECT P.P_CODIGO AS CODIGO, P.P_DESCRIP AS DESCRIPCION FROM perxsec P, cursos C ";
 			sql += "WHERE P.S_CODIGO = C.C_SEC AND C.C_CODIGO = " + SqlStr(codCurso) + " ";
 			sql += "ORDER BY P.ORDEN ";
-			Init.bd.CargarLista(ref items, sql, true);
+			Init.bd.CargarLista(ref items, sql, true, false);
 
 			cboPeriodo.DisplayMember = "descripcion";
 			cboPeriodo.ValueMember = "codigo";
@@ -705,7 +705,7 @@ namespace Secretaría_Alumnos
 
 			List<RegistroCombo> items = new List<RegistroCombo>();
 			sql = "SELECT C_CODIGO AS CODIGO, C_DESCRIP AS DESCRIPCION FROM cursos ORDER BY C_CODIGO ";
-			Init.bd.CargarLista(ref items, sql);
+			Init.bd.CargarLista(ref items, sql, true, false);
 
 			cboCurso.DisplayMember = "descripcion";
 			cboCurso.ValueMember = "codigo";

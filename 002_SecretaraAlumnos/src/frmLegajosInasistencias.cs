@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-using FuncionesComunes.Clases;
 
 namespace Secretaría_Alumnos
 {

@@ -521,7 +521,7 @@ namespace Secretaría_Alumnos
             cSql = "SELECT USUARIO, DESCRIPCION, SERVIDOR, CLI_ID, CLI_SECRET, IF(CLAVE is null, 'NO', 'SI') as CLAVE ";
             cSql += "FROM mail_cuenta WHERE MAIL = " + this.SqlStr(usuarioMail) + " ";
 
-            rsCon = this.Init.bd.consultar(cSql);
+            rsCon = Init.bd.consultar(cSql);
             // If no row matches usuarioMail, every field stays empty and the password inputs stay
             // visible.
             if (rsCon.Read())

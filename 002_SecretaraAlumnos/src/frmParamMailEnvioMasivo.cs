@@ -55,7 +55,7 @@ namespace Secretaría_Alumnos
 
             // The label's visibility records whether the chosen account already has a stored key.
             // If it does, the key is copied on the server by a subquery on mail_cuenta. Otherwise
-            // the typed password is encrypted with AES_ENCRYPT using BD.glbClaveEncriptar. Either
+            // the typed password is encrypted with AES_ENCRYPT using Init.glbClaveEncriptar. Either
             // way it lands in the BLOB column mail_Pass.
             if (this.lblClaveGuardada.Visible)
             {
@@ -80,7 +80,7 @@ namespace Secretaría_Alumnos
                 sSql += "(" + this.SqlStr(maquina) + ", " + this.SqlStr(this.txtAsunto.Text) + ", ";
                 sSql += this.SqlStr(this.txtMensaje.Text) + ", " + this.SqlStr(this.cboCuentaMail.SelectedValue.ToString()) + ", ";
                 sSql += this.SqlStr(this.txtCCO.Text) + ", ";
-                sSql += "AES_ENCRYPT(" + this.SqlStr(this.txtPassword.Text) + ", " + this.SqlStr(BD.glbClaveEncriptar) + "), ";
+                sSql += "AES_ENCRYPT(" + this.SqlStr(this.txtPassword.Text) + ", " + this.SqlStr(Init.glbClaveEncriptar) + "), ";
                 sSql += this.SqlStr(this.txtNombreMail.Text) + ", " + this.SqlStr(this.txtParaNombre.Text) + ") ";
 
                 if (!Init.bd.EjecutarSentencia(sSql))

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Gestion_Alumnos;
 using MySql.Data.MySqlClient;
 using TextBoxConFormato;
 

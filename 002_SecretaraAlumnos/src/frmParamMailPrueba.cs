@@ -90,7 +90,7 @@ namespace Secretaría_Alumnos
             }
 
             strSql = "SELECT C.USUARIO, S.DIRECCION, S.PUERTO, S.USA_SSL, ";
-            strSql += "CONVERT(AES_DECRYPT(CLAVE, " + SqlStr(BD.glbClaveEncriptar) + "), char) AS CLAVE_MAIL ";
+            strSql += "CONVERT(AES_DECRYPT(CLAVE, " + SqlStr(Init.glbClaveEncriptar) + "), char) AS CLAVE_MAIL ";
             strSql += "FROM mail_cuenta C, mail_servidor S WHERE ";
             strSql += "C.SERVIDOR = S.SERVIDOR AND C.MAIL = " + SqlStr(mailDe) + " ";
 

@@ -735,7 +735,7 @@ namespace Secretaría_Alumnos
             sql = "SELECT mail_Asunto, mail_Cuerpo, mail_Direccion, mail_CCO, mail_NombreEnvia, mail_NombreRecibe, ";
             // The account password is stored encrypted in temp_mail and is decrypted by MySQL in
             // the query, using the application key.
-            sql += "CONVERT(AES_DECRYPT(mail_Pass, " + SqlStr(BD.glbClaveEncriptar) + "), char) AS CLAVE_MAIL ";
+            sql += "CONVERT(AES_DECRYPT(mail_Pass, " + SqlStr(Init.glbClaveEncriptar) + "), char) AS CLAVE_MAIL ";
             sql += "FROM temp_mail WHERE mail_terminal = " + SqlStr(term) + " ";
 
             drDatosMail = Init.bd.consultar(sql);

@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+using Secretaría_Alumnos;
+using Xunit;
+
+// Init.bd is one static connection set shared by every form: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SecNET.Tests
+{
+    /// <summary>
+    /// Connects Init.bd from Config.xml as Init_Load does, and logs in as admin: the tests begin
+    /// behind the licence, expiry and terminal checks.
+    /// </summary>
+    public static class Soporte
+    {
+        public static void Conectar()
+        {
+            if (Init.bd.dbDat.State == ConnectionState.Open)
+                return;
+            using (new Dialogos())
+            {
+                Assert.True(Init.bd.ValidarArchivoConfiguracion());
+                Assert.True(Init.bd.ConectarManagerXML());
+                Assert.True(Init.bd.ConectarDatosXML());
+            }
+            Init.glbUsuCod = "admin";
+            Init.glbUsuarioValidado = true;
+        }
+
+        /// <summary>Runs a statement on the records database, with @p0, @p1... as its values.</summary>
+        public static int Ejecutar(string sql, params object[] valores)
+        {
+            return Comando(Init.bd.dbDat4, sql, valores).ExecuteNonQuery();
+        }
+
+        /// <summary>The first column of the first row, or null.</summary>
+        public static object Valor(string sql, params object[] valores)
+        {
+            object v = Comando(Init.bd.dbDat4, sql, valores).ExecuteScalar();
+            return v == DBNull.Value ? null : v;
+        }
+
+        public static object ValorMan(string sql, params object[] valores)
+        {
+            object v = Comando(Init.bd.dbMan, sql, valores).ExecuteScalar();
+            return v == DBNull.Value ? null : v;
+        }
+
+        private static MySqlCommand Comando(MySqlConnection conexion, string sql, object[] valores)
+        {
+            MySqlCommand comando = new MySqlCommand(sql, conexion);
+            for (int i = 0; i < valores.Length; i++)
+                comando.Parameters.AddWithValue("@p" + i, valores[i]);
+            return comando;
+        }
+
+        /// <summary>Calls a private or public method of a form, as its event would.</summary>
+        public static object Llamar(object objeto, string metodo, params object[] argumentos)
+        {
+            MethodInfo m = objeto.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            try { return m.Invoke(objeto, argumentos); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        /// <summary>A control or field of a form, by name.</summary>
+        public static T Campo<T>(object objeto, string nombre)
+        {
+            for (Type t = objeto.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nombre, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (f != null)
+                    return (T)f.GetValue(objeto);
+            }
+            throw new ArgumentException(nombre);
+        }
+    }
+
+    /// <summary>
+    /// While it lives, answers every modal form that opens on this thread: message boxes are
+    /// recorded in Mensajes and answered from Respuestas (Yes or OK when it is empty); any other
+    /// modal form is handed once to the given action, or closed when there is none.
+    /// </summary>
+    public sealed class Dialogos : IDisposable
+    {
+        public readonly List<string> Mensajes = new List<string>();
+        public readonly List<string> Formularios = new List<string>();
+        public readonly Queue<DialogResult> Respuestas = new Queue<DialogResult>();
+        private readonly Action<Form> accion;
+        private readonly HashSet<Form> atendidos = new HashSet<Form>();
+        private readonly Timer timer = new Timer { Interval = 150 };
+
+        public Dialogos(Action<Form> accion = null)
+        {
+            this.accion = accion;
+            timer.Tick += Atender;
+            timer.Start();
+        }
+
+        private void Atender(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Modal || !f.Visible || atendidos.Contains(f))
+                    continue;
+                atendidos.Add(f);
+                if (f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
+                {
+                    FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Mensajes.Add(f.Text + ": " + texto.GetValue(f));
+                    MessageBoxButtons botones = (MessageBoxButtons)f.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                    f.DialogResult = Respuestas.Count > 0 ? Respuestas.Dequeue()
+                        : (botones == MessageBoxButtons.YesNo || botones == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK);
+                }
+                else
+                {
+                    Formularios.Add(f.GetType().Name);
+                    if (accion != null)
+                        accion(f);
+                    else
+                        f.Close();
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+    }
+}
