@@ -19,12 +19,16 @@ namespace SecNET.Tests
     /// </summary>
     public static class Soporte
     {
+        /// <summary>The message boxes shown while connecting (the schema upgrades run then).</summary>
+        public static List<string> MensajesConexion;
+
         public static void Conectar()
         {
             if (Init.bd.dbDat.State == ConnectionState.Open)
                 return;
-            using (new Dialogos())
+            using (Dialogos d = new Dialogos())
             {
+                MensajesConexion = d.Mensajes;
                 Assert.True(Init.bd.ValidarArchivoConfiguracion());
                 Assert.True(Init.bd.ConectarManagerXML());
                 Assert.True(Init.bd.ConectarDatosXML());
