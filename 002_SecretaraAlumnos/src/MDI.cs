@@ -623,6 +623,10 @@ namespace Secretaría_Alumnos
             if (!PermisoAcceso("2260", "Notas Finales - Pasaje a Certificado por Curso")) return;
             if (!this.haySeccionesConPeriodos()) return;
             if (!this.tienePermisoEvaluaciones("2200")) return;
+
+            frmEvalNotasFinPasajeCert frmEvalNota = new frmEvalNotasFinPasajeCert(true);
+            frmEvalNota.ShowDialog(this);
+            frmEvalNota.Dispose();
         }
 
         private void pendientesToolStripMenuItem_Click(object sender, EventArgs e)

@@ -88,7 +88,8 @@ namespace SecNET.Tests
     /// <summary>
     /// While it lives, answers every modal form that opens on this thread: message boxes are
     /// recorded in Mensajes and answered from Respuestas (Yes or OK when it is empty); any other
-    /// modal form is handed once to the given action, or closed when there is none.
+    /// modal form is handed once to the given action, or closed when there is none. Message boxes
+    /// that the action opens are answered too.
     /// </summary>
     public sealed class Dialogos : IDisposable
     {
@@ -124,8 +125,10 @@ namespace SecNET.Tests
                 else
                 {
                     Formularios.Add(f.GetType().Name);
+                    // Run from the form's own message loop, so that this timer goes on answering
+                    // the message boxes the action opens.
                     if (accion != null)
-                        accion(f);
+                        f.BeginInvoke(accion, f);
                     else
                         f.Close();
                 }
