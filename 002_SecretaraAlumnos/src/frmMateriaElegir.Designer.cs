@@ -1,0 +1,149 @@
+namespace Secretaría_Alumnos
+{
+    partial class frmMateriaElegir
+    {
+        /// <summary>
+        /// Variable del diseñador necesaria.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Limpiar los recursos que se estén utilizando.
+        /// </summary>
+        /// <param name="disposing">true si los recursos administrados se deben eliminar; false en caso contrario.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Código generado por el Diseñador de Windows Forms
+
+        /// <summary>
+        /// Método necesario para admitir el Diseñador. No se puede modificar
+        /// el contenido de este método con el editor de código.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.grpMaterias = new System.Windows.Forms.GroupBox();
+            this.grdMaterias = new System.Windows.Forms.DataGridView();
+            this.colCodigo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colDescripcion = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cmdSalir = new System.Windows.Forms.Button();
+            this.cmdElegir = new System.Windows.Forms.Button();
+            this.grpMaterias.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grdMaterias)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // grpMaterias
+            // 
+            this.grpMaterias.Controls.Add(this.grdMaterias);
+            this.grpMaterias.Location = new System.Drawing.Point(7, 8);
+            this.grpMaterias.Name = "grpMaterias";
+            this.grpMaterias.Size = new System.Drawing.Size(417, 375);
+            this.grpMaterias.TabIndex = 1;
+            this.grpMaterias.TabStop = false;
+            this.grpMaterias.Text = "Listado de Materias";
+            // 
+            // grdMaterias
+            // 
+            this.grdMaterias.AllowUserToAddRows = false;
+            this.grdMaterias.AllowUserToDeleteRows = false;
+            this.grdMaterias.AllowUserToResizeRows = false;
+            this.grdMaterias.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.grdMaterias.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colCodigo,
+            this.colDescripcion});
+            this.grdMaterias.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.grdMaterias.Location = new System.Drawing.Point(6, 19);
+            this.grdMaterias.MultiSelect = false;
+            this.grdMaterias.Name = "grdMaterias";
+            this.grdMaterias.ReadOnly = true;
+            this.grdMaterias.RowHeadersVisible = false;
+            this.grdMaterias.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.grdMaterias.Size = new System.Drawing.Size(405, 350);
+            this.grdMaterias.StandardTab = true;
+            this.grdMaterias.TabIndex = 0;
+            this.grdMaterias.DoubleClick += new System.EventHandler(this.grdMaterias_DoubleClick);
+            this.grdMaterias.KeyDown += new System.Windows.Forms.KeyEventHandler(this.grdMaterias_KeyDown);
+            // 
+            // colCodigo
+            // 
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.colCodigo.DefaultCellStyle = dataGridViewCellStyle1;
+            this.colCodigo.HeaderText = "Código";
+            this.colCodigo.Name = "colCodigo";
+            this.colCodigo.ReadOnly = true;
+            this.colCodigo.Width = 60;
+            // 
+            // colDescripcion
+            // 
+            this.colDescripcion.HeaderText = "Descripción";
+            this.colDescripcion.Name = "colDescripcion";
+            this.colDescripcion.ReadOnly = true;
+            this.colDescripcion.Width = 320;
+            // 
+            // cmdSalir
+            // 
+            this.cmdSalir.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmdSalir.Image = global::Secretaría_Alumnos.Properties.Resources.cancel_24;
+            this.cmdSalir.Location = new System.Drawing.Point(342, 389);
+            this.cmdSalir.Name = "cmdSalir";
+            this.cmdSalir.Size = new System.Drawing.Size(82, 32);
+            this.cmdSalir.TabIndex = 3;
+            this.cmdSalir.Text = "Salir";
+            this.cmdSalir.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.cmdSalir.UseVisualStyleBackColor = true;
+            this.cmdSalir.Click += new System.EventHandler(this.cmdSalir_Click);
+            // 
+            // cmdElegir
+            // 
+            this.cmdElegir.Image = global::Secretaría_Alumnos.Properties.Resources.ok_24;
+            this.cmdElegir.Location = new System.Drawing.Point(254, 389);
+            this.cmdElegir.Name = "cmdElegir";
+            this.cmdElegir.Size = new System.Drawing.Size(82, 32);
+            this.cmdElegir.TabIndex = 2;
+            this.cmdElegir.Text = "Elegir";
+            this.cmdElegir.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.cmdElegir.UseVisualStyleBackColor = true;
+            this.cmdElegir.Click += new System.EventHandler(this.cmdElegir_Click);
+            // 
+            // frmMateriaElegir
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.cmdSalir;
+            this.ClientSize = new System.Drawing.Size(431, 428);
+            this.ControlBox = false;
+            this.Controls.Add(this.cmdSalir);
+            this.Controls.Add(this.cmdElegir);
+            this.Controls.Add(this.grpMaterias);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmMateriaElegir";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Elegir Materia";
+            this.Load += new System.EventHandler(this.frmMateriaElegir_Load);
+            this.grpMaterias.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.grdMaterias)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.GroupBox grpMaterias;
+        private System.Windows.Forms.DataGridView grdMaterias;
+        private System.Windows.Forms.Button cmdSalir;
+        private System.Windows.Forms.Button cmdElegir;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colCodigo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colDescripcion;
+    }
+}
