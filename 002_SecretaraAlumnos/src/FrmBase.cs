@@ -212,6 +212,30 @@ namespace Secretaría_Alumnos
         }
 
         /// <summary>
+        /// Próximo número de orden de las materias previas del legajo.
+        /// </summary>
+        public int TraerProximoNroOrden(string mat)
+        {
+            MySqlDataReader dr;
+            string sql;
+            int sig;
+
+            sql = "SELECT IF(ORDEN IS NULL, 1, MAX(ORDEN) + 1) as MAXI FROM previas WHERE MATRICULA = " + SqlStr(mat) + " ";
+            dr = Init.bd.consultar2(sql); //siguiente nro de materia para el legajo
+            if (dr.Read())
+            {
+                sig = (dr["MAXI"] is DBNull ? 1 : Convert.ToInt32(dr["MAXI"]));
+            }
+            else
+            {
+                sig = 1;
+            }
+            dr.Close();
+
+            return sig;
+        }
+
+        /// <summary>
         /// Controla si el Usuario es admin o DRABERIX y si no lo es, controla los privilegios.
         /// Si lo es, no lo controla.
         /// </summary>

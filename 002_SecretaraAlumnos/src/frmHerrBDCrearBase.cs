@@ -431,7 +431,7 @@ namespace Secretaría_Alumnos
         }
 
         //validar que una cadena sólo tiene números
-        private bool EsTextoSoloNumerico(string cadena)
+        internal static bool EsTextoSoloNumerico(string cadena)
         {
             try
             {

@@ -326,7 +326,7 @@ namespace Secretaría_Alumnos
                     // "15/03".
                     if (_fechaAdm.Length == 5)
                     {
-                        if (EsTextoSoloNumerico(_fechaAdm.Substring(0, 2)) && EsTextoSoloNumerico(_fechaAdm.Substring(3, 2)))
+                        if (frmHerrBDCrearBase.EsTextoSoloNumerico(_fechaAdm.Substring(0, 2)) && frmHerrBDCrearBase.EsTextoSoloNumerico(_fechaAdm.Substring(3, 2)))
                         {
                             // Controlo el dia
                             Int16 _dia = Convert.ToInt16(_fechaAdm.Substring(0, 2));

@@ -183,7 +183,7 @@ namespace Secretaría_Alumnos
                         ExisteCodigoTablaInt(iMateria, "M_CODIGO", "materias"))
                     {    
                         //busco el proximo nro de orden
-                        nroOrdenGrabar = TraerProximoNroOrden_PreviasLegajo(strMatricula);
+                        nroOrdenGrabar = TraerProximoNroOrden(strMatricula);
 
                         sqStrSQL = "INSERT INTO previas (MATRICULA, ANIO, CURSO, MATERIA, ORDEN, TIPO_MAT) VALUES (";
                         sqStrSQL += SqlStr(strMatricula) + ", " +

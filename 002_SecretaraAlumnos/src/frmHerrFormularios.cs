@@ -320,7 +320,7 @@ namespace Secretaría_Alumnos
             dr = Init.bd.consultar(strSql);
             while (dr.Read())
             {
-                object[] Filas = new object[5];
+                object[] Filas = new object[4];
 
                 intModSel = Convert.ToInt32(dr["NUM_MOD"]);
 
@@ -335,8 +335,7 @@ namespace Secretaría_Alumnos
 
                 Filas[1] = Convert.ToString(dr["NUM_MOD"]);
                 Filas[2] = Convert.ToString(dr["DESC_MOD"]);
-                Filas[3] = Convert.ToString(dr["IMP_MOD"]);
-                Filas[4] = Convert.ToString(dr["TAM_MOD"]);
+                Filas[3] = Convert.ToString(dr["TAM_MOD"]);
 
                 grdBoletines.Rows.Add(Filas);
             }

@@ -338,27 +338,6 @@ namespace Secretaría_Alumnos
             return false;
         }
 
-        private int TraerProximoNroOrden(string mat)
-        {
-            MySqlDataReader dr;
-            string sql;
-            int sig;
-
-            sql = "SELECT IF(ORDEN IS NULL, 1, MAX(ORDEN) + 1) as MAXI FROM previas WHERE MATRICULA = " + SqlStr(mat) + " ";
-            dr = Init.bd.consultar2(sql); //siguiente nro de materia para el legajo
-            if (dr.Read())
-            {
-                sig = (dr["MAXI"] is DBNull ? 1 : Convert.ToInt32(dr["MAXI"]));
-            }
-            else
-            {
-                sig = 1;
-            }
-            dr.Close();
-
-            return sig;
-        }
-
         private bool ValidarDatos()
         {
             if (txtAnio.Text.Length == 0 || txtAnio.Text == "0")
