@@ -132,4 +132,36 @@ INSERT INTO acceso (acc_codigo, acc_menu, acc_descripcion, acc_accion) VALUES
   ('5520', 'Informes', 'Boletines de Inasistencias', 'Acceso'),
   ('5530', 'Informes', 'Boletines de Amonestaciones', 'Acceso');
 
+-- Codes checked by the record and tables screens (frmLegajos, frmTablas).
+INSERT INTO acceso (acc_codigo, acc_menu, acc_descripcion, acc_accion) VALUES
+  ('0110', 'Parámetros - Tablas', 'Secciones', 'Agregar'),
+  ('0120', 'Parámetros - Tablas', 'Secciones', 'Modificar'),
+  ('0130', 'Parámetros - Tablas', 'Secciones', 'Eliminar'),
+  ('0150', 'Parámetros - Tablas', 'Secciones - Períodos', 'Acceso'),
+  ('0160', 'Parámetros - Tablas', 'Secciones - Días Hábiles', 'Acceso'),
+  ('0170', 'Parámetros - Tablas', 'Secciones - Feriados', 'Acceso'),
+  ('0180', 'Parámetros - Tablas', 'Secciones - Observaciones', 'Acceso'),
+  ('0210', 'Parámetros - Tablas', 'Cursos', 'Agregar'),
+  ('0220', 'Parámetros - Tablas', 'Cursos', 'Modificar'),
+  ('0230', 'Parámetros - Tablas', 'Cursos', 'Eliminar'),
+  ('0250', 'Parámetros - Tablas', 'Materias por Curso', 'Acceso'),
+  ('0310', 'Parámetros - Tablas', 'Materias', 'Agregar'),
+  ('0320', 'Parámetros - Tablas', 'Materias', 'Modificar'),
+  ('0330', 'Parámetros - Tablas', 'Materias', 'Eliminar'),
+  ('0410', 'Parámetros - Tablas', 'Inasistencias', 'Agregar'),
+  ('0420', 'Parámetros - Tablas', 'Inasistencias', 'Modificar'),
+  ('0430', 'Parámetros - Tablas', 'Inasistencias', 'Eliminar'),
+  ('0510', 'Parámetros - Tablas', 'Notas Orientadoras', 'Agregar'),
+  ('0520', 'Parámetros - Tablas', 'Notas Orientadoras', 'Modificar'),
+  ('0530', 'Parámetros - Tablas', 'Notas Orientadoras', 'Eliminar'),
+  ('1001', 'Legajos', 'Legajos', 'Agregar'),
+  ('1002', 'Legajos', 'Legajos', 'Modificar'),
+  ('1003', 'Legajos', 'Legajos', 'Eliminar'),
+  ('1010', 'Legajos', 'Familia', 'Acceso'),
+  ('1020', 'Legajos', 'Inasistencias', 'Acceso'),
+  ('1030', 'Legajos', 'Materias Pendientes', 'Acceso'),
+  ('1040', 'Legajos', 'Datos Certificado', 'Acceso'),
+  ('1050', 'Legajos', 'Ficha Médica', 'Acceso'),
+  ('1070', 'Legajos', 'Observaciones', 'Acceso');
+
 INSERT INTO permiso (prmprf_codigo, prmacc_codigo) SELECT 1, acc_codigo FROM acceso;

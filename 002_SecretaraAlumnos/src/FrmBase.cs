@@ -239,11 +239,19 @@ namespace Secretaría_Alumnos
         /// Controla si el Usuario es admin o DRABERIX y si no lo es, controla los privilegios.
         /// Si lo es, no lo controla.
         /// </summary>
+        /// <summary>
+        /// El Usuario admin y el del proveedor no tienen restricciones de permisos.
+        /// </summary>
+        public bool EsUsuarioSinRestricciones()
+        {
+            return Init.glbUsuCod.ToUpper() == "ADMIN" || Init.glbUsuCod.ToUpper() == "DRABERIX";
+        }
+
         public bool PermisoAcceso(string codAcceso, string descAccion)
         {
             string sentencia;
 
-            if (Init.glbUsuCod.ToUpper() == "ADMIN" || Init.glbUsuCod.ToUpper() == "DRABERIX")
+            if (EsUsuarioSinRestricciones())
             {
                 return true;
             }

@@ -120,7 +120,7 @@ namespace Secretaría_Alumnos
                 sql += "AND L.PLANCUO <> @plan) ";
                 comando.Parameters.AddWithValue("@plan", Init.bd.glbPlanInscriptos);
 
-                if (!(Init.glbUsuCod.ToUpper() == "ADMIN" || Init.glbUsuCod.ToUpper() == "DRABERIX"))
+                if (!EsUsuarioSinRestricciones())
                 {
                     sql += "AND C.C_CODIGO IN (SELECT PC.pcu_Curso FROM permisosxcurso PC ";
                     sql += "WHERE PC.pcuusu_Nombre = @usuario AND PC.pcu_Menu = @menu) ";

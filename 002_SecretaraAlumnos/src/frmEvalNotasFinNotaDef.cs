@@ -385,7 +385,7 @@ namespace Secretaría_Alumnos {
             sSql = sSql + "AND C.C_CODIGO IN (SELECT L.CURSO FROM legajos L WHERE L.FECHA_EGR IS NULL ";
             sSql = sSql + "AND L.PLANCUO <> " + SqlStr(Init.bd.glbPlanInscriptos) + ") ";
             // Los usuarios que no son administradores sólo ven los cursos habilitados para Notas Finales
-            if (Init.glbUsuCod.ToUpper() != "ADMIN" && Init.glbUsuCod.ToUpper() != "DRABERIX") {
+            if (!EsUsuarioSinRestricciones()) {
                 sSql = sSql + "AND C.C_CODIGO IN (SELECT PC.pcu_Curso FROM permisosxcurso PC WHERE PC.pcuusu_Nombre = " + SqlStr(Init.glbUsuCod) + " ";
                 sSql = sSql + "AND PC.pcu_Menu = " + SqlStr("2200") + ") ";
             }
@@ -409,7 +409,7 @@ namespace Secretaría_Alumnos {
             sSql = sSql + "AND C.C_CODIGO IN (SELECT M.C_CODIGO FROM matxcur M) ";
             sSql = sSql + "AND C.C_CODIGO IN (SELECT L.CURSO FROM legajos L WHERE L.FECHA_EGR IS NULL ";
             sSql = sSql + "AND L.PLANCUO <> " + SqlStr(Init.bd.glbPlanInscriptos) + ") ";
-            if (Init.glbUsuCod.ToUpper() != "ADMIN" && Init.glbUsuCod.ToUpper() != "DRABERIX") {
+            if (!EsUsuarioSinRestricciones()) {
                 sSql = sSql + "AND C.C_CODIGO IN (SELECT PC.pcu_Curso FROM permisosxcurso PC WHERE PC.pcuusu_Nombre = " + SqlStr(Init.glbUsuCod) + " ";
                 sSql = sSql + "AND PC.pcu_Menu = " + SqlStr("2200") + ") ";
             }

@@ -253,7 +253,7 @@ namespace Secretaría_Alumnos {
             sql += "AND C.C_CODIGO IN (SELECT L.CURSO FROM legajos L WHERE L.FECHA_EGR IS NULL ";
             sql += "AND L.PLANCUO <> " + SqlStr(Init.bd.glbPlanInscriptos) + ") ";
             // Los usuarios que no son administradores sólo ven los cursos habilitados para Notas Finales
-            if (Init.glbUsuCod.ToUpper() != "ADMIN" && Init.glbUsuCod.ToUpper() != "DRABERIX") {
+            if (!EsUsuarioSinRestricciones()) {
                 sql += "AND C.C_CODIGO IN (SELECT PC.pcu_Curso FROM permisosxcurso PC WHERE PC.pcuusu_Nombre = " + SqlStr(Init.glbUsuCod) + " ";
                 sql += "AND PC.pcu_Menu = " + SqlStr("2200") + ") ";
             }
