@@ -2,7 +2,7 @@
 # Starts the program on this machine: MariaDB with the shipped databases, the host names the code
 # names pointed at this machine, the working folder its C:\MySQL\ paths need, then the program
 # under Mono (on $DISPLAY, or on a virtual display when there is none).
-# --solo-servidor: only the database server and host names (used by .ci/run).
+# --solo-servidor: only the database server, host names and the local servers the jobs call (used by .ci/run).
 set -euo pipefail
 raiz="$(cd "$(dirname "$0")" && pwd)"
 
@@ -24,6 +24,10 @@ for h in "$(hostname)" servidor-web.example www.updates.example; do
     grep -qw "$h" /etc/hosts || echo "127.0.0.1 $h" >> /etc/hosts
 done
 
+# Working folder of the code's C:\MySQL\ paths, stand-ins of the outside programs, and the local mail and
+# update servers (stubs/externos).
+bash "$raiz/stubs/externos/preparar.sh" "$raiz/bin/SecNET"
+
 if [ "${1:-}" = "--solo-servidor" ] || ! mysql -uroot -e "USE manager_Sec" 2>/dev/null; then
     bash "$raiz/002_SecretaraAlumnos/BaseDatos/cargar.sh"
 fi
@@ -31,12 +35,7 @@ fi
 
 dotnet build "$raiz/002_SecretaraAlumnos/SecretaraAlumnos.csproj" -c Release -o "$raiz/bin/SecNET" >/dev/null
 cd "$raiz/bin/SecNET"
-# Working folder of the code's C:\MySQL\ paths (MONO_IOMAP maps them below the working directory).
-mkdir -p "C:/MySQL/Backup/Manager" "C:/MySQL/FE" "C:/MySQL/SecNET"
-ln -sf "$(command -v mysqldump)" 'C:\MySQL\mysqldump.exe'
-ln -sf "$(command -v mysql)" 'C:\MySQL\mysql.exe'
-
-export LANG=es_AR.UTF-8 MONO_IOMAP=all
+export LANG=es_AR.UTF-8 MONO_IOMAP=all MONO_HELP_VIEWER="$PWD/VisorAyuda.exe"
 if [ -n "${DISPLAY:-}" ]; then
     exec mono SecNET.exe
 else

@@ -1,0 +1,40 @@
+#!/bin/bash
+# Prepara la carpeta de trabajo del sistema (el argumento) para los trabajos que terminan en un programa
+# o servidor de afuera, y levanta los servidores locales que falten: SMTP en 127.0.0.1:2525 (smtp.py,
+# deja el correo en bin/correo) y el de actualizaciones www.updates.example en 127.0.0.1:80
+# (bin/actualizacion). Lo llaman iniciar.sh y tests/SecNET.Tests/ExternosTests.cs.
+set -euo pipefail
+aqui="$(cd "$(dirname "$0")" && pwd)"
+raiz="$(cd "$aqui/../.." && pwd)"
+mkdir -p "$1" && cd "$1"
+
+# C:\MySQL\...: MONO_IOMAP abre los archivos en C:/MySQL/ debajo de la carpeta de trabajo; Process.Start
+# pide el nombre literal (ejecutable) y corre C:/MySQL/...; la apertura por el shell usa /MySQL.
+mkdir -p C:/MySQL/Backup/Manager C:/MySQL/FE C:/MySQL/SecNET
+[ -e /MySQL ] && [ ! -L /MySQL ] || ln -sfn "$PWD/C:/MySQL" /MySQL
+cp "$raiz/002_SecretaraAlumnos/FE/stat_orig.xml" C:/MySQL/FE/
+enlazar() { ln -sfn "$1" "C:/MySQL/$2"; ln -sfn "C:/MySQL/$2" "C:\\MySQL\\$2"; }
+enlazar "$(command -v mysqldump)" mysqldump.exe
+enlazar "$(command -v mysql)" mysql.exe
+# Actualizar Sistema baja setup.exe sobre este archivo, que así queda ejecutable como en Windows.
+[ -e C:/MySQL/SecNET/setup.exe ] || install -m 755 /dev/null C:/MySQL/SecNET/setup.exe
+ln -sfn C:/MySQL/SecNET/setup.exe 'C:\MySQL\SecNET\setup.exe'
+
+compilar() { [ "$2" -nt "$aqui/$1" ] || mcs -nologo -r:System.Xml -out:"$2" "$aqui/$1"; }
+compilar Sustituto.cs C:/MySQL/AnyDesk.exe
+compilar EnvioGmail.cs C:/MySQL/FE/EnvioGmail.exe
+compilar Sustituto.cs VisorAyuda.exe
+[ -e SecNET.chm ] || : > SecNET.chm
+mkdir -p "$raiz/bin/actualizacion/downloads"
+compilar Sustituto.cs "$raiz/bin/actualizacion/downloads/setup.exe"
+echo "Sustituto del paquete de actualización (stubs/externos)." > "$raiz/bin/actualizacion/downloads/UpdateSecretaria.msi"
+
+escucha() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
+servir() {
+    escucha "$1" && return
+    setsid "${@:2}" </dev/null >/dev/null 2>&1 &
+    for i in $(seq 40); do escucha "$1" && return; sleep 0.25; done
+    echo "preparar.sh: no arrancó el servidor del puerto $1" >&2; return 1
+}
+servir 2525 python3 "$aqui/smtp.py" 2525 "$raiz/bin/correo"
+servir 80 python3 -m http.server 80 --bind 127.0.0.1 --directory "$raiz/bin/actualizacion"
