@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Xml;
 using Secretaría_Alumnos;
@@ -18,25 +17,12 @@ namespace SecNET.Tests
     /// </summary>
     public class ExternosTests
     {
-        private static readonly string raiz = Raiz();
-        private static bool preparado;
+        private static readonly string raiz = Soporte.Raiz;
 
         public ExternosTests()
         {
             Soporte.Conectar();
-            if (preparado)
-                return;
-            Process p = Process.Start(new ProcessStartInfo("bash", "\"" + raiz + "/stubs/externos/preparar.sh\" \"" + Environment.CurrentDirectory + "\"")
-                { UseShellExecute = false, RedirectStandardError = true });
-            string error = p.StandardError.ReadToEnd();
-            p.WaitForExit();
-            Assert.True(p.ExitCode == 0, error);
-            preparado = true;
-        }
-
-        private static string Raiz([CallerFilePath] string archivo = "")
-        {
-            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(archivo), "..", ".."));
+            Soporte.PrepararExternos();
         }
 
         /// <summary>Shows the form modally; pasos runs on it and on every modal form it opens.</summary>

@@ -64,6 +64,7 @@ namespace SecNET.Tests
         public void Cada_menu_y_boton_del_MDI_llega_a_su_formulario()
         {
             Soporte.Conectar();
+            Soporte.PrepararExternos();
             Soporte.Ejecutar("INSERT INTO seccion (S_CODIGO, S_DESCRIP) VALUES ('ZM', 'Sección ZM')");
             Soporte.Ejecutar("INSERT INTO perxsec (S_CODIGO, P_CODIGO, P_DESCRIP, ORDEN) VALUES ('ZM', 'ZM1', 'Primero', 1)");
             Soporte.Ejecutar("INSERT INTO cursos (C_CODIGO, C_DESCRIP, C_SEC) VALUES ('ZM1', 'Curso ZM', 'ZM')");
@@ -105,6 +106,7 @@ namespace SecNET.Tests
                             sinFormulario.Add(item.Name + " " + string.Join(" | ", d.Mensajes.Skip(mensajes)));
                     }
                     Assert.Empty(sinFormulario);
+                    Assert.DoesNotContain(d.Mensajes, m => m.Contains("Error") || m.Contains("ERROR"));
 
                     d.Respuestas.Enqueue(DialogResult.Cancel);
                     Hojas(menu.Items).First(i => i.Name == "cerrarSesiónToolStripMenuItem").PerformClick();
@@ -130,6 +132,35 @@ namespace SecNET.Tests
                 Soporte.Ejecutar("DELETE FROM perxsec WHERE S_CODIGO = 'ZM'");
                 Soporte.Ejecutar("DELETE FROM seccion WHERE S_CODIGO = 'ZM'");
             }
+        }
+
+        /// <summary>
+        /// Leaving the program a week after the last backup backs up the manager and the records
+        /// databases with mysqldump, through the code's own C:\MySQL\ paths, then closes.
+        /// </summary>
+        [Fact]
+        public void Salir_hace_el_backup_obligatorio()
+        {
+            Soporte.Conectar();
+            Soporte.PrepararExternos();
+            Soporte.Ejecutar("UPDATE paramcur SET FECHULTBCK = NOW() - INTERVAL 10 DAY");
+            string[] antes = Directory.GetFiles(".", "*BackUp_*");
+            using (Dialogos d = new Dialogos())
+            {
+                MDI mdi = new MDI();
+                Init.mdiPrincipal = mdi;
+                mdi.Show();
+                Soporte.Campo<ToolStripButton>(mdi, "cmdSalir").PerformClick();
+                Application.DoEvents();
+
+                Assert.Contains(d.Mensajes, m => m.Contains("días que no se realiza un BackUp"));
+                Assert.DoesNotContain(d.Mensajes, m => m.Contains("Error"));
+                Assert.True(mdi.IsDisposed || !mdi.Visible);
+            }
+            string[] nuevas = Directory.GetFiles(".", "*BackUp_*").Except(antes).ToArray();
+            Assert.Contains(nuevas, f => f.Contains("BackUp_manager_Sec_"));
+            Assert.Contains(nuevas, f => f.Contains("BackUp_cursos_"));
+            Assert.NotNull(Soporte.Valor("SELECT 1 FROM paramcur WHERE FECHULTBCK > NOW() - INTERVAL 1 HOUR"));
         }
 
         /// <summary>Items whose job is work of their own rather than a form.</summary>

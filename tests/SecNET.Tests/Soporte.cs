@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using Secretaría_Alumnos;
@@ -35,6 +38,32 @@ namespace SecNET.Tests
             }
             Init.glbUsuCod = "admin";
             Init.glbUsuarioValidado = true;
+        }
+
+        /// <summary>The repository's root.</summary>
+        public static readonly string Raiz = RaizDe();
+
+        private static string RaizDe([CallerFilePath] string archivo = "")
+        {
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(archivo), "..", ".."));
+        }
+
+        private static bool preparado;
+
+        /// <summary>
+        /// Prepares this process's working folder for the code's C:\MySQL\ paths and starts the local
+        /// servers (stubs/externos/preparar.sh, as iniciar.sh does).
+        /// </summary>
+        public static void PrepararExternos()
+        {
+            if (preparado)
+                return;
+            Process p = Process.Start(new ProcessStartInfo("bash", "\"" + Raiz + "/stubs/externos/preparar.sh\" \"" + Environment.CurrentDirectory + "\"")
+                { UseShellExecute = false, RedirectStandardError = true });
+            string error = p.StandardError.ReadToEnd();
+            p.WaitForExit();
+            Assert.True(p.ExitCode == 0, error);
+            preparado = true;
         }
 
         /// <summary>Runs a statement on the records database, with @p0, @p1... as its values.</summary>
