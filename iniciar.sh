@@ -8,7 +8,7 @@ raiz="$(cd "$(dirname "$0")" && pwd)"
 
 # Database server: table names written in capitals by the code need lower_case_table_names=1.
 # Mono resolves this machine's own name to its network address, so the server listens there too.
-printf '[mysqld]\nlower_case_table_names=1\nbind-address=0.0.0.0\n' > /etc/mysql/mariadb.conf.d/99-secnet.cnf
+printf '[mysqld]\nlower_case_table_names=1\nbind-address=0.0.0.0\n' > /etc/mysql/mariadb.conf.d/99-secretaria.cnf
 if ! mysqladmin ping --silent 2>/dev/null; then
     (mysqld_safe --user=mysql >/dev/null 2>&1 &)
     for i in $(seq 60); do mysqladmin ping --silent 2>/dev/null && break; sleep 1; done
@@ -26,18 +26,18 @@ done
 
 # Working folder of the code's C:\MySQL\ paths, stand-ins of the outside programs, and the local mail and
 # update servers (stubs/externos).
-bash "$raiz/stubs/externos/preparar.sh" "$raiz/bin/SecNET"
+bash "$raiz/stubs/externos/preparar.sh" "$raiz/bin/SecretariaAlumnos"
 
 if [ "${1:-}" = "--solo-servidor" ] || ! mysql -uroot -e "USE manager_Sec" 2>/dev/null; then
     bash "$raiz/002_SecretaraAlumnos/BaseDatos/cargar.sh"
 fi
 [ "${1:-}" = "--solo-servidor" ] && exit 0
 
-dotnet build "$raiz/002_SecretaraAlumnos/SecretaraAlumnos.csproj" -c Release -o "$raiz/bin/SecNET" >/dev/null
-cd "$raiz/bin/SecNET"
+dotnet build "$raiz/002_SecretaraAlumnos/SecretaraAlumnos.csproj" -c Release -o "$raiz/bin/SecretariaAlumnos" >/dev/null
+cd "$raiz/bin/SecretariaAlumnos"
 export LANG=es_AR.UTF-8 MONO_IOMAP=all MONO_HELP_VIEWER="$PWD/VisorAyuda.exe"
 if [ -n "${DISPLAY:-}" ]; then
-    exec mono SecNET.exe
+    exec mono SecretariaAlumnos.exe
 else
-    exec xvfb-run -a mono SecNET.exe
+    exec xvfb-run -a mono SecretariaAlumnos.exe
 fi

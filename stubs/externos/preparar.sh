@@ -2,7 +2,7 @@
 # Prepara la carpeta de trabajo del sistema (el argumento) para los trabajos que terminan en un programa
 # o servidor de afuera, y levanta los servidores locales que falten: SMTP en 127.0.0.1:2525 (smtp.py,
 # deja el correo en bin/correo) y el de actualizaciones www.updates.example en 127.0.0.1:80
-# (bin/actualizacion). Lo llaman iniciar.sh y tests/SecNET.Tests/ExternosTests.cs.
+# (bin/actualizacion). Lo llaman iniciar.sh y tests/SecretariaAlumnos.Tests/ExternosTests.cs.
 set -euo pipefail
 aqui="$(cd "$(dirname "$0")" && pwd)"
 raiz="$(cd "$aqui/../.." && pwd)"

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using Secretaría_Alumnos;
 using Xunit;
 
-namespace SecNET.Tests
+namespace SecretariaAlumnos.Tests
 {
     public class InicioMdiTests
     {
@@ -19,7 +19,7 @@ namespace SecNET.Tests
         [Fact]
         public void El_inicio_termina_en_el_rechazo_de_la_licencia()
         {
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SecNET.exe");
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SecretariaAlumnos.exe");
             Process programa = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false });
             try
             {

@@ -7,7 +7,7 @@ using System.Xml;
 using Secretaría_Alumnos;
 using Xunit;
 
-namespace SecNET.Tests
+namespace SecretariaAlumnos.Tests
 {
     /// <summary>
     /// Jobs that end in a program or server outside the code: mail by SMTP and by the Gmail sender,

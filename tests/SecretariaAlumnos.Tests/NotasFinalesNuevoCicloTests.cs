@@ -6,7 +6,7 @@ using MySql.Data.MySqlClient;
 using Secretaría_Alumnos;
 using Xunit;
 
-namespace SecNET.Tests
+namespace SecretariaAlumnos.Tests
 {
     /// <summary>
     /// Notas Finales (Promedios, Nota Definitiva, Pasaje a Certificado) and Nuevo Ciclo (Pasaje de Cursos,

@@ -4,7 +4,7 @@ using MySql.Data.MySqlClient;
 using Secretaría_Alumnos;
 using Xunit;
 
-namespace SecNET.Tests
+namespace SecretariaAlumnos.Tests
 {
     public class ConexionTests
     {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Secretaría_Alumnos;
 using Xunit;
 
-namespace SecNET.Tests
+namespace SecretariaAlumnos.Tests
 {
     /// <summary>
     /// The course, subject and period pickers, the login and the status panel, driven as their

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Secretaría_Alumnos;
 using Xunit;
 
-namespace SecNET.Tests
+namespace SecretariaAlumnos.Tests
 {
     /// <summary>
     /// frmLegajos as MDI's "Alumnos" item opens it, over students of course Z7L (matrículas Z7...).

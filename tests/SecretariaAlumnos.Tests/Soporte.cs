@@ -14,7 +14,7 @@ using Xunit;
 // Init.bd is one static connection set shared by every form: the tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-namespace SecNET.Tests
+namespace SecretariaAlumnos.Tests
 {
     /// <summary>
     /// Connects Init.bd from Config.xml as Init_Load does, and logs in as admin: the tests begin

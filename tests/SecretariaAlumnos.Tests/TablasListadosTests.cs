@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Secretaría_Alumnos;
 using Xunit;
 
-namespace SecNET.Tests
+namespace SecretariaAlumnos.Tests
 {
     /// <summary>
     /// frmTablas (Parámetros > Tablas de Alumnos) and frmInformesGeneradorListados

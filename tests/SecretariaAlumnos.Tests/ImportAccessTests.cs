@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Secretaría_Alumnos;
 using Xunit;
 
-namespace SecNET.Tests
+namespace SecretariaAlumnos.Tests
 {
     /// <summary>
     /// The import itself needs an Access (OLE DB) provider, which Linux lacks: these tests cover the

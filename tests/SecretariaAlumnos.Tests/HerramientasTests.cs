@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Secretaría_Alumnos;
 using Xunit;
 
-namespace SecNET.Tests
+namespace SecretariaAlumnos.Tests
 {
     /// <summary>
     /// Herramientas: users, profiles, password, transaction log, exit dates and the base list.
