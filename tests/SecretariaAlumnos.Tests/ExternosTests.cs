@@ -25,25 +25,6 @@ namespace SecretariaAlumnos.Tests
             Soporte.PrepararExternos();
         }
 
-        /// <summary>Shows the form modally; pasos runs on it and on every modal form it opens.</summary>
-        private static Dialogos Mostrar(Form form, Action<Form> pasos, bool cerrar = true)
-        {
-            Exception error = null;
-            Dialogos d = new Dialogos(f =>
-            {
-                try { pasos(f); }
-                catch (Exception ex) { if (error == null) error = ex; }
-                if (cerrar || error != null)
-                    f.Close();
-            });
-            using (d)
-                form.ShowDialog();
-            form.Dispose();
-            if (error != null)
-                throw error;
-            return d;
-        }
-
         /// <summary>
         /// Sets up a mail server and an account as Parámetros > Mails does, then sends the test mail
         /// through Mail de Prueba as MDI opens it.
@@ -51,7 +32,7 @@ namespace SecretariaAlumnos.Tests
         private static Dialogos EnviarMailDePrueba(string direccion, string rutaGmail, string idCliente, string secreto, string asunto)
         {
             Soporte.Ejecutar("INSERT INTO mail_predet (NOMBRE, ASUNTO, MENSAJE) VALUES ('z10predef', 'z10', 'z10')");
-            Mostrar(new frmParamMailServidorEdicion("", true), f =>
+            Soporte.Mostrar(new frmParamMailServidorEdicion("", true), f =>
             {
                 Soporte.Campo<TextBox>(f, "txtNombre").Text = "z10srv";
                 Soporte.Campo<TextBox>(f, "txtDireccion").Text = direccion;
@@ -60,7 +41,7 @@ namespace SecretariaAlumnos.Tests
                 Soporte.Campo<TextBox>(f, "txtRutaGmail").Text = rutaGmail;
                 Soporte.Llamar(f, "cmdAceptar_Click", null, EventArgs.Empty);
             });
-            Mostrar(new frmParamMailCuentaEdicion("", true), f =>
+            Soporte.Mostrar(new frmParamMailCuentaEdicion("", true), f =>
             {
                 Soporte.Campo<TextBox>(f, "txtDireccion").Text = "z10@escuela.example";
                 Soporte.Campo<TextBox>(f, "txtUsuario").Text = "z10usuario";
@@ -72,7 +53,7 @@ namespace SecretariaAlumnos.Tests
                 Soporte.Campo<TextBox>(f, "txtClave2").Text = "z10clave";
                 Soporte.Llamar(f, "cmdAceptar_Click", null, EventArgs.Empty);
             });
-            return Mostrar(new frmParamMailPrueba(), f =>
+            return Soporte.Mostrar(new frmParamMailPrueba(), f =>
             {
                 Soporte.Campo<ComboBox>(f, "cboCuentaMail").SelectedValue = "z10@escuela.example";
                 Soporte.Campo<TextBox>(f, "txtPara").Text = "familia@casa.example";
@@ -157,7 +138,7 @@ namespace SecretariaAlumnos.Tests
             const string nueva = "z10_blanco";
             try
             {
-                Dialogos d = Mostrar(new frmHerrBDCrearBase(), f =>
+                Dialogos d = Soporte.Mostrar(new frmHerrBDCrearBase(), f =>
                 {
                     Soporte.Campo<TextBox>(f, "txtNombre").Text = nueva;
                     Soporte.Campo<TextBox>(f, "txtDescripcion").Text = "z10 base en blanco";
@@ -195,7 +176,7 @@ namespace SecretariaAlumnos.Tests
             MDI principal = Init.mdiPrincipal = new MDI();
             try
             {
-                Dialogos d = Mostrar(new frmHerrActualizarSistema(), f =>
+                Dialogos d = Soporte.Mostrar(new frmHerrActualizarSistema(), f =>
                 {
                     if (f is frmHerrActualizarSistema)
                         Soporte.Llamar(f, "cmdAceptar_Click", null, EventArgs.Empty);

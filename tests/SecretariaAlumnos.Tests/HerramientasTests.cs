@@ -16,30 +16,6 @@ namespace SecretariaAlumnos.Tests
             Soporte.Conectar();
         }
 
-        /// <summary>
-        /// Shows the form modally; pasos runs on every modal form that opens (the form itself and
-        /// the ones it opens), and the form is closed afterwards. A failure inside is rethrown here.
-        /// Pasos runs from the form's own message loop, after the Dialogos timer tick has ended:
-        /// under Mono the timer does not tick again inside its own handler, so a message box or
-        /// form opened by pasos would otherwise never be answered.
-        /// </summary>
-        private static Dialogos Mostrar(Form form, Action<Form> pasos)
-        {
-            Exception error = null;
-            Dialogos d = new Dialogos(f => f.BeginInvoke((Action)(() =>
-            {
-                try { pasos(f); }
-                catch (Exception ex) { if (error == null) error = ex; }
-                f.Close();
-            })));
-            using (d)
-                form.ShowDialog();
-            form.Dispose();
-            if (error != null)
-                throw error;
-            return d;
-        }
-
         private static void Elegir(DataGridView grilla, string valor)
         {
             foreach (DataGridViewRow r in grilla.Rows)
@@ -69,7 +45,7 @@ namespace SecretariaAlumnos.Tests
         {
             try
             {
-                Mostrar(new frmHerrUsuario(), f =>
+                Soporte.Mostrar(new frmHerrUsuario(), f =>
                 {
                     Soporte.Llamar(f, "cmdAgregar_Click", null, EventArgs.Empty);
                     Soporte.Campo<TextBox>(f, "txtUsuario").Text = "z5usr";
@@ -89,7 +65,7 @@ namespace SecretariaAlumnos.Tests
                 Assert.Equal(1, Convert.ToInt32(Man("SELECT usuprf_codigo FROM usuario WHERE usu_nombre = 'z5usr'")));
 
                 // The new user logs in with his password through the login form.
-                Mostrar(new frmLogin(), f =>
+                Soporte.Mostrar(new frmLogin(), f =>
                 {
                     Soporte.Campo<TextBox>(f, "txtUsuario").Text = "z5usr";
                     Soporte.Campo<TextBox>(f, "txtPassword").Text = "z5clave";
@@ -99,7 +75,7 @@ namespace SecretariaAlumnos.Tests
                 Assert.Equal("z5usr", Init.glbUsuCod);
                 Init.glbUsuCod = "admin";
 
-                Mostrar(new frmHerrUsuario(), f =>
+                Soporte.Mostrar(new frmHerrUsuario(), f =>
                 {
                     Elegir(Soporte.Campo<DataGridView>(f, "grdUsuarios"), "z5usr");
                     Soporte.Llamar(f, "cmdEliminar_Click", null, EventArgs.Empty);
@@ -117,7 +93,7 @@ namespace SecretariaAlumnos.Tests
         {
             try
             {
-                Dialogos d = Mostrar(new frmHerrPerfiles(), f =>
+                Dialogos d = Soporte.Mostrar(new frmHerrPerfiles(), f =>
                 {
                     if (f is frmHerrPerfilesEdicion)
                     {
@@ -156,7 +132,7 @@ namespace SecretariaAlumnos.Tests
                 Man("INSERT INTO usuario (usu_nombre, usu_Pass, usuprf_codigo) VALUES ('z5pwd', AES_ENCRYPT('vieja', @p0), 1)", Init.glbClaveEncriptar);
                 Init.glbUsuCod = "z5pwd";
 
-                Dialogos d = Mostrar(new frmHerrUsuarioCambiarPwd(), f =>
+                Dialogos d = Soporte.Mostrar(new frmHerrUsuarioCambiarPwd(), f =>
                 {
                     Soporte.Campo<TextBox>(f, "txtActual").Text = "otra";
                     Soporte.Campo<TextBox>(f, "txtNueva").Text = "nueva";
@@ -166,7 +142,7 @@ namespace SecretariaAlumnos.Tests
                 Assert.Contains(d.Mensajes, m => m.Contains("La contraseña actual es incorrecta."));
                 Assert.NotNull(Man(cambio, "vieja", Init.glbClaveEncriptar));
 
-                Mostrar(new frmHerrUsuarioCambiarPwd(), f =>
+                Soporte.Mostrar(new frmHerrUsuarioCambiarPwd(), f =>
                 {
                     Soporte.Campo<TextBox>(f, "txtActual").Text = "vieja";
                     Soporte.Campo<TextBox>(f, "txtNueva").Text = "nueva";
@@ -191,7 +167,7 @@ namespace SecretariaAlumnos.Tests
                 Soporte.Ejecutar("INSERT INTO registro_sistema (regusu_nombre, reg_fecha, reg_hora, reg_accion) VALUES " +
                     "('z5log', @p0, '10:00:00', 'z5 de hoy'), ('z5log', '20000101', '10:00:00', 'z5 viejo')", DateTime.Today.ToString("yyyyMMdd"));
 
-                Mostrar(new frmHerrRegistroTransacciones(), f =>
+                Soporte.Mostrar(new frmHerrRegistroTransacciones(), f =>
                 {
                     if (f is frmHerrRegistroTransaccionesVista)
                     {
@@ -222,7 +198,7 @@ namespace SecretariaAlumnos.Tests
                 Soporte.Ejecutar("INSERT INTO legajos (MATRICULA, FECHA_EGR) VALUES ('z5m01', '2024-03-15')");
                 Man("INSERT INTO base (bas_Nombre, bas_servidor, bas_descripcion) VALUES ('z5cob', @p0, 'z5')", Init.bd.serverDatos);
 
-                Mostrar(new frmHerrMantEquipararFechasEgr(), f =>
+                Soporte.Mostrar(new frmHerrMantEquipararFechasEgr(), f =>
                 {
                     if (f is frmHerrBDElegir)
                     {
@@ -250,7 +226,7 @@ namespace SecretariaAlumnos.Tests
         {
             try
             {
-                Mostrar(new frmHerrBDGrabarBaseManager("z5base", Init.bd.serverDatos, "2031"), f =>
+                Soporte.Mostrar(new frmHerrBDGrabarBaseManager("z5base", Init.bd.serverDatos, "2031"), f =>
                 {
                     Soporte.Campo<TextBox>(f, "txtDescripcion").Text = "z5 nueva";
                     Soporte.Llamar(f, "cmdAceptar_Click", null, EventArgs.Empty);
@@ -258,7 +234,7 @@ namespace SecretariaAlumnos.Tests
                 Assert.Equal(2031, Convert.ToInt32(Man("SELECT bas_Anio FROM base WHERE bas_Nombre = 'z5base' AND bas_descripcion = 'z5 nueva'")));
 
                 string cargada = null;
-                Mostrar(new frmHerrBDAdmin(), f =>
+                Soporte.Mostrar(new frmHerrBDAdmin(), f =>
                 {
                     if (f is frmHerrBDAdminEdicion)
                     {

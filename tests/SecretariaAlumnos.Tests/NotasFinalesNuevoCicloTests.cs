@@ -67,20 +67,7 @@ namespace SecretariaAlumnos.Tests
         /// </summary>
         private static List<string> Abrir(Form form, Action<Form> accion, params DialogResult[] respuestas)
         {
-            Exception error = null;
-            using (Dialogos d = new Dialogos(f =>
-            {
-                try { accion(f); }
-                catch (Exception ex) { error = ex; }
-                f.Close();
-            }))
-            {
-                foreach (DialogResult r in respuestas) d.Respuestas.Enqueue(r);
-                form.ShowDialog();
-                form.Dispose();
-                if (error != null) throw error;
-                return d.Mensajes;
-            }
+            return Soporte.Mostrar(form, accion, true, respuestas).Mensajes;
         }
 
         private static void Click(Form f, string boton)

@@ -93,6 +93,31 @@ namespace SecretariaAlumnos.Tests
             return comando;
         }
 
+        /// <summary>
+        /// Shows the form modally as the program does; pasos runs on it and on every modal form it
+        /// opens, which are then closed (unless cerrar is false). Message boxes are answered from
+        /// respuestas, then Yes or OK.
+        /// </summary>
+        public static Dialogos Mostrar(Form form, Action<Form> pasos, bool cerrar = true, params DialogResult[] respuestas)
+        {
+            Exception error = null;
+            Dialogos d = new Dialogos(f =>
+            {
+                try { pasos(f); }
+                catch (Exception ex) { if (error == null) error = ex; }
+                if (cerrar || error != null)
+                    f.Close();
+            });
+            foreach (DialogResult r in respuestas)
+                d.Respuestas.Enqueue(r);
+            using (d)
+                form.ShowDialog();
+            form.Dispose();
+            if (error != null)
+                throw error;
+            return d;
+        }
+
         /// <summary>Calls a private or public method of a form, as its event would.</summary>
         public static object Llamar(object objeto, string metodo, params object[] argumentos)
         {
