@@ -88,17 +88,17 @@ namespace SecretariaAlumnos.Tests
             {
                 CrearDatos();
                 Soporte.Ejecutar("INSERT INTO permisosxcurso (pcuusu_Nombre, pcu_Curso, pcu_Menu) VALUES ('Z4usr', 'Z4A', 2200), ('Z4usr', 'Z4B', 3000)");
-                Assert.Equal(new[] { "Z4A", "Z4B" }, CodigosZ4(new frmCursosElegir(true, "2200"), "grdCursos"));
+                Assert.Equal(new[] { "Z4A", "Z4B" }, CodigosZ4(new frmCursosElegir(true, "2200"), "grdListado"));
 
                 Init.glbUsuCod = "Z4usr";
-                Assert.Equal(new[] { "Z4A" }, CodigosZ4(new frmCursosElegir(true, "2200"), "grdCursos"));
-                Assert.Equal(new[] { "Z4B" }, CodigosZ4(new frmCursosElegir(true, "3000"), "grdCursos"));
+                Assert.Equal(new[] { "Z4A" }, CodigosZ4(new frmCursosElegir(true, "2200"), "grdListado"));
+                Assert.Equal(new[] { "Z4B" }, CodigosZ4(new frmCursosElegir(true, "3000"), "grdListado"));
 
                 // Grades need subjects and periods; partes need only active students
                 Soporte.Ejecutar("DELETE FROM matxcur WHERE C_CODIGO = 'Z4B'");
                 Init.glbUsuCod = "admin";
-                Assert.Equal(new[] { "Z4A" }, CodigosZ4(new frmCursosElegir(true, "2200"), "grdCursos"));
-                Assert.Equal(new[] { "Z4A", "Z4B" }, CodigosZ4(new frmCursosElegir(true, "3000"), "grdCursos"));
+                Assert.Equal(new[] { "Z4A" }, CodigosZ4(new frmCursosElegir(true, "2200"), "grdListado"));
+                Assert.Equal(new[] { "Z4A", "Z4B" }, CodigosZ4(new frmCursosElegir(true, "3000"), "grdListado"));
             }
             finally { Init.glbUsuCod = "admin"; BorrarDatos(); }
         }
@@ -110,8 +110,8 @@ namespace SecretariaAlumnos.Tests
             try
             {
                 CrearDatos();
-                Assert.Equal(new[] { "29402", "29401" }, CodigosZ4(new frmMateriaElegir("Z4A"), "grdMaterias"));
-                Assert.Equal(new[] { "29401" }, CodigosZ4(new frmMateriaElegir("Z4B"), "grdMaterias"));
+                Assert.Equal(new[] { "29402", "29401" }, CodigosZ4(new frmMateriaElegir("Z4A"), "grdListado"));
+                Assert.Equal(new[] { "29401" }, CodigosZ4(new frmMateriaElegir("Z4B"), "grdListado"));
 
                 Mostrar(new frmMateriaElegir("Z4A"), "29401");
                 Assert.Equal(29401, Init.ultMateria);
@@ -128,7 +128,7 @@ namespace SecretariaAlumnos.Tests
             try
             {
                 CrearDatos();
-                Assert.Equal(new[] { "Z4P1", "Z4P2" }, CodigosZ4(new frmPeriodoElegir("Z4A", "x"), "grdPeriodos"));
+                Assert.Equal(new[] { "Z4P1", "Z4P2" }, CodigosZ4(new frmPeriodoElegir("Z4A", "x"), "grdListado"));
 
                 Init.ultPeriodo = null;
                 Assert.Equal("Elegir el período", Mostrar(new frmPeriodoElegir("Z4A", "Elegir el período"), "Z4P2").Text);

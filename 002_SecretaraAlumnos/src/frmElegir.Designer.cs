@@ -1,6 +1,6 @@
 namespace Secretaría_Alumnos
 {
-    partial class frmPeriodoElegir
+    partial class frmElegir
     {
         /// <summary>
         /// Variable del diseñador necesaria.
@@ -29,47 +29,47 @@ namespace Secretaría_Alumnos
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.grpPeriodos = new System.Windows.Forms.GroupBox();
-            this.grdPeriodos = new System.Windows.Forms.DataGridView();
+            this.grpListado = new System.Windows.Forms.GroupBox();
+            this.grdListado = new System.Windows.Forms.DataGridView();
             this.colCodigo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colDescripcion = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cmdSalir = new System.Windows.Forms.Button();
             this.cmdElegir = new System.Windows.Forms.Button();
-            this.grpPeriodos.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.grdPeriodos)).BeginInit();
+            this.grpListado.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grdListado)).BeginInit();
             this.SuspendLayout();
             // 
-            // grpPeriodos
+            // grpListado
             // 
-            this.grpPeriodos.Controls.Add(this.grdPeriodos);
-            this.grpPeriodos.Location = new System.Drawing.Point(7, 8);
-            this.grpPeriodos.Name = "grpPeriodos";
-            this.grpPeriodos.Size = new System.Drawing.Size(417, 375);
-            this.grpPeriodos.TabIndex = 1;
-            this.grpPeriodos.TabStop = false;
-            this.grpPeriodos.Text = "Listado de Períodos";
+            this.grpListado.Controls.Add(this.grdListado);
+            this.grpListado.Location = new System.Drawing.Point(7, 8);
+            this.grpListado.Name = "grpListado";
+            this.grpListado.Size = new System.Drawing.Size(417, 375);
+            this.grpListado.TabIndex = 1;
+            this.grpListado.TabStop = false;
+            this.grpListado.Text = "Listado";
             // 
-            // grdPeriodos
+            // grdListado
             // 
-            this.grdPeriodos.AllowUserToAddRows = false;
-            this.grdPeriodos.AllowUserToDeleteRows = false;
-            this.grdPeriodos.AllowUserToResizeRows = false;
-            this.grdPeriodos.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.grdPeriodos.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.grdListado.AllowUserToAddRows = false;
+            this.grdListado.AllowUserToDeleteRows = false;
+            this.grdListado.AllowUserToResizeRows = false;
+            this.grdListado.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.grdListado.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.colCodigo,
             this.colDescripcion});
-            this.grdPeriodos.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
-            this.grdPeriodos.Location = new System.Drawing.Point(6, 19);
-            this.grdPeriodos.MultiSelect = false;
-            this.grdPeriodos.Name = "grdPeriodos";
-            this.grdPeriodos.ReadOnly = true;
-            this.grdPeriodos.RowHeadersVisible = false;
-            this.grdPeriodos.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.grdPeriodos.Size = new System.Drawing.Size(405, 350);
-            this.grdPeriodos.StandardTab = true;
-            this.grdPeriodos.TabIndex = 0;
-            this.grdPeriodos.DoubleClick += new System.EventHandler(this.grdPeriodos_DoubleClick);
-            this.grdPeriodos.KeyDown += new System.Windows.Forms.KeyEventHandler(this.grdPeriodos_KeyDown);
+            this.grdListado.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.grdListado.Location = new System.Drawing.Point(6, 19);
+            this.grdListado.MultiSelect = false;
+            this.grdListado.Name = "grdListado";
+            this.grdListado.ReadOnly = true;
+            this.grdListado.RowHeadersVisible = false;
+            this.grdListado.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.grdListado.Size = new System.Drawing.Size(405, 350);
+            this.grdListado.StandardTab = true;
+            this.grdListado.TabIndex = 0;
+            this.grdListado.DoubleClick += new System.EventHandler(this.grdListado_DoubleClick);
+            this.grdListado.KeyDown += new System.Windows.Forms.KeyEventHandler(this.grdListado_KeyDown);
             // 
             // colCodigo
             // 
@@ -112,7 +112,7 @@ namespace Secretaría_Alumnos
             this.cmdElegir.UseVisualStyleBackColor = true;
             this.cmdElegir.Click += new System.EventHandler(this.cmdElegir_Click);
             // 
-            // frmPeriodoElegir
+            // frmElegir
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -121,26 +121,26 @@ namespace Secretaría_Alumnos
             this.ControlBox = false;
             this.Controls.Add(this.cmdSalir);
             this.Controls.Add(this.cmdElegir);
-            this.Controls.Add(this.grpPeriodos);
+            this.Controls.Add(this.grpListado);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "frmPeriodoElegir";
+            this.Name = "frmElegir";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Elegir Período";
-            this.Load += new System.EventHandler(this.frmPeriodoElegir_Load);
-            this.grpPeriodos.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.grdPeriodos)).EndInit();
+            this.Text = "Elegir";
+            this.Load += new System.EventHandler(this.frmElegir_Load);
+            this.grpListado.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.grdListado)).EndInit();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.GroupBox grpPeriodos;
-        private System.Windows.Forms.DataGridView grdPeriodos;
+        protected System.Windows.Forms.GroupBox grpListado;
+        private System.Windows.Forms.DataGridView grdListado;
         private System.Windows.Forms.Button cmdSalir;
         private System.Windows.Forms.Button cmdElegir;
         private System.Windows.Forms.DataGridViewTextBoxColumn colCodigo;
