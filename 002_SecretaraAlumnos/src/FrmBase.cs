@@ -212,6 +212,29 @@ namespace Secretaría_Alumnos
         }
 
         /// <summary>
+        /// Un comando sobre la base de datos de Secretaría, con @p0, @p1... como sus valores.
+        /// </summary>
+        public MySqlCommand ComandoDatos(string sql, params object[] valores)
+        {
+            MySqlCommand comando = new MySqlCommand(sql, Init.bd.dbDat);
+            for (int i = 0; i < valores.Length; i++)
+            {
+                comando.Parameters.AddWithValue("@p" + i, valores[i]);
+            }
+            return comando;
+        }
+
+        /// <summary>
+        /// Las filas de una consulta sobre la base de datos de Secretaría, con @p0, @p1... como sus valores.
+        /// </summary>
+        public System.Data.DataTable TablaDatos(string sql, params object[] valores)
+        {
+            System.Data.DataTable tabla = new System.Data.DataTable();
+            new MySqlDataAdapter(ComandoDatos(sql, valores)).Fill(tabla);
+            return tabla;
+        }
+
+        /// <summary>
         /// Próximo número de orden de las materias previas del legajo.
         /// </summary>
         public int TraerProximoNroOrden(string mat)

@@ -33,7 +33,7 @@ namespace Secretaría_Alumnos {
         /// </summary>
         protected override void Procesar() {
             condiciones.Clear();
-            foreach (DataRow fila in Tabla("SELECT P_CODIGO, CONDICION, CONDICION1, CONDICION2 FROM perxsec WHERE S_CODIGO = @p0 ", secPer).Rows) {
+            foreach (DataRow fila in TablaDatos("SELECT P_CODIGO, CONDICION, CONDICION1, CONDICION2 FROM perxsec WHERE S_CODIGO = @p0 ", secPer).Rows) {
                 condiciones[Convert.ToString(fila["P_CODIGO"])] = new String[] { Convert.ToString(fila["CONDICION"]), Convert.ToString(fila["CONDICION1"]), Convert.ToString(fila["CONDICION2"]) };
             }
             base.Procesar();

@@ -101,12 +101,12 @@ namespace Secretaría_Alumnos {
             if (txtAnio.Text.Length > 0) anio = Convert.ToInt16(txtAnio.Text);
 
             if (porCurso) {
-                alumnos = Tabla("SELECT L.MATRICULA, C.C_DESCRIP FROM legajos L, cursos C WHERE L.CURSO = C.C_CODIGO AND L.CURSO = @p0 "
+                alumnos = TablaDatos("SELECT L.MATRICULA, C.C_DESCRIP FROM legajos L, cursos C WHERE L.CURSO = C.C_CODIGO AND L.CURSO = @p0 "
                                 + "AND L.FECHA_EGR IS NULL AND L.PLANCUO <> @p1 ORDER BY L.MATRICULA ", codCurso, Init.bd.glbPlanInscriptos);
             } else {
-                alumnos = Tabla("SELECT L.MATRICULA, C.C_DESCRIP FROM legajos L, cursos C WHERE L.CURSO = C.C_CODIGO AND L.MATRICULA = @p0 ", legajo);
+                alumnos = TablaDatos("SELECT L.MATRICULA, C.C_DESCRIP FROM legajos L, cursos C WHERE L.CURSO = C.C_CODIGO AND L.MATRICULA = @p0 ", legajo);
             }
-            materias = Tabla("SELECT MC.M_CODIGO, M.M_DESCRIP FROM matxcur MC, materias M WHERE MC.M_CODIGO = M.M_CODIGO "
+            materias = TablaDatos("SELECT MC.M_CODIGO, M.M_DESCRIP FROM matxcur MC, materias M WHERE MC.M_CODIGO = M.M_CODIGO "
                              + "AND MC.C_CODIGO = @p0 AND MC.CERTIF = '1' ORDER BY MC.ORDEN ", codCurso);
             if (materias.Rows.Count == 0) {
                 MessageBox.Show("El Curso no tiene materias que pasen al Certificado", "Pasaje a Certificado", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -116,7 +116,7 @@ namespace Secretaría_Alumnos {
             foreach (DataRow alumno in alumnos.Rows) {
                 mat = Convert.ToString(alumno["MATRICULA"]);
                 notas.Clear();
-                foreach (DataRow fila in Tabla("SELECT M_CODIGO, NOTA FROM evalua WHERE MATRICULA = @p0 AND CURSO = @p1 AND P_CODIGO = @p2 "
+                foreach (DataRow fila in TablaDatos("SELECT M_CODIGO, NOTA FROM evalua WHERE MATRICULA = @p0 AND CURSO = @p1 AND P_CODIGO = @p2 "
                                                 + "AND NOTA IS NOT NULL AND TRIM(NOTA) <> '' ", mat, codCurso, per).Rows) {
                     notas[Convert.ToString(fila["M_CODIGO"])] = Convert.ToString(fila["NOTA"]).Trim();
                 }
@@ -129,10 +129,10 @@ namespace Secretaría_Alumnos {
                 }
                 if (pasadas > 0) {
                     // Cabeceras del Certificado, como las crea el Alta de Certificados
-                    if (Tabla("SELECT 1 FROM certifi1 WHERE MATRICULA = @p0 ", mat).Rows.Count == 0) {
+                    if (TablaDatos("SELECT 1 FROM certifi1 WHERE MATRICULA = @p0 ", mat).Rows.Count == 0) {
                         Ejecutar("INSERT INTO certifi1 (MATRICULA) VALUES (@p0) ", mat);
                     }
-                    if (Tabla("SELECT 1 FROM certifi2 WHERE MATRICULA = @p0 AND NUM_ANIO = @p1 ", mat, anioCert).Rows.Count == 0) {
+                    if (TablaDatos("SELECT 1 FROM certifi2 WHERE MATRICULA = @p0 AND NUM_ANIO = @p1 ", mat, anioCert).Rows.Count == 0) {
                         Ejecutar("INSERT INTO certifi2 (MATRICULA, NUM_ANIO, TIPO, NOM_CURSO, CURSO) VALUES (@p0, @p1, '0', @p2, '') ",
                                  mat, anioCert, Convert.ToString(alumno["C_DESCRIP"]));
                     }
@@ -159,7 +159,7 @@ namespace Secretaría_Alumnos {
         private void GrabarMateriaCertif(string mat, string anioCert, DataRow materia, string nota, short anio) {
             string codMat = Convert.ToString(materia["M_CODIGO"]);
 
-            if (Tabla("SELECT 1 FROM certifi WHERE MATRICULA = @p0 AND NUM_ANIO = @p1 AND TIPO = '0' AND M_CODIGO = @p2 ", mat, anioCert, codMat).Rows.Count > 0) {
+            if (TablaDatos("SELECT 1 FROM certifi WHERE MATRICULA = @p0 AND NUM_ANIO = @p1 AND TIPO = '0' AND M_CODIGO = @p2 ", mat, anioCert, codMat).Rows.Count > 0) {
                 Ejecutar("UPDATE certifi SET NOTA = @p3, TX_NOTA = @p4, CONDICION = @p5, MES = @p6, ANO = @p7, ESTAB = @p8 "
                          + "WHERE MATRICULA = @p0 AND NUM_ANIO = @p1 AND TIPO = '0' AND M_CODIGO = @p2 ",
                          mat, anioCert, codMat, nota, NotaEnLetras(nota), txtCondicion.Text, txtMes.Text, anio, txtEstablecimiento.Text);
@@ -203,19 +203,9 @@ namespace Secretaría_Alumnos {
             return true;
         }
 
-        private DataTable Tabla(string sql, params object[] valores) {
-            DataTable tabla = new DataTable();
-            MySqlCommand cmd = new MySqlCommand(sql, Init.bd.dbDat);
-            for (int i = 0; i < valores.Length; i++) { cmd.Parameters.AddWithValue("@p" + i.ToString(), valores[i]); }
-            new MySqlDataAdapter(cmd).Fill(tabla);
-            return tabla;
-        }
-
         private bool Ejecutar(string sql, params object[] valores) {
-            MySqlCommand cmd = new MySqlCommand(sql, Init.bd.dbDat);
-            for (int i = 0; i < valores.Length; i++) { cmd.Parameters.AddWithValue("@p" + i.ToString(), valores[i]); }
             try {
-                cmd.ExecuteNonQuery();
+                ComandoDatos(sql, valores).ExecuteNonQuery();
                 return true;
             }
             catch (Exception ex) {

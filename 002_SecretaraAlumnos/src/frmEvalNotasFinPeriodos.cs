@@ -185,7 +185,7 @@ namespace Secretaría_Alumnos {
                 valores.Add(periodos[i]);
             }
             sSql = sSql + ") ORDER BY MATRICULA, CURSO, M_CODIGO ";
-            DataTable tabla = Tabla(sSql, valores.ToArray());
+            DataTable tabla = TablaDatos(sSql, valores.ToArray());
             if (tabla.Rows.Count == 0) {
                 MessageBox.Show("No se encontraron notas finales en los períodos seleccionados", msjTituloSinNotas, MessageBoxButtons.OK);
                 return;
@@ -286,19 +286,9 @@ namespace Secretaría_Alumnos {
             return true;
         }
 
-        protected DataTable Tabla(String sSql, params object[] valores) {
-            DataTable tabla = new DataTable();
-            MySqlCommand cmd = new MySqlCommand(sSql, Init.bd.dbDat);
-            for (int i = 0; i < valores.Length; i++) { cmd.Parameters.AddWithValue("@p" + i.ToString(), valores[i]); }
-            new MySqlDataAdapter(cmd).Fill(tabla);
-            return tabla;
-        }
-
         private Boolean Ejecutar(String sSql, params object[] valores) {
-            MySqlCommand cmd = new MySqlCommand(sSql, Init.bd.dbDat);
-            for (int i = 0; i < valores.Length; i++) { cmd.Parameters.AddWithValue("@p" + i.ToString(), valores[i]); }
             try {
-                cmd.ExecuteNonQuery();
+                ComandoDatos(sSql, valores).ExecuteNonQuery();
                 return true;
             }
             catch (Exception ex) {

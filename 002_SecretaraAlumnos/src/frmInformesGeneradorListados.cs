@@ -124,7 +124,7 @@ namespace Secretaría_Alumnos
 
             try
             {
-                object existe = Comando("SELECT gco_Nro FROM gen_consulta WHERE gco_Descripcion = @p0", descripcion).ExecuteScalar();
+                object existe = ComandoDatos("SELECT gco_Nro FROM gen_consulta WHERE gco_Descripcion = @p0", descripcion).ExecuteScalar();
                 if (existe != null)
                 {
                     if (MessageBox.Show("Ya existe una consulta con la descripción '" + descripcion + "'. ¿Desea reemplazarla?", "Confirmar", MessageBoxButtons.YesNo) == DialogResult.No)
@@ -132,11 +132,11 @@ namespace Secretaría_Alumnos
                         return;
                     }
                     nro = Convert.ToInt32(existe);
-                    Comando("DELETE FROM gen_consulta_campo WHERE gccgco_Nro = @p0; DELETE FROM gen_consulta_filtro WHERE gcfgco_Nro = @p0", nro).ExecuteNonQuery();
+                    ComandoDatos("DELETE FROM gen_consulta_campo WHERE gccgco_Nro = @p0; DELETE FROM gen_consulta_filtro WHERE gcfgco_Nro = @p0", nro).ExecuteNonQuery();
                 }
                 else
                 {
-                    MySqlCommand alta = Comando("INSERT INTO gen_consulta (gco_Descripcion) VALUES (@p0)", descripcion);
+                    MySqlCommand alta = ComandoDatos("INSERT INTO gen_consulta (gco_Descripcion) VALUES (@p0)", descripcion);
                     alta.ExecuteNonQuery();
                     nro = Convert.ToInt32(alta.LastInsertedId);
                 }
@@ -147,11 +147,11 @@ namespace Secretaría_Alumnos
                     string filtro = Convert.ToString(fila.Cells["colFiltro"].Value);
                     if (Convert.ToBoolean(fila.Cells["colMostrar"].Value))
                     {
-                        Comando("INSERT INTO gen_consulta_campo (gccgco_Nro, gccgca_Nro) VALUES (@p0, @p1)", nro, campo).ExecuteNonQuery();
+                        ComandoDatos("INSERT INTO gen_consulta_campo (gccgco_Nro, gccgca_Nro) VALUES (@p0, @p1)", nro, campo).ExecuteNonQuery();
                     }
                     if (filtro != "")
                     {
-                        Comando("INSERT INTO gen_consulta_filtro (gcfgco_Nro, gcfgca_Nro, gcf_Filtro) VALUES (@p0, @p1, @p2)", nro, campo, filtro).ExecuteNonQuery();
+                        ComandoDatos("INSERT INTO gen_consulta_filtro (gcfgco_Nro, gcfgca_Nro, gcf_Filtro) VALUES (@p0, @p1, @p2)", nro, campo, filtro).ExecuteNonQuery();
                     }
                 }
             }
@@ -185,7 +185,7 @@ namespace Secretaría_Alumnos
 
             try
             {
-                Comando("DELETE FROM gen_consulta_campo WHERE gccgco_Nro = @p0; DELETE FROM gen_consulta_filtro WHERE gcfgco_Nro = @p0; " +
+                ComandoDatos("DELETE FROM gen_consulta_campo WHERE gccgco_Nro = @p0; DELETE FROM gen_consulta_filtro WHERE gcfgco_Nro = @p0; " +
                         "DELETE FROM gen_consulta WHERE gco_Nro = @p0", Convert.ToInt32(cboConsulta.SelectedValue)).ExecuteNonQuery();
             }
             catch (Exception ex)
@@ -252,17 +252,7 @@ namespace Secretaría_Alumnos
 
         private string CondicionTabla(string nombreTabla)
         {
-            return Convert.ToString(Comando("SELECT gta_Filtro FROM gen_tabla WHERE gta_Nombre = @p0", nombreTabla).ExecuteScalar());
-        }
-
-        private MySqlCommand Comando(string sql, params object[] valores)
-        {
-            MySqlCommand comando = new MySqlCommand(sql, Init.bd.dbDat);
-            for (int i = 0; i < valores.Length; i++)
-            {
-                comando.Parameters.AddWithValue("@p" + i, valores[i]);
-            }
-            return comando;
+            return Convert.ToString(ComandoDatos("SELECT gta_Filtro FROM gen_tabla WHERE gta_Nombre = @p0", nombreTabla).ExecuteScalar());
         }
 
         private void CargarCampos()
@@ -311,7 +301,7 @@ namespace Secretaría_Alumnos
             lblCantidad.Text = "";
             Init.ultConsultaGen = nro;
 
-            dr = Comando("SELECT gccgca_Nro FROM gen_consulta_campo WHERE gccgco_Nro = @p0", nro).ExecuteReader();
+            dr = ComandoDatos("SELECT gccgca_Nro FROM gen_consulta_campo WHERE gccgco_Nro = @p0", nro).ExecuteReader();
             while (dr.Read())
             {
                 if (filas.ContainsKey(Convert.ToInt32(dr["gccgca_Nro"])))
@@ -319,7 +309,7 @@ namespace Secretaría_Alumnos
             }
             dr.Close();
 
-            dr = Comando("SELECT gcfgca_Nro, gcf_Filtro FROM gen_consulta_filtro WHERE gcfgco_Nro = @p0", nro).ExecuteReader();
+            dr = ComandoDatos("SELECT gcfgca_Nro, gcf_Filtro FROM gen_consulta_filtro WHERE gcfgco_Nro = @p0", nro).ExecuteReader();
             while (dr.Read())
             {
                 if (filas.ContainsKey(Convert.ToInt32(dr["gcfgca_Nro"])))
