@@ -421,6 +421,17 @@ namespace FuncionesComunes
             if (glbPlanInscriptos == "") glbPlanInscriptos = "I";
         }
 
+        public void traerSistemaRelacionado()
+        {
+            // As Acerca de reads it: zero, or no paramcob row, means not related.
+            glbSistemaRelacionado = false;
+            MySqlDataReader rs;
+            String query = "SELECT SIST_REL_SEC FROM paramcob ";
+            rs = consultar(query);
+            if (rs.Read()) glbSistemaRelacionado = Convert.ToInt16(rs["SIST_REL_SEC"]) != 0;
+            rs.Close();
+        }
+
         //TRAE EL AÑO ACTIVO DESDE LA TABLA PARAMCOB, PARA CUANDO NO ENCUENTRA DATOS EN LA TABLA BASE
         public int traerAnio()
         {

@@ -451,11 +451,13 @@ namespace FuncionesComunes
                 
                 // The year and plan are loaded only after all four data connections are open and
                 // the ODBC source is registered, so they read from the newly selected records
-                // database. A failure in any of these three calls goes to the catch below and
-                // returns false, even though the connections stay open.
+                // database; the related-system flag after the upgrade, which adds its column. A
+                // failure in any of these calls goes to the catch below and returns false, even
+                // though the connections stay open.
                 CargarAnioLectivo();
                 traerPlanInscriptos();
                 ActualizarBaseSecretaria();
+                traerSistemaRelacionado();
 
                 return true;
             }

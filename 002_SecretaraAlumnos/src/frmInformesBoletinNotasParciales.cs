@@ -26,7 +26,7 @@ namespace Secretaría_Alumnos {
         string seccionPeriodos;
 
         // Parámetros de reporte
-        String anioLec, amonest, titFinal;
+        String anioLec, amonest, titParcial;
 
         public frmInformesBoletinNotasParciales() {
             InitializeComponent();
@@ -289,7 +289,7 @@ namespace Secretaría_Alumnos {
 
             if (vCodModelo == 1) {
                 rd.SetParameterValue("tituamo", amonest);
-                rd.SetParameterValue("titulo", titFinal);
+                rd.SetParameterValue("titulo", titParcial);
                 rd.SetParameterValue("periodo", cboPeriodo.Text);
             }
 
@@ -372,15 +372,15 @@ namespace Secretaría_Alumnos {
         }
 
         private void SetearParametrosReporte() {
-            anioLec = ""; amonest = ""; titFinal = "";
+            anioLec = ""; amonest = ""; titParcial = "";
             MySqlDataReader da;
             string vSQL = "SELECT ANIO FROM paramcob ";
             da = Init.bd.consultar3(vSQL);
             if (da.Read()) { anioLec = Convert.ToString(da["ANIO"]); }
             da.Close();
-            vSQL = "SELECT TX_AMONES, TX_FINAL FROM paramcur ";
+            vSQL = "SELECT TX_AMONES, TX_PARCIAL FROM paramcur ";
             da = Init.bd.consultar3(vSQL);
-            if (da.Read()) { amonest = Convert.ToString(da["TX_AMONES"]); titFinal = Convert.ToString(da["TX_FINAL"]); }
+            if (da.Read()) { amonest = Convert.ToString(da["TX_AMONES"]); titParcial = Convert.ToString(da["TX_PARCIAL"]); }
             da.Close();
         }
 

@@ -37,6 +37,11 @@ namespace Secretaría_Alumnos
 
         private void cmdEnviar_Click(object sender, EventArgs e)
         {
+            if (!ValidarDatos())
+            {
+                return;
+            }
+
             if (!ValidarMails())
             {
                 return;

@@ -446,6 +446,7 @@ namespace Secretaría_Alumnos
             // "2.50".
             String inasisAmonest = AInasis.ToString("N2").Replace(",", ".");
             String inasisTotal = (InasisJustif + InasisInjusti).ToString("N2").Replace(",", ".");
+            String inasisInjusti = InasisInjusti.ToString("N2").Replace(",", ".");
 
             consulta = "SELECT COMENT, COMENT1, COMENT2 FROM legajos WHERE MATRICULA = " + SqlStr(mat) + " ";
 
@@ -459,7 +460,7 @@ namespace Secretaría_Alumnos
                 consulta = "INSERT INTO RPTPedag (Matricula, Inasis, Inasis_I, Amonest, COMENT, COMENT1, COMENT2, TERMINAL) VALUES (";
                 consulta += "" + SqlStr(mat) + ", ";
                 consulta += "" + SqlStr(inasisTotal) + ", ";
-                consulta += "" + SqlStr(inasisTotal) + ", ";
+                consulta += "" + SqlStr(inasisInjusti) + ", ";
                 consulta += "" + SqlStr(inasisAmonest) + ", ";
                 consulta += "" + SqlStr(Convert.ToString(miRegistro["COMENT"])) + ", ";
                 consulta += "" + SqlStr(Convert.ToString(miRegistro["COMENT1"])) + ", ";

@@ -703,9 +703,9 @@ namespace Secretaría_Alumnos
             if (esAlta)
             {// Insertar
                 strSQL = "INSERT INTO legajos (MATRICULA, CODFAM, APELLIDO, NOMBRE, CURSO, TURNO, SEXO, TD, DNI, FECHA_NAC, LUGAR, ";
-                strSQL += "NACIONAL, COLEGIO, FECHA_ING, ADMISION, FECHA_EGR, CAUSA_EGR, MARCADO, LISTA) VALUES (";
+                strSQL += "NACIONAL, COLEGIO, FECHA_ING, ADMISION, FECHA_EGR, CAUSA_EGR, MARCADO, LISTA, PLANCUO) VALUES (";
                 strSQL += "@mat, @codfam, @apellido, @nombre, @curso, @turno, @sexo, @td, @dni, @fecnac, @lugar, ";
-                strSQL += "@nacional, @colegio, @fecing, @admision, @fecegr, @causa, @marcado, @lista) ";
+                strSQL += "@nacional, @colegio, @fecing, @admision, @fecegr, @causa, @marcado, @lista, @plancuo) ";
             }
             else
             {// Actualizar
@@ -722,7 +722,8 @@ namespace Secretaría_Alumnos
                 "@dni", txtDNI.Text, "@fecnac", LeerFecha(dtpNac), "@lugar", txtLugar.Text,
                 "@nacional", txtNacional.Text, "@colegio", txtColegio.Text, "@fecing", LeerFecha(dtpIngreso),
                 "@admision", txtAdmision.Text, "@causa", txtCausaEgr.Text,
-                "@marcado", chkMarcado.Checked ? "S" : "N", "@lista", chkLista.Checked ? "S" : "N");
+                "@marcado", chkMarcado.Checked ? "S" : "N", "@lista", chkLista.Checked ? "S" : "N",
+                "@plancuo", ""); // enrolled: only paramcob.PLAN_INSCRIPTOS marks a pre-enrolled student
             // An unchecked leaving date is stored as NULL: the student is still enrolled.
             comando.Parameters.AddWithValue("@fecegr", chkEgreso.Checked ? (object)dtpEgreso.Value.Date : DBNull.Value);
             if (esAlta)
@@ -733,11 +734,14 @@ namespace Secretaría_Alumnos
                     return;
                 }
                 // Every list that mails or prints families joins legajos with familia, and
-                // frmLegajosFamilia only updates: a new family gets its row here.
+                // frmLegajosFamilia only updates: a new family gets its row here, with the document
+                // types its combos select (D.N.I.) and no address ticked for mail.
                 if (!ExisteRegistro(Comando("SELECT 1 FROM familia WHERE CODFAM = @codfam", "@codfam", strMat.Substring(0, 9))))
                 {
-                    Ejecutar(Comando("INSERT INTO familia (CODFAM, APE_ALUMNO) VALUES (@codfam, @apellido)",
-                        "@codfam", strMat.Substring(0, 9), "@apellido", txtApellido.Text));
+                    Ejecutar(Comando("INSERT INTO familia (CODFAM, APE_ALUMNO, TIPO_DNI_P, TIPO_DNI_M, TIPODOC_WEB_SEC, " +
+                        "USA_MAILPADREP, USA_MAILMADREP, USA_MAILEMPREP, USA_MAILEMPREM) " +
+                        "VALUES (@codfam, @apellido, @tipodoc, @tipodoc, @tipodoc, @usamail, @usamail, @usamail, @usamail)",
+                        "@codfam", strMat.Substring(0, 9), "@apellido", txtApellido.Text, "@tipodoc", 1, "@usamail", 0));
                 }
                 RegistroAccion("Alta de Alumno. Legajo: '" + strMat.Trim() + "'. Nombre: '" + strNombre + "'.");
             }
