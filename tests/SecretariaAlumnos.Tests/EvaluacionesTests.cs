@@ -47,7 +47,7 @@ namespace SecretariaAlumnos.Tests
             Soporte.Ejecutar("DELETE FROM perxsec WHERE S_CODIGO = 'ZE'");
             Soporte.Ejecutar("DELETE FROM seccion WHERE S_CODIGO = 'ZE'");
             Soporte.Ejecutar("DELETE FROM comunori WHERE CODIGO LIKE 'ZE%'");
-            Soporte.Ejecutar("DELETE FROM permisosxcurso WHERE pcuusu_Nombre = 'ZEusr'");
+            Soporte.Ejecutar("DELETE FROM permisosxcurso WHERE pcuusu_Nombre IN ('ZEusr', 'ZEotro')");
             Soporte.ValorMan("DELETE FROM usuario WHERE usu_nombre = 'ZEusr'");
             Soporte.Ejecutar("DELETE FROM registro_sistema WHERE reg_accion LIKE BINARY '%ZE1%' OR reg_accion LIKE BINARY '%ZE2%' " +
                              "OR reg_accion LIKE BINARY '%ZEL%' OR regusu_nombre = 'ZEusr'");
@@ -473,8 +473,8 @@ namespace SecretariaAlumnos.Tests
 
         /// <summary>
         /// Herramientas > Seguridad > Permisos Evaluaciones: ZE1 moved to the allowed courses of user ZEusr
-        /// for Evaluaciones Parciales is saved (menu 2100), and that user then finds only ZE1 in Notas
-        /// Parciales' Carga por Curso/Materia, whose students he sees.
+        /// for Evaluaciones Parciales is saved (menu 2100) beside his other menus' rows, and that user then
+        /// finds only ZE1 in Notas Parciales' Carga por Curso/Materia, whose students he sees.
         /// </summary>
         [Fact]
         public void PermisosEvaluaciones_UnUsuarioLimitadoAUnCursoSoloCargaEse()
@@ -483,6 +483,8 @@ namespace SecretariaAlumnos.Tests
             try
             {
                 Soporte.ValorMan("INSERT INTO usuario (usu_nombre, usu_descripcion, usuprf_codigo) VALUES ('ZEusr', 'ZE prueba', 1)");
+                // ZE2 is allowed to ZEusr for Notas Finales only, and to another user for Notas Parciales
+                Soporte.Ejecutar("INSERT INTO permisosxcurso (pcuusu_Nombre, pcu_Curso, pcu_Menu) VALUES ('ZEusr', 'ZE2', 2200), ('ZEotro', 'ZE2', 2100)");
 
                 Soporte.Mostrar(new frmHerrUsuarioPermisosEval(), f =>
                 {
@@ -493,7 +495,7 @@ namespace SecretariaAlumnos.Tests
                     Click(f, "cmdAgregar");
                     Click(f, "cmdAceptar");
                 });
-                Assert.Equal("ZE1 2100", Soporte.Valor("SELECT GROUP_CONCAT(CONCAT(pcu_Curso, ' ', pcu_Menu)) FROM permisosxcurso WHERE pcuusu_Nombre = 'ZEusr'"));
+                Assert.Equal("ZE1 2100,ZE2 2200", Soporte.Valor("SELECT GROUP_CONCAT(CONCAT(pcu_Curso, ' ', pcu_Menu) ORDER BY pcu_Curso) FROM permisosxcurso WHERE pcuusu_Nombre = 'ZEusr'"));
 
                 Init.glbUsuCod = "ZEusr";
                 string[] cursos = null, alumnos = null;
