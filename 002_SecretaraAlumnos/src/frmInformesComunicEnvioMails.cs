@@ -594,8 +594,8 @@ namespace Secretaría_Alumnos
 
             if (grpLegajo.Visible)
             {
-                // mat is the form field here, because the method has no local of that name. It is
-                // null until a student is chosen, and SqlStr then receives null.
+                // mat is the form field here, because the method has no local of that name.
+                // ValidarDatos has already required a chosen student.
                 filtroTiposSelec = "L.MATRICULA = " + SqlStr(mat) + " ";
             }
 
@@ -679,9 +679,8 @@ namespace Secretaría_Alumnos
 
             if (grpLegajo.Visible)
             {
-                // mat starts as null, not "", so this check does not catch a form where no student
-                // was ever picked.
-                if (mat == "")
+                // mat starts as null until a student is picked, so null counts as no choice too.
+                if (String.IsNullOrEmpty(mat))
                 {
                     MessageBox.Show("Debe seleccionar un Legajo para enviar Mail", "Seleccionar Legajo", MessageBoxButtons.OK);
                     return false;
