@@ -239,25 +239,29 @@ namespace SecretariaAlumnos.Tests
             {
                 CrearCurso();
                 Soporte.Ejecutar("INSERT INTO parcial (MATRICULA, CURSO, M_CODIGO, P_CODIGO, EV1, EV2) VALUES "
-                    + "('ZB1', 'ZB1', 9801, 'ZB1', '7', '8'), ('ZB1', 'ZB1', 9801, 'ZB2', '2', '2'), ('ZB1', 'ZB1', 9802, 'ZB1', '5', '5'), ('ZB2', 'ZB1', 9801, 'ZB1', '6', '6')");
+                    + "('ZB1', 'ZB1', 9801, 'ZB1', '2', '2'), ('ZB1', 'ZB1', 9801, 'ZB2', '7', '8'), ('ZB1', 'ZB1', 9802, 'ZB2', '5', '5'), ('ZB2', 'ZB1', 9801, 'ZB2', '6', '6')");
                 Soporte.Ejecutar("UPDATE paramcur SET TX_PARCIAL = 'ZB Parcial', TX_FINAL = 'ZB Final'");
                 const string notas = "SELECT MATRICULA, M_CODIGO, NOTA01, NOTA02, NOTA03 FROM {0} WHERE TERMINAL = @p0";
 
+                Action<Form> elegir = f =>
+                {
+                    Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "ZB1";
+                    Soporte.Campo<ComboBox>(f, "cboPeriodo").SelectedValue = "ZB2";
+                };
+
                 List<string> filas;
-                List<string> informe = Imprimir(new frmInformesBoletinNotasParciales(), f =>
-                    Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "ZB1", string.Format(notas, "RPTCalif"), out filas);
+                List<string> informe = Imprimir(new frmInformesBoletinNotasParciales(), elegir, string.Format(notas, "RPTCalif"), out filas);
                 // Subject 9802 is not on the card; the period's two grades of 9801 are.
                 Assert.Equal(new[] { "ZB1|9801|7|8|" }, filas);
                 Assert.Equal("Reporte: BoletinParc01.rpt", informe[0]);
                 Assert.Contains("titulo = ZB Parcial", informe);
-                Assert.Contains("periodo = ZB1 - Periodo ZB", informe);
+                Assert.Contains("periodo = ZB2 - Periodo ZB dos", informe);
 
-                string pdf = Enviar(new frmInformesBoletinNotasParciales(), f =>
-                    Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "ZB1", string.Format(notas, "rptcalif_mail"), out filas);
+                string pdf = Enviar(new frmInformesBoletinNotasParciales(), elegir, string.Format(notas, "rptcalif_mail"), out filas);
                 Assert.Equal(new[] { "ZB1|9801|7|8|" }, filas);
                 Assert.Contains("(Reporte: BoletinParc01.rpt)", pdf);
                 Assert.Contains("(titulo = ZB Parcial)", pdf);
-                Assert.Contains("(periodo = ZB1 - Periodo ZB)", pdf);
+                Assert.Contains("(periodo = ZB2 - Periodo ZB dos)", pdf);
             }
             finally
             {
@@ -428,7 +432,7 @@ namespace SecretariaAlumnos.Tests
                 CrearCurso();
                 Soporte.Ejecutar("UPDATE paramcur SET TX_PARCIAL = 'ZB Parcial'");
                 Soporte.Ejecutar("INSERT INTO orixalum (MATRICULA, CURSO, MATERIA, P_CODIGO, COMUNIC1, COMUNIC2, COMUNIC3) VALUES "
-                    + "('ZB1', 'ZB1', 9801, 'ZB2', 'MB', 'B', 'R'), ('ZB1', 'ZB1', 9801, 'ZB1', 'X', 'X', 'X'), ('ZB1', 'ZB1', 9802, 'ZB2', 'S', 'S', 'S')");
+                    + "('ZB1', 'ZB1', 9801, 'ZB1', 'X', 'X', 'X'), ('ZB1', 'ZB1', 9801, 'ZB2', 'MB', 'B', 'R'), ('ZB1', 'ZB1', 9802, 'ZB2', 'S', 'S', 'S')");
 
                 List<string> filas;
                 List<string> informe = Imprimir(new frmInformesBoletinOrientadoras(), f =>
