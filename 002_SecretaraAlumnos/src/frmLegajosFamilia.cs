@@ -143,11 +143,12 @@ namespace Secretaría_Alumnos
 
             this.cboTipoDocMadre.DisplayMember = "descripcion";
             this.cboTipoDocMadre.ValueMember = "codigo";
-            this.cboTipoDocMadre.DataSource = docs;
+            // Each combo gets its own copy of the list: one shared list binds the three to one position.
+            this.cboTipoDocMadre.DataSource = new List<RegistroCombo>(docs);
 
             this.cboTipoDocWeb.DisplayMember = "descripcion";
             this.cboTipoDocWeb.ValueMember = "codigo";
-            this.cboTipoDocWeb.DataSource = docs;
+            this.cboTipoDocWeb.DataSource = new List<RegistroCombo>(docs);
         }
 
         private Boolean ValidarDatos()

@@ -100,7 +100,7 @@ namespace SecretariaAlumnos.Tests
         /// Issue 13, as the user meets it: a student added in Legajos (Agregar) is listed in Parte de
         /// Inasistencias for his course and gets an absence; his new family, saved in Familia with a
         /// responsible person, the father's personal address on file and only the mother's ticked,
-        /// keeps the document types and the other three addresses unticked; Parte de Inasistencias >
+        /// keeps each parent's document type and the other three addresses unticked; Parte de Inasistencias >
         /// Enviar then mails one message, to the mother alone, through the account set up as
         /// Parámetros > Mails stores it.
         /// </summary>
@@ -135,14 +135,16 @@ namespace SecretariaAlumnos.Tests
                     {
                         Campo<TextBox>(f, "txtNombreResp").Text = "ZL Responsable";
                         Campo<TextBox>(f, "txtMailPartPadre").Text = Padre;
+                        Campo<ComboBox>(f, "cboTipoDocPadre").SelectedValue = "2";
                         Campo<TextBox>(f, "txtNombreMadre").Text = "ZL Madre";
+                        Campo<ComboBox>(f, "cboTipoDocMadre").SelectedValue = "4";
                         Campo<TextBox>(f, "txtMailPartMadre").Text = Madre;
                         Campo<CheckBox>(f, "chkMailMadreP").Checked = true;
                         Click(f, "cmdAceptar");
                     }
                 });
                 Assert.Empty(m);
-                Assert.Equal("ZL Responsable|1|1|0|0|0|1", Fila("SELECT CONCAT_WS('|', RESPONS, TIPO_DNI_P, TIPO_DNI_M, USA_MAILEMPREP, " +
+                Assert.Equal("ZL Responsable|2|4|0|0|0|1", Fila("SELECT CONCAT_WS('|', RESPONS, TIPO_DNI_P, TIPO_DNI_M, USA_MAILEMPREP, " +
                     "USA_MAILPADREP, USA_MAILEMPREM, USA_MAILMADREP) FROM familia WHERE CODFAM = @p0", L1.Substring(0, 9)));
 
                 bool listado = false;
