@@ -1,0 +1,348 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Secretaría_Alumnos;
+using Xunit;
+
+namespace SecretariaAlumnos.Tests
+{
+    /// <summary>
+    /// FactuWeb (the web portal's uploads, removals and user removal, against its stand-in base
+    /// factuweb_pruebas), Herramientas (system register, report-card model, backup, manual
+    /// connection), Ayuda (help, remote support, Acerca de) and the related-system menus.
+    /// </summary>
+    public class FactuWebHerramientasAyudaTests
+    {
+        private const string Web = "factuweb_pruebas.";
+        private const string Mail = "zw01@zw.example";
+
+        public FactuWebHerramientasAyudaTests()
+        {
+            Soporte.Conectar();
+        }
+
+        // ---------------------------------------------------------------- helpers
+
+        /// <summary>
+        /// Runs cuerpo behind the licence checks with the web portal's own test client of the
+        /// fixed list, as the main window's walk test does, then puts the client code back.
+        /// </summary>
+        private static void ComoClienteFactuWeb(Action cuerpo)
+        {
+            object anterior = Soporte.ValorMan("SELECT par_leyenda_adic FROM parametros");
+            try
+            {
+                Init.bd.EjecutarSentenciaMan("UPDATE parametros SET par_leyenda_adic = '50000'");
+                Assert.True(Init.bd.ValidarCliente());
+                Assert.True(Init.bd.ValidarClienteFactuWeb());
+                cuerpo();
+            }
+            finally
+            {
+                Soporte.ValorMan("UPDATE parametros SET par_leyenda_adic = @p0", anterior ?? "");
+                Init.bd.ValidarCliente();
+            }
+        }
+
+        /// <summary>
+        /// A section with two periods, a course with one subject and one student whose family has
+        /// a FactuWeb responsible (mail and document), with a grade in each period.
+        /// </summary>
+        private static void CrearEscuela()
+        {
+            BorrarEscuela();
+            Soporte.Ejecutar("INSERT INTO seccion (S_CODIGO, S_DESCRIP) VALUES ('ZW', 'Sección ZW')");
+            Soporte.Ejecutar("INSERT INTO perxsec (S_CODIGO, P_CODIGO, P_DESCRIP, ORDEN, FECHA_INI, FECHA_FIN) VALUES " +
+                "('ZW', 'ZW1', 'Primero ZW', 1, '2026-03-01', '2026-06-30'), ('ZW', 'ZW2', 'Segundo ZW', 2, '2026-07-01', '2026-11-30')");
+            Soporte.Ejecutar("INSERT INTO cursos (C_CODIGO, C_DESCRIP, C_SEC) VALUES ('ZW1', 'Curso ZW', 'ZW')");
+            Soporte.Ejecutar("INSERT INTO materias (M_CODIGO, M_DESCRIP, M_ABREV, TIPO_MAT) VALUES (29851, 'Materia ZW', 'MZW', 'P')");
+            Soporte.Ejecutar("INSERT INTO matxcur (C_CODIGO, M_CODIGO, ORDEN, BOLETIN) VALUES ('ZW1', 29851, 1, 1)");
+            Soporte.Ejecutar("INSERT INTO familia (CODFAM, RESP_WEB_SEC, MAIL_WEB_SEC, TIPODOC_WEB_SEC, NRODOC_WEB_SEC) VALUES " +
+                "('ZW01', 'Responsable ZW', @p0, 96, 30111222)", Mail + ";otro@zw.example");
+            Soporte.Ejecutar("INSERT INTO legajos (MATRICULA, CODFAM, APELLIDO, NOMBRE, CURSO, PLANCUO) VALUES ('ZW01', 'ZW01', 'Alumno', 'ZW', 'ZW1', '')");
+            Soporte.Ejecutar("INSERT INTO evalua (MATRICULA, CURSO, M_CODIGO, P_CODIGO, NOTA) VALUES " +
+                "('ZW01', 'ZW1', 29851, 'ZW1', '8'), ('ZW01', 'ZW1', 29851, 'ZW2', '7')");
+        }
+
+        private static void BorrarEscuela()
+        {
+            string terminal = Environment.MachineName;
+            Soporte.Ejecutar("DELETE FROM evalua WHERE MATRICULA = 'ZW01'");
+            Soporte.Ejecutar("DELETE FROM orixalum WHERE MATRICULA = 'ZW01'");
+            Soporte.Ejecutar("DELETE FROM comunori WHERE CODIGO IN ('ZW1', 'ZW2')");
+            Soporte.Ejecutar("DELETE FROM parte WHERE P_MATRICU = 'ZW01'");
+            Soporte.Ejecutar("DELETE FROM inasis WHERE ABR = 'ZW'");
+            Soporte.Ejecutar("DELETE FROM legajos WHERE MATRICULA = 'ZW01'");
+            Soporte.Ejecutar("DELETE FROM familia WHERE CODFAM = 'ZW01'");
+            Soporte.Ejecutar("DELETE FROM matxcur WHERE C_CODIGO = 'ZW1'");
+            Soporte.Ejecutar("DELETE FROM materias WHERE M_CODIGO = 29851");
+            Soporte.Ejecutar("DELETE FROM cursos WHERE C_CODIGO = 'ZW1'");
+            Soporte.Ejecutar("DELETE FROM perxsec WHERE S_CODIGO = 'ZW'");
+            Soporte.Ejecutar("DELETE FROM seccion WHERE S_CODIGO = 'ZW'");
+            Soporte.Ejecutar("DELETE FROM RPTCalif WHERE TERMINAL = @p0 AND Matricula = 'ZW01'", terminal);
+            Soporte.Ejecutar("DELETE FROM rptcalif_mail WHERE TERMINAL = @p0 AND Matricula = 'ZW01'", terminal);
+            Soporte.Ejecutar("DELETE FROM temp WHERE TERMINAL = @p0 AND TEXT12 = 'ZW01'", terminal);
+            Soporte.Ejecutar("DELETE FROM registro_sistema WHERE reg_accion LIKE 'Baja FactuWeb:%' AND reg_fecha = CURDATE()");
+            BorrarPortal();
+        }
+
+        /// <summary>Everything of this test's students and users in the portal's base.</summary>
+        private static void BorrarPortal()
+        {
+            foreach (string t in new[] { "sec_boletin btnalu", "sec_notas notalu", "sec_parte paralu", "sec_bol_orient boralu", "sec_notas_orient noralu", "web_alumno alu" })
+            {
+                string[] p = t.Split(' ');
+                Soporte.Ejecutar("DELETE FROM " + Web + p[0] + " WHERE " + p[1] + "_Matricula LIKE 'ZW%'");
+            }
+            Soporte.Ejecutar("DELETE FROM " + Web + "web_factura WHERE facusr_ID IN (SELECT usr_ID FROM " + Web + "web_usuario WHERE usr_Mail LIKE '%@zw.example')");
+            Soporte.Ejecutar("DELETE FROM " + Web + "web_usuario WHERE usr_Mail LIKE '%@zw.example'");
+        }
+
+        private static object Portal(string sql, params object[] valores)
+        {
+            return Soporte.Valor(sql.Replace("{w}", Web), valores);
+        }
+
+        private static long Cuenta(string sql, params object[] valores)
+        {
+            return Convert.ToInt64(Portal(sql, valores));
+        }
+
+        private static void Marcar(DataGridView grilla, string codigo)
+        {
+            foreach (DataGridViewRow r in grilla.Rows)
+                if (Convert.ToString(r.Cells[1].Value).Trim() == codigo)
+                {
+                    r.Cells[0].Value = true;
+                    return;
+                }
+            throw new Exception("No está en la grilla: " + codigo);
+        }
+
+        /// <summary>The main window as Program shows it after the login.</summary>
+        private static MDI AbrirMdi()
+        {
+            MDI mdi = new MDI();
+            Init.mdiPrincipal = mdi;
+            mdi.Show();
+            Application.DoEvents();
+            return mdi;
+        }
+
+        private static string Leer(string archivo)
+        {
+            // The dump's name holds the code's backslashes literally, which MONO_IOMAP would map.
+            Process p = Process.Start(new ProcessStartInfo("cat", "\"" + archivo + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            string texto = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return texto;
+        }
+
+        private static string[] Respaldos()
+        {
+            return Directory.GetFiles(".", "*BackUp_*");
+        }
+
+        // ---------------------------------------------------------------- FactuWeb
+
+        /// <summary>
+        /// Subir Notas uploads the chosen course's student to the portal (responsible user from
+        /// the family's first mail, student, report-card header with the section's periods, and
+        /// the subject's grades per period); Bajar/Limpiar Notas lists that card and removes it.
+        /// </summary>
+        [Fact]
+        public void NotasSubidasAlPortalYBajadas()
+        {
+            try
+            {
+                CrearEscuela();
+                ComoClienteFactuWeb(() =>
+                {
+                    Dialogos d = Soporte.Mostrar(new frmFactuWebSubirNotas(), f =>
+                    {
+                        Marcar(Soporte.Campo<DataGridView>(f, "grdCursos"), "ZW1");
+                        Soporte.Llamar(f, "cmdSubir_Click", null, EventArgs.Empty);
+                    });
+                    Assert.Contains(d.Mensajes, m => m.Contains("Se subieron correctamente 1 de un total de 1 boletines"));
+
+                    object usuario = Portal("SELECT usr_ID FROM {w}web_usuario WHERE usr_Mail = @p0 AND usr_Nombre = 'Responsable ZW' AND usr_NroDoc = '30111222'", Mail);
+                    Assert.NotNull(usuario);
+                    Assert.Equal("Alumno, ZW", Portal("SELECT alu_Nombre FROM {w}web_alumno WHERE aluusr_ID = @p0 AND alu_Matricula = 'ZW01'", usuario));
+                    Assert.Equal("ZW1|ZW2|", Portal("SELECT CONCAT_WS('|', btn_Periodo01, btn_Periodo02, btn_Periodo03) FROM {w}sec_boletin " +
+                        "WHERE btnalu_Matricula = 'ZW01' AND btn_Curso = 'ZW1' AND btn_NombreCurso = 'Curso ZW' AND btn_Anio = @p0", Init.bd.glbAnioActivo));
+                    Assert.Equal("Materia ZW 8 7 ", Portal("SELECT CONCAT_WS(' ', not_NombreMateria, not_Nota01, not_Nota02, not_Nota03) FROM {w}sec_notas " +
+                        "WHERE notalu_Matricula = 'ZW01' AND not_Materia = '29851' AND not_Orden = 1"));
+
+                    d = Soporte.Mostrar(new frmFactuWebBajarNotas(), f =>
+                    {
+                        Marcar(Soporte.Campo<DataGridView>(f, "grdCursos"), "ZW1");
+                        Soporte.Llamar(f, "cmdFiltrar_Click", null, EventArgs.Empty);
+                        Marcar(Soporte.Campo<DataGridView>(f, "grdBoletines"), "ZW01");
+                        Soporte.Llamar(f, "cmdEliminar_Click", null, EventArgs.Empty);
+                    });
+                    Assert.Contains(d.Mensajes, m => m.Contains("Se eliminaron correctamente 1 boletines"));
+                    Assert.Equal(0, Cuenta("SELECT COUNT(*) FROM {w}sec_boletin WHERE btnalu_Matricula = 'ZW01'"));
+                    Assert.Equal(0, Cuenta("SELECT COUNT(*) FROM {w}sec_notas WHERE notalu_Matricula = 'ZW01'"));
+                    Assert.Equal(1, Cuenta("SELECT COUNT(*) FROM {w}web_alumno WHERE alu_Matricula = 'ZW01'"));
+                });
+            }
+            finally
+            {
+                BorrarEscuela();
+            }
+        }
+
+        /// <summary>
+        /// Subir Partes uploads the absences and sanctions inside the date range (justified
+        /// absence with its type's description, sanction without); Bajar/Limpiar Partes with
+        /// "Sanciones" removes only the sanction.
+        /// </summary>
+        [Fact]
+        public void PartesSubidosAlPortalYSancionesBajadas()
+        {
+            try
+            {
+                CrearEscuela();
+                Soporte.Ejecutar("INSERT INTO inasis (DESCRIPCIO, CANTIDAD, ABR) VALUES ('Falta ZW', 1, 'ZW')");
+                object inasis = Soporte.Valor("SELECT ID_INAS FROM inasis WHERE ABR = 'ZW'");
+                Soporte.Ejecutar("INSERT INTO parte (P_MATRICU, COD_INAS, P_CANT, CAUSA, JUSTIFI, P_FECHA, P_TIPO) VALUES " +
+                    "('ZW01', @p0, 1, 'Enfermedad ZW', 'J', CURDATE() - INTERVAL 1 DAY, 0), " +
+                    "('ZW01', NULL, 2, 'Conducta ZW', '', CURDATE() - INTERVAL 2 DAY, 1), " +
+                    "('ZW01', @p0, 0.5, 'Fuera de rango ZW', 'N', CURDATE() - INTERVAL 40 DAY, 0)", inasis);
+                ComoClienteFactuWeb(() =>
+                {
+                    Dialogos d = Soporte.Mostrar(new frmFactuWebSubirPartes(), f =>
+                    {
+                        Soporte.Campo<DateTimePicker>(f, "dtpDesde").Value = DateTime.Today.AddDays(-7);
+                        Marcar(Soporte.Campo<DataGridView>(f, "grdCursos"), "ZW1");
+                        Soporte.Llamar(f, "cmdSubir_Click", null, EventArgs.Empty);
+                    });
+                    Assert.Contains(d.Mensajes, m => m.Contains("Se subieron correctamente 1 de un total de 1 partes."));
+                    Assert.Equal(2, Cuenta("SELECT COUNT(*) FROM {w}sec_parte WHERE paralu_Matricula = 'ZW01'"));
+                    Assert.Equal(1, Cuenta("SELECT COUNT(*) FROM {w}sec_parte WHERE paralu_Matricula = 'ZW01' AND par_Causa = 'Enfermedad ZW' " +
+                        "AND par_Fecha = CURDATE() - INTERVAL 1 DAY AND par_Cantidad = 1 AND par_Es_Sancion = 0 AND par_Justif = 1 AND par_Descripcion = 'Falta ZW'"));
+                    Assert.Equal(1, Cuenta("SELECT COUNT(*) FROM {w}sec_parte WHERE paralu_Matricula = 'ZW01' AND par_Causa = 'Conducta ZW' " +
+                        "AND par_Cantidad = 2 AND par_Es_Sancion = 1 AND par_Justif IS NULL AND par_Descripcion IS NULL"));
+
+                    d = Soporte.Mostrar(new frmFactuWebBajarPartes(), f =>
+                    {
+                        Soporte.Campo<ComboBox>(f, "cboTipoParte").SelectedValue = "3";
+                        Marcar(Soporte.Campo<DataGridView>(f, "grdCursos"), "ZW1");
+                        Soporte.Llamar(f, "cmdFiltrar_Click", null, EventArgs.Empty);
+                        Marcar(Soporte.Campo<DataGridView>(f, "grdLegajos"), "ZW01");
+                        Soporte.Llamar(f, "cmdEliminar_Click", null, EventArgs.Empty);
+                    });
+                    Assert.Contains(d.Mensajes, m => m.Contains("Se eliminaron correctamente 1 Legajos con Partes"));
+                    Assert.Equal("Enfermedad ZW", Portal("SELECT GROUP_CONCAT(par_Causa) FROM {w}sec_parte WHERE paralu_Matricula = 'ZW01'"));
+                });
+            }
+            finally
+            {
+                BorrarEscuela();
+            }
+        }
+
+        /// <summary>
+        /// Subir Notas Orientadoras uploads the chosen period's guidance comments (described
+        /// through comunori) with the period's order; Bajar/Limpiar removes that period's card.
+        /// </summary>
+        [Fact]
+        public void NotasOrientadorasSubidasAlPortalYBajadas()
+        {
+            try
+            {
+                CrearEscuela();
+                Soporte.Ejecutar("INSERT INTO comunori (CODIGO, DESCRIPCION) VALUES ('ZW1', 'Muy bien ZW'), ('ZW2', 'Bien ZW')");
+                Soporte.Ejecutar("INSERT INTO orixalum (MATRICULA, CURSO, MATERIA, P_CODIGO, COMUNIC1, COMUNIC2, COMUNIC3) VALUES " +
+                    "('ZW01', 'ZW1', 29851, 'ZW1', 'ZW2', '', ''), ('ZW01', 'ZW1', 29851, 'ZW2', 'ZW1', 'ZW2', '')");
+                ComoClienteFactuWeb(() =>
+                {
+                    Dialogos d = Soporte.Mostrar(new frmFactuWebSubirNotasOrient(), f =>
+                    {
+                        Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "ZW1";
+                        Soporte.Campo<ComboBox>(f, "cboPeriodo").SelectedValue = "ZW2";
+                        Soporte.Llamar(f, "cmdSubir_Click", null, EventArgs.Empty);
+                    });
+                    Assert.Contains(d.Mensajes, m => m.Contains("Se subieron correctamente 1 de un total de 1 boletines"));
+                    Assert.Equal(1, Cuenta("SELECT COUNT(*) FROM {w}sec_bol_orient WHERE boralu_Matricula = 'ZW01' AND bor_Periodo = 'ZW2' " +
+                        "AND bor_OrdenPeriodo = 2 AND bor_Curso = 'ZW1' AND bor_NombreCurso = 'Curso ZW' AND bor_Anio = @p0", Init.bd.glbAnioActivo));
+                    Assert.Equal("Materia ZW|Muy bien ZW|Bien ZW|", Portal("SELECT CONCAT_WS('|', nor_NombreMateria, nor_Nota01, nor_Nota02, nor_Nota03) " +
+                        "FROM {w}sec_notas_orient WHERE noralu_Matricula = 'ZW01' AND nor_Periodo = 'ZW2' AND nor_OrdenPeriodo = 2 AND nor_Orden = 1"));
+
+                    d = Soporte.Mostrar(new frmFactuWebBajarNotasOrient(), f =>
+                    {
+                        Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "ZW1";
+                        Soporte.Campo<ComboBox>(f, "cboPeriodo").SelectedValue = "ZW2";
+                        Soporte.Llamar(f, "cmdFiltrar_Click", null, EventArgs.Empty);
+                        Marcar(Soporte.Campo<DataGridView>(f, "grdBoletines"), "ZW01");
+                        Soporte.Llamar(f, "cmdEliminar_Click", null, EventArgs.Empty);
+                    });
+                    Assert.Contains(d.Mensajes, m => m.Contains("Se eliminaron correctamente 1 boletines"));
+                    Assert.Equal(0, Cuenta("SELECT COUNT(*) FROM {w}sec_bol_orient WHERE boralu_Matricula = 'ZW01'"));
+                    Assert.Equal(0, Cuenta("SELECT COUNT(*) FROM {w}sec_notas_orient WHERE noralu_Matricula = 'ZW01'"));
+                });
+            }
+            finally
+            {
+                BorrarEscuela();
+            }
+        }
+
+        /// <summary>
+        /// Baja de Usuarios removes every upload of the chosen users' students; a user without
+        /// billing goes with his students, one with billing in the portal is kept with his.
+        /// </summary>
+        [Fact]
+        public void BajaDeUsuariosConservaAlQueTieneCobranzas()
+        {
+            try
+            {
+                BorrarPortal();
+                Soporte.Ejecutar("INSERT INTO " + Web + "web_usuario (usr_Mail, usr_Nombre, usr_NroDoc) VALUES ('zwa@zw.example', 'Sin cobranzas ZW', '1'), ('zwb@zw.example', 'Con cobranzas ZW', '2')");
+                object a = Portal("SELECT usr_ID FROM {w}web_usuario WHERE usr_Mail = 'zwa@zw.example'");
+                object b = Portal("SELECT usr_ID FROM {w}web_usuario WHERE usr_Mail = 'zwb@zw.example'");
+                Soporte.Ejecutar("INSERT INTO " + Web + "web_alumno (aluusr_ID, alu_Matricula, alu_Nombre) VALUES (@p0, 'ZWA1', 'A ZW'), (@p1, 'ZWB1', 'B ZW')", a, b);
+                Soporte.Ejecutar("INSERT INTO " + Web + "web_factura (facusr_ID) VALUES (@p0)", b);
+                foreach (string m in new[] { "ZWA1", "ZWB1" })
+                {
+                    Soporte.Ejecutar("INSERT INTO " + Web + "sec_boletin (btnalu_Matricula) VALUES (@p0)", m);
+                    Soporte.Ejecutar("INSERT INTO " + Web + "sec_notas (notalu_Matricula) VALUES (@p0)", m);
+                    Soporte.Ejecutar("INSERT INTO " + Web + "sec_bol_orient (boralu_Matricula) VALUES (@p0)", m);
+                    Soporte.Ejecutar("INSERT INTO " + Web + "sec_notas_orient (noralu_Matricula) VALUES (@p0)", m);
+                    Soporte.Ejecutar("INSERT INTO " + Web + "sec_parte (paralu_Matricula) VALUES (@p0)", m);
+                }
+                ComoClienteFactuWeb(() =>
+                {
+                    Dialogos d = Soporte.Mostrar(new frmFactuWebUsuariosBaja(), f =>
+                    {
+                        Soporte.Campo<CheckBox>(f, "chkMail").Checked = true;
+                        Soporte.Campo<TextBox>(f, "txtMail").Text = "@zw.example";
+                        Soporte.Llamar(f, "cmdFiltrar_Click", null, EventArgs.Empty);
+                        DataGridView grilla = Soporte.Campo<DataGridView>(f, "grdUsuarios");
+                        Assert.Equal(2, grilla.Rows.Count);
+                        foreach (DataGridViewRow r in grilla.Rows) r.Cells[0].Value = true;
+                        Soporte.Llamar(f, "cmdEliminar_Click", null, EventArgs.Empty);
+                    });
+                    Assert.Contains(d.Mensajes, m => m.Contains("Se eliminaron los Datos de 2 Alumnos.\nSe eliminaron 1 Alumnos.\nSe eliminaron 1 Usuarios.\nNo se eliminaron 1 Alumnos y 1 Usuarios"));
+                });
+                Assert.Null(Portal("SELECT 1 FROM {w}web_usuario WHERE usr_Mail = 'zwa@zw.example'"));
+                Assert.Null(Portal("SELECT 1 FROM {w}web_alumno WHERE alu_Matricula = 'ZWA1'"));
+                Assert.NotNull(Portal("SELECT 1 FROM {w}web_usuario WHERE usr_Mail = 'zwb@zw.example'"));
+                Assert.NotNull(Portal("SELECT 1 FROM {w}web_alumno WHERE alu_Matricula = 'ZWB1' AND aluusr_ID = @p0", b));
+                foreach (string t in new[] { "sec_boletin btnalu", "sec_notas notalu", "sec_bol_orient boralu", "sec_notas_orient noralu", "sec_parte paralu" })
+                {
+                    string[] p = t.Split(' ');
+                    Assert.Equal(0, Cuenta("SELECT COUNT(*) FROM {w}" + p[0] + " WHERE " + p[1] + "_Matricula IN ('ZWA1', 'ZWB1')"));
+                }
+            }
+            finally
+            {
+                BorrarPortal();
+                Soporte.Ejecutar("DELETE FROM registro_sistema WHERE reg_accion LIKE 'Baja FactuWeb:%' AND reg_fecha = CURDATE()");
+            }
+        }
+    }
+}
