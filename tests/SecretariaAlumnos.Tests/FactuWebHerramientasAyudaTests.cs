@@ -122,14 +122,56 @@ namespace SecretariaAlumnos.Tests
             throw new Exception("No está en la grilla: " + codigo);
         }
 
-        /// <summary>The main window as Program shows it after the login.</summary>
+        /// <summary>The main window as Program shows it after the login (its prompts answered).</summary>
         private static MDI AbrirMdi()
         {
-            MDI mdi = new MDI();
-            Init.mdiPrincipal = mdi;
-            mdi.Show();
-            Application.DoEvents();
-            return mdi;
+            using (new Dialogos())
+            {
+                MDI mdi = new MDI();
+                Init.mdiPrincipal = mdi;
+                mdi.Show();
+                Application.DoEvents();
+                return mdi;
+            }
+        }
+
+        private static void CerrarMdi(MDI mdi)
+        {
+            mdi.Close();
+            mdi.Dispose();
+        }
+
+        /// <summary>Disconnects the records base and connects it again as the program does.</summary>
+        private static void Reconectar()
+        {
+            string nombre = Init.bd.baseSecretaria, servidor = Init.bd.serverDatos, puerto = Init.bd.puertoConexion;
+            using (new Dialogos())
+            {
+                Init.bd.DesconectarDatos();
+                Assert.True(Init.bd.ConectarDatosManual(nombre, servidor, puerto));
+            }
+        }
+
+        /// <summary>Waits for a stand-in's log (stubs/externos) to gain a line.</summary>
+        private static bool EsperarLinea(string log, int antes)
+        {
+            for (int i = 0; i < 120; i++)
+            {
+                if (Lineas(log) > antes) return true;
+                Thread.Sleep(250);
+            }
+            return false;
+        }
+
+        private static int Lineas(string log)
+        {
+            return File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+        }
+
+        private static void Borrar(string[] archivos)
+        {
+            foreach (string a in archivos)
+                Process.Start(new ProcessStartInfo("rm", "-f \"" + a + "\"") { UseShellExecute = false }).WaitForExit();
         }
 
         private static string Leer(string archivo)
@@ -342,6 +384,298 @@ namespace SecretariaAlumnos.Tests
             {
                 BorrarPortal();
                 Soporte.Ejecutar("DELETE FROM registro_sistema WHERE reg_accion LIKE 'Baja FactuWeb:%' AND reg_fecha = CURDATE()");
+            }
+        }
+
+        // ---------------------------------------------------------------- Herramientas
+
+        /// <summary>
+        /// Registro del Sistema loads the school's register, refuses an empty name and saves the
+        /// edited fields to infocolegio.
+        /// </summary>
+        [Fact]
+        public void RegistroDelSistemaGrabaLosDatosDelColegio()
+        {
+            Soporte.Ejecutar("DROP TABLE IF EXISTS zw_infocolegio");
+            Soporte.Ejecutar("CREATE TABLE zw_infocolegio AS SELECT * FROM infocolegio");
+            try
+            {
+                Soporte.Ejecutar("UPDATE infocolegio SET NOMBRECOLEGIO = 'Colegio ZW', CIUDAD = 'Ciudad ZW', TELEFONO = ''");
+                string cargado = null;
+                Dialogos d = Soporte.Mostrar(new frmHerrRegistroSistema(), f =>
+                {
+                    cargado = Soporte.Campo<TextBox>(f, "txtNombre").Text + "/" + Soporte.Campo<TextBox>(f, "txtCiudad").Text;
+                    Soporte.Campo<TextBox>(f, "txtNombre").Text = "";
+                    Soporte.Llamar(f, "cmdAceptar_Click", null, EventArgs.Empty);
+                    Assert.Equal("", Convert.ToString(Soporte.Valor("SELECT TELEFONO FROM infocolegio")));
+
+                    Soporte.Campo<TextBox>(f, "txtNombre").Text = "Colegio ZW cambiado";
+                    Soporte.Campo<TextBox>(f, "txtTelefono").Text = "4444-0000";
+                    Soporte.Campo<TextBox>(f, "txtNotas").Text = "Notas ZW";
+                    Soporte.Llamar(f, "cmdAceptar_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal("Colegio ZW/Ciudad ZW", cargado);
+                Assert.Contains(d.Mensajes, m => m.Contains("Debe ingresar el Nombre del Colegio."));
+                Assert.Equal("Colegio ZW cambiado|Ciudad ZW|4444-0000|Notas ZW",
+                    Soporte.Valor("SELECT CONCAT_WS('|', NOMBRECOLEGIO, CIUDAD, TELEFONO, NOTAS) FROM infocolegio"));
+            }
+            finally
+            {
+                Soporte.Ejecutar("DELETE FROM infocolegio");
+                Soporte.Ejecutar("INSERT INTO infocolegio SELECT * FROM zw_infocolegio");
+                Soporte.Ejecutar("DROP TABLE zw_infocolegio");
+                Soporte.Ejecutar("DELETE FROM registro_sistema WHERE reg_accion = 'Modificación del Registro del Sistema.' AND reg_fecha = CURDATE()");
+            }
+        }
+
+        /// <summary>
+        /// Formularios ticks the report-card model in use (paramcur.TIPO_BOL), refuses two ticked
+        /// models and saves the single one chosen.
+        /// </summary>
+        [Fact]
+        public void FormulariosGrabaElModeloDeBoletinElegido()
+        {
+            object anterior = Soporte.Valor("SELECT TIPO_BOL FROM paramcur");
+            MDI mdiAnterior = Init.mdiPrincipal;
+            MDI mdi = AbrirMdi();
+            try
+            {
+                Soporte.Ejecutar("UPDATE paramcur SET TIPO_BOL = 15");
+                string marcados = null;
+                Dialogos d = Soporte.Mostrar(new frmHerrFormularios(), f =>
+                {
+                    DataGridView grilla = Soporte.Campo<DataGridView>(f, "grdBoletines");
+                    marcados = string.Join(",", grilla.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToBoolean(r.Cells[0].Value)).Select(r => Convert.ToString(r.Cells[1].Value)));
+                    Marcar(grilla, "1");
+                    Soporte.Llamar(f, "cmdAceptar_Click", null, EventArgs.Empty);
+                    Assert.Equal(15, Convert.ToInt32(Soporte.Valor("SELECT TIPO_BOL FROM paramcur")));
+
+                    foreach (DataGridViewRow r in grilla.Rows)
+                        r.Cells[0].Value = Convert.ToString(r.Cells[1].Value) == "1";
+                    Soporte.Llamar(f, "cmdAceptar_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal("15", marcados);
+                Assert.Contains(d.Mensajes, m => m.Contains("Debe seleccionar un único Modelo de Boletín a utilizar."));
+                Assert.Equal(1, Convert.ToInt32(Soporte.Valor("SELECT TIPO_BOL FROM paramcur")));
+            }
+            finally
+            {
+                CerrarMdi(mdi);
+                Init.mdiPrincipal = mdiAnterior;
+                Soporte.Ejecutar("UPDATE paramcur SET TIPO_BOL = @p0", anterior ?? DBNull.Value);
+                Soporte.Ejecutar("DELETE FROM registro_sistema WHERE reg_accion LIKE 'Modelo de Boletín Seleccionado:%' AND reg_fecha = CURDATE()");
+            }
+        }
+
+        /// <summary>
+        /// Hacer Back-Up de la Base Actual dumps the manager base and the records base (with the
+        /// rows made here) through mysqldump and records the time in paramcur.FECHULTBCK.
+        /// </summary>
+        [Fact]
+        public void BackUpDeLaBaseActualVuelcaAmbasBasesYRegistraLaFecha()
+        {
+            Soporte.PrepararExternos();
+            object fecha = Soporte.Valor("SELECT FECHULTBCK FROM paramcur");
+            string[] antes = Respaldos();
+            string[] nuevos = new string[0];
+            MDI mdiAnterior = Init.mdiPrincipal;
+            MDI mdi = AbrirMdi();
+            try
+            {
+                Soporte.Ejecutar("INSERT INTO seccion (S_CODIGO, S_DESCRIP) VALUES ('ZW', 'Respaldo ZW')");
+                Soporte.Ejecutar("UPDATE paramcur SET FECHULTBCK = '2020-01-01'");
+                using (Dialogos d = new Dialogos())
+                {
+                    Soporte.Campo<ToolStripMenuItem>(mdi, "hacerBackUpDeLaBaseActualToolStripMenuItem").PerformClick();
+                    Application.DoEvents();
+                    Assert.Contains(d.Mensajes, m => m.Contains("Se realizó el BackUp en la siguiente dirección"));
+                    Assert.DoesNotContain(d.Mensajes, m => m.Contains("Error") || m.Contains("ERROR"));
+                }
+                nuevos = Respaldos().Except(antes).ToArray();
+                string manager = nuevos.Single(f => f.Contains("BackUp_" + Init.bd.baseManager + "_"));
+                string datos = nuevos.Single(f => f.Contains("BackUp_" + Init.bd.baseSecretaria + "_"));
+                Assert.Contains("CREATE TABLE `parametros`", Leer(manager));
+                Assert.Contains("'ZW','Respaldo ZW'", Leer(datos));
+                Assert.NotNull(Soporte.Valor("SELECT 1 FROM paramcur WHERE FECHULTBCK > NOW() - INTERVAL 10 MINUTE"));
+            }
+            finally
+            {
+                CerrarMdi(mdi);
+                Init.mdiPrincipal = mdiAnterior;
+                Borrar(nuevos);
+                Soporte.Ejecutar("DELETE FROM seccion WHERE S_CODIGO = 'ZW'");
+                Soporte.Ejecutar("UPDATE paramcur SET FECHULTBCK = @p0", fecha ?? DBNull.Value);
+                Soporte.Ejecutar("DELETE FROM registro_sistema WHERE reg_accion LIKE 'Back-Up realizado sobre Base Actual%' AND reg_fecha = CURDATE()");
+            }
+        }
+
+        /// <summary>
+        /// Conexión Manual a la Base de Datos connects to the base typed in (a copy of the records
+        /// base made here), shows it in the main window and saves it in Config.xml.
+        /// </summary>
+        [Fact]
+        public void ConexionManualPasaALaBaseIndicada()
+        {
+            string nombre = Init.bd.baseSecretaria, servidor = Init.bd.serverDatos, puerto = Init.bd.puertoConexion;
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config.xml");
+            string xml = File.ReadAllText(config);
+            MDI mdiAnterior = Init.mdiPrincipal;
+            MDI mdi = null;
+            try
+            {
+                Soporte.Ejecutar("DROP DATABASE IF EXISTS zwconexion");
+                Soporte.Ejecutar("CREATE DATABASE zwconexion");
+                Soporte.Ejecutar("SET SESSION group_concat_max_len = 100000");
+                string tablas = Convert.ToString(Soporte.Valor("SELECT GROUP_CONCAT(TABLE_NAME) FROM information_schema.TABLES WHERE TABLE_SCHEMA = @p0 AND TABLE_TYPE = 'BASE TABLE'", nombre));
+                foreach (string t in tablas.Split(','))
+                {
+                    Soporte.Ejecutar("CREATE TABLE zwconexion.`" + t + "` LIKE `" + nombre + "`.`" + t + "`");
+                    Soporte.Ejecutar("INSERT INTO zwconexion.`" + t + "` SELECT * FROM `" + nombre + "`.`" + t + "`");
+                }
+                Soporte.Ejecutar("UPDATE zwconexion.infocolegio SET NOMBRECOLEGIO = 'Colegio ZW conexion'");
+                mdi = AbrirMdi();
+
+                string cargada = null;
+                Soporte.Mostrar(new frmHerrBDConexionManual(false), f =>
+                {
+                    cargada = Soporte.Campo<TextBox>(f, "txtBaseDatos").Text;
+                    Soporte.Campo<TextBox>(f, "txtBaseDatos").Text = "zwconexion";
+                    Soporte.Llamar(f, "cmdAceptar_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(nombre, cargada);
+                Assert.Equal("zwconexion", Init.bd.baseSecretaria);
+                Assert.Equal("Colegio ZW conexion", Soporte.Valor("SELECT NOMBRECOLEGIO FROM infocolegio"));
+                Assert.Equal("zwconexion", Soporte.Campo<ToolStripStatusLabel>(mdi, "stbBD").Text);
+                Assert.Contains("<BaseDatos>zwconexion</BaseDatos>", File.ReadAllText(config));
+            }
+            finally
+            {
+                if (mdi != null) CerrarMdi(mdi);
+                Init.mdiPrincipal = mdiAnterior;
+                using (new Dialogos())
+                {
+                    Init.bd.DesconectarDatos();
+                    Assert.True(Init.bd.ConectarDatosManual(nombre, servidor, puerto));
+                }
+                File.WriteAllText(config, xml);
+                Soporte.Ejecutar("DROP DATABASE IF EXISTS zwconexion");
+            }
+        }
+
+        // ---------------------------------------------------------------- Ayuda
+
+        /// <summary>
+        /// Ayuda opens the help file with the help viewer, and the toolbar's remote support starts
+        /// AnyDesk (stand-ins that record that they ran).
+        /// </summary>
+        [Fact]
+        public void AyudaYSoporteRemotoArrancanSuPrograma()
+        {
+            Soporte.PrepararExternos();
+            string visor = Path.Combine(Environment.CurrentDirectory, "VisorAyuda.exe");
+            string logAyuda = Path.ChangeExtension(visor, ".log");
+            string logAnyDesk = "/MySQL/AnyDesk.log";
+            string variable = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
+            MDI mdiAnterior = Init.mdiPrincipal;
+            MDI mdi = AbrirMdi();
+            try
+            {
+                // As iniciar.sh sets it for Mono's help.
+                Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", visor);
+                int ayuda = Lineas(logAyuda), anyDesk = Lineas(logAnyDesk);
+                using (Dialogos d = new Dialogos())
+                {
+                    Soporte.Campo<ToolStripMenuItem>(mdi, "ayudaToolStripMenuItem1").PerformClick();
+                    Application.DoEvents();
+                    Assert.True(EsperarLinea(logAyuda, ayuda), "El visor de ayuda no se ejecutó");
+                    Assert.Contains("SecNET.chm", File.ReadAllLines(logAyuda).Last());
+
+                    Soporte.Campo<ToolStripButton>(mdi, "cmdAnyDesk").PerformClick();
+                    Application.DoEvents();
+                    Assert.True(EsperarLinea(logAnyDesk, anyDesk), "AnyDesk no se ejecutó");
+                    Assert.Empty(d.Mensajes);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", variable);
+                CerrarMdi(mdi);
+                Init.mdiPrincipal = mdiAnterior;
+            }
+        }
+
+        /// <summary>
+        /// Acerca de shows the client that the licence check found (code, name, terminals), and
+        /// its related-system box saves SIST_REL_SEC and switches the new-cycle menus.
+        /// </summary>
+        [Fact]
+        public void AcercaDeMuestraElClienteYGuardaLaRelacion()
+        {
+            object relacion = Soporte.Valor("SELECT SIST_REL_SEC FROM paramcob");
+            bool relacionado = Init.bd.glbSistemaRelacionado;
+            MDI mdiAnterior = Init.mdiPrincipal;
+            MDI mdi = null;
+            try
+            {
+                Soporte.Ejecutar("UPDATE paramcob SET SIST_REL_SEC = 0");
+                ComoClienteFactuWeb(() =>
+                {
+                    Init.bd.glbSistemaRelacionado = false;
+                    mdi = AbrirMdi();
+                    string cliente = null;
+                    bool marcado = true;
+                    Dialogos d = Soporte.Mostrar(new frmAyudaAcercaDe(), f =>
+                    {
+                        cliente = Soporte.Campo<TextBox>(f, "txtCodCliente").Text + "|" + Soporte.Campo<TextBox>(f, "txtDescCliente").Text
+                            + "|" + Soporte.Campo<TextBox>(f, "txtTerminales").Text;
+                        CheckBox relacionar = Soporte.Campo<CheckBox>(f, "chkSistRel");
+                        marcado = relacionar.Checked;
+                        relacionar.Checked = true;
+                    });
+                    Assert.Equal("50000|Pruebas FactuWeb|5", cliente);
+                    Assert.False(marcado);
+                    Assert.Contains(d.Mensajes, m => m.Contains("Se ha modificado la Relación del Sistema."));
+                    Assert.Equal(1, Convert.ToInt32(Soporte.Valor("SELECT SIST_REL_SEC FROM paramcob")));
+                    Assert.True(Soporte.Campo<ToolStripMenuItem>(mdi, "copiarDatosACobranzasNuevoAñoToolStripMenuItem").Available);
+                    Assert.False(Soporte.Campo<ToolStripMenuItem>(mdi, "pasajeDeCursosToolStripMenuItem").Available);
+                });
+            }
+            finally
+            {
+                if (mdi != null) CerrarMdi(mdi);
+                Init.mdiPrincipal = mdiAnterior;
+                Soporte.Ejecutar("UPDATE paramcob SET SIST_REL_SEC = @p0", relacion ?? DBNull.Value);
+                Init.bd.glbSistemaRelacionado = relacionado;
+            }
+        }
+
+        /// <summary>
+        /// Issue 14: the related-system flag saved in paramcob is loaded when the records base is
+        /// connected, so the main window offers Copiar Datos a Cobranzas instead of Pasaje de Cursos.
+        /// </summary>
+        [Fact]
+        public void SistemaRelacionadoLeidoAlConectarMuestraCopiarDatosACobranzas()
+        {
+            object relacion = Soporte.Valor("SELECT SIST_REL_SEC FROM paramcob");
+            MDI mdiAnterior = Init.mdiPrincipal;
+            MDI mdi = null;
+            try
+            {
+                Soporte.Ejecutar("UPDATE paramcob SET SIST_REL_SEC = 1");
+                // As when the program starts: nothing has set the flag before connecting.
+                Init.bd.glbSistemaRelacionado = false;
+                Reconectar();
+                mdi = AbrirMdi();
+                Assert.True(Soporte.Campo<ToolStripMenuItem>(mdi, "copiarDatosACobranzasNuevoAñoToolStripMenuItem").Available);
+                Assert.False(Soporte.Campo<ToolStripMenuItem>(mdi, "pasajeDeCursosToolStripMenuItem").Available);
+            }
+            finally
+            {
+                if (mdi != null) CerrarMdi(mdi);
+                Init.mdiPrincipal = mdiAnterior;
+                if (Init.bd.dbDat.State != System.Data.ConnectionState.Open) Reconectar();
+                Soporte.Ejecutar("UPDATE paramcob SET SIST_REL_SEC = @p0", relacion ?? DBNull.Value);
+                Reconectar();
             }
         }
     }
