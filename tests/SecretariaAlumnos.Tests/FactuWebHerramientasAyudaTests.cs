@@ -33,6 +33,9 @@ namespace SecretariaAlumnos.Tests
         private static void ComoClienteFactuWeb(Action cuerpo)
         {
             object anterior = Soporte.ValorMan("SELECT par_leyenda_adic FROM parametros");
+            string codigo = Init.bd.glbCodCliente;
+            FuncionesComunes.Cliente cliente = Init.bd.glbCliente;
+            FuncionesComunes.ClienteFactuWeb clienteWeb = Init.bd.glbClienteFactuWeb;
             try
             {
                 Init.bd.EjecutarSentenciaMan("UPDATE parametros SET par_leyenda_adic = '50000'");
@@ -43,7 +46,9 @@ namespace SecretariaAlumnos.Tests
             finally
             {
                 Soporte.ValorMan("UPDATE parametros SET par_leyenda_adic = @p0", anterior ?? "");
-                Init.bd.ValidarCliente();
+                Init.bd.glbCodCliente = codigo;
+                Init.bd.glbCliente = cliente;
+                Init.bd.glbClienteFactuWeb = clienteWeb;
             }
         }
 
@@ -340,12 +345,13 @@ namespace SecretariaAlumnos.Tests
         [Fact]
         public void BajaDeUsuariosConservaAlQueTieneCobranzas()
         {
+            object b = null;
             try
             {
                 BorrarPortal();
                 Soporte.Ejecutar("INSERT INTO " + Web + "web_usuario (usr_Mail, usr_Nombre, usr_NroDoc) VALUES ('zwa@zw.example', 'Sin cobranzas ZW', '1'), ('zwb@zw.example', 'Con cobranzas ZW', '2')");
                 object a = Portal("SELECT usr_ID FROM {w}web_usuario WHERE usr_Mail = 'zwa@zw.example'");
-                object b = Portal("SELECT usr_ID FROM {w}web_usuario WHERE usr_Mail = 'zwb@zw.example'");
+                b = Portal("SELECT usr_ID FROM {w}web_usuario WHERE usr_Mail = 'zwb@zw.example'");
                 Soporte.Ejecutar("INSERT INTO " + Web + "web_alumno (aluusr_ID, alu_Matricula, alu_Nombre) VALUES (@p0, 'ZWA1', 'A ZW'), (@p1, 'ZWB1', 'B ZW')", a, b);
                 Soporte.Ejecutar("INSERT INTO " + Web + "web_factura (facusr_ID) VALUES (@p0)", b);
                 foreach (string m in new[] { "ZWA1", "ZWB1" })
@@ -382,6 +388,7 @@ namespace SecretariaAlumnos.Tests
             }
             finally
             {
+                Soporte.Ejecutar("DELETE FROM " + Web + "web_factura WHERE facusr_ID = @p0", b ?? DBNull.Value);
                 BorrarPortal();
                 Soporte.Ejecutar("DELETE FROM registro_sistema WHERE reg_accion LIKE 'Baja FactuWeb:%' AND reg_fecha = CURDATE()");
             }
