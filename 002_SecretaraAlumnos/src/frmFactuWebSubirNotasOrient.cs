@@ -1094,6 +1094,7 @@ namespace Secretaría_Alumnos
                     cboPeriodo.SelectedIndex = i;
                     if (Convert.ToString(cboPeriodo.SelectedValue) == periodo)
                     {
+                        seccionPeriodos = codSeccion;
                         return;
                     }
                 }

@@ -80,15 +80,15 @@ namespace SecretariaAlumnos.Tests
             Soporte.Ejecutar("DELETE FROM comunori WHERE CODIGO IN ('ZW1', 'ZW2')");
             Soporte.Ejecutar("DELETE FROM parte WHERE P_MATRICU = 'ZW01'");
             Soporte.Ejecutar("DELETE FROM inasis WHERE ABR = 'ZW'");
-            Soporte.Ejecutar("DELETE FROM legajos WHERE MATRICULA = 'ZW01'");
+            Soporte.Ejecutar("DELETE FROM legajos WHERE MATRICULA IN ('ZW01', 'ZU01', 'ZV01')");
             Soporte.Ejecutar("DELETE FROM familia WHERE CODFAM = 'ZW01'");
-            Soporte.Ejecutar("DELETE FROM matxcur WHERE C_CODIGO = 'ZW1'");
+            Soporte.Ejecutar("DELETE FROM matxcur WHERE C_CODIGO IN ('ZW1', 'ZU1', 'ZV1')");
             Soporte.Ejecutar("DELETE FROM materias WHERE M_CODIGO = 29851");
-            Soporte.Ejecutar("DELETE FROM cursos WHERE C_CODIGO = 'ZW1'");
-            Soporte.Ejecutar("DELETE FROM perxsec WHERE S_CODIGO = 'ZW'");
-            Soporte.Ejecutar("DELETE FROM seccion WHERE S_CODIGO = 'ZW'");
-            Soporte.Ejecutar("DELETE FROM RPTCalif WHERE TERMINAL = @p0 AND Matricula = 'ZW01'", terminal);
-            Soporte.Ejecutar("DELETE FROM rptcalif_mail WHERE TERMINAL = @p0 AND Matricula = 'ZW01'", terminal);
+            Soporte.Ejecutar("DELETE FROM cursos WHERE C_CODIGO IN ('ZW1', 'ZU1', 'ZV1')");
+            Soporte.Ejecutar("DELETE FROM perxsec WHERE S_CODIGO IN ('ZW', 'ZU', 'ZV')");
+            Soporte.Ejecutar("DELETE FROM seccion WHERE S_CODIGO IN ('ZW', 'ZU', 'ZV')");
+            Soporte.Ejecutar("DELETE FROM RPTCalif WHERE TERMINAL = @p0 AND Matricula IN ('ZW01', 'ZU01', 'ZV01')", terminal);
+            Soporte.Ejecutar("DELETE FROM rptcalif_mail WHERE TERMINAL = @p0 AND Matricula IN ('ZW01', 'ZU01', 'ZV01')", terminal);
             Soporte.Ejecutar("DELETE FROM temp WHERE TERMINAL = @p0 AND TEXT12 = 'ZW01'", terminal);
             Soporte.Ejecutar("DELETE FROM registro_sistema WHERE reg_accion LIKE 'Baja FactuWeb:%' AND reg_fecha = CURDATE()");
             BorrarPortal();
@@ -293,8 +293,9 @@ namespace SecretariaAlumnos.Tests
         }
 
         /// <summary>
-        /// Subir Notas Orientadoras uploads the chosen period's guidance comments (described
-        /// through comunori) with the period's order; Bajar/Limpiar removes that period's card.
+        /// Subir Notas Orientadoras, by section, uploads the chosen period's guidance comments
+        /// (described through comunori) with the period's order, for the section chosen last even
+        /// when the one before had the same period codes; Bajar/Limpiar removes that period's card.
         /// </summary>
         [Fact]
         public void NotasOrientadorasSubidasAlPortalYBajadas()
@@ -302,6 +303,12 @@ namespace SecretariaAlumnos.Tests
             try
             {
                 CrearEscuela();
+                Soporte.Ejecutar("INSERT INTO seccion (S_CODIGO, S_DESCRIP) VALUES ('ZU', 'Sección ZU'), ('ZV', 'Sección ZV')");
+                Soporte.Ejecutar("INSERT INTO perxsec (S_CODIGO, P_CODIGO, P_DESCRIP, ORDEN) VALUES ('ZU', 'ZU1', 'Único ZU', 1), " +
+                    "('ZV', 'ZW1', 'Primero ZV', 1), ('ZV', 'ZW2', 'Segundo ZV', 2)");
+                Soporte.Ejecutar("INSERT INTO cursos (C_CODIGO, C_DESCRIP, C_SEC) VALUES ('ZU1', 'Curso ZU', 'ZU'), ('ZV1', 'Curso ZV', 'ZV')");
+                Soporte.Ejecutar("INSERT INTO matxcur (C_CODIGO, M_CODIGO, ORDEN, BOLETIN) VALUES ('ZU1', 29851, 1, 1), ('ZV1', 29851, 1, 1)");
+                Soporte.Ejecutar("INSERT INTO legajos (MATRICULA, APELLIDO, NOMBRE, CURSO, PLANCUO) VALUES ('ZU01', 'Alumno', 'ZU', 'ZU1', ''), ('ZV01', 'Alumno', 'ZV', 'ZV1', '')");
                 Soporte.Ejecutar("INSERT INTO comunori (CODIGO, DESCRIPCION) VALUES ('ZW1', 'Muy bien ZW'), ('ZW2', 'Bien ZW')");
                 Soporte.Ejecutar("INSERT INTO orixalum (MATRICULA, CURSO, MATERIA, P_CODIGO, COMUNIC1, COMUNIC2, COMUNIC3) VALUES " +
                     "('ZW01', 'ZW1', 29851, 'ZW1', 'ZW2', '', ''), ('ZW01', 'ZW1', 29851, 'ZW2', 'ZW1', 'ZW2', '')");
@@ -309,7 +316,9 @@ namespace SecretariaAlumnos.Tests
                 {
                     Dialogos d = Soporte.Mostrar(new frmFactuWebSubirNotasOrient(), f =>
                     {
-                        Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "ZW1";
+                        Soporte.Campo<ComboBox>(f, "cboTipo").SelectedValue = "2";
+                        foreach (string seccion in new[] { "ZU", "ZV", "ZW" })
+                            Soporte.Campo<ComboBox>(f, "cboSeccion").SelectedValue = seccion;
                         Soporte.Campo<ComboBox>(f, "cboPeriodo").SelectedValue = "ZW2";
                         Soporte.Llamar(f, "cmdSubir_Click", null, EventArgs.Empty);
                     });
