@@ -96,7 +96,7 @@ namespace SecretariaAlumnos.Tests
             {
                 if (f is frmReporte)
                 {
-                    informe = ((ReportDocument)Soporte.Campo<CrystalReportViewer>(f, "crvReporte").ReportSource).Contenido().ToList();
+                    informe = Soporte.Reporte(f);
                     leidas = Filas(consulta);
                     return;
                 }

@@ -55,34 +55,11 @@ namespace SecretariaAlumnos.Tests
             Soporte.Ejecutar("INSERT INTO evalua (MATRICULA, CURSO, M_CODIGO, P_CODIGO, NOTA) VALUES (@p0, 'ZC1', @p1, @p2, @p3)", mat, materia, periodo, nota);
         }
 
-        private static void Click(Form f, string boton)
-        {
-            Soporte.Llamar(f, boton + "_Click", f, EventArgs.Empty);
-        }
-
-        private static T Campo<T>(Form f, string nombre)
-        {
-            return Soporte.Campo<T>(f, nombre);
-        }
-
-        /// <summary>Checks the rows of the grid whose code (column 1) is listed, and unchecks the others.</summary>
-        private static void Marcar(Form f, string grilla, params string[] codigos)
-        {
-            foreach (DataGridViewRow fila in Campo<DataGridView>(f, grilla).Rows)
-                fila.Cells[0].Value = Array.IndexOf(codigos, Convert.ToString(fila.Cells[1].Value)) >= 0;
-        }
-
         /// <summary>Selects the grid row whose column 0 holds valor.</summary>
         private static void Seleccionar(Form f, string grilla, string valor)
         {
-            foreach (DataGridViewRow fila in Campo<DataGridView>(f, grilla).Rows)
+            foreach (DataGridViewRow fila in Soporte.Campo<DataGridView>(f, grilla).Rows)
                 fila.Selected = Convert.ToString(fila.Cells[0].Value) == valor;
-        }
-
-        /// <summary>What the viewer of frmReporte shows: the report file and its parameters.</summary>
-        private static List<string> Reporte(Form f)
-        {
-            return ((ReportDocument)Campo<CrystalReportViewer>(f, "crvReporte").ReportSource).Contenido().ToList();
         }
 
         /// <summary>The first column of each row of the query, with @p0, @p1... as its values.</summary>
@@ -131,7 +108,7 @@ namespace SecretariaAlumnos.Tests
                     if (f is frmLegajosElegir)
                     {
                         Seleccionar(f, "grdLegajos", L1);
-                        Click(f, "cmdElegir");
+                        Soporte.Click(f, "cmdElegir");
                         return;
                     }
                     if (f is frmCertifAltaMateriaEdicion)
@@ -139,30 +116,30 @@ namespace SecretariaAlumnos.Tests
                         string[] m = materias.Dequeue();
                         string[] campos = { "txtMateria", "txtNota", "txtNotaLetras", "txtCondicion", "txtMes", "txtAnio" };
                         for (int i = 0; i < campos.Length; i++)
-                            Campo<TextBox>(f, campos[i]).Text = m[i];
-                        Click(f, "cmdAceptar");
+                            Soporte.Campo<TextBox>(f, campos[i]).Text = m[i];
+                        Soporte.Click(f, "cmdAceptar");
                         return;
                     }
                     if (f is frmCertifAltaPromedio)
                     {
-                        Click(f, "cmdPromedio");
+                        Soporte.Click(f, "cmdPromedio");
                         calculado = string.Join("|", new[] { "txtPM1", "txtLetras1", "txtPM2", "txtLetras2", "txtPMGral", "txtLetrasGral" }
-                            .Select(c => Campo<TextBox>(f, c).Text));
-                        Click(f, "cmdGrabar");
+                            .Select(c => Soporte.Campo<TextBox>(f, c).Text));
+                        Soporte.Click(f, "cmdGrabar");
                         return;
                     }
-                    Click(f, "cmdCambiar");
-                    Click(f, "cmdModificarCert");
-                    Campo<TextBox>(f, "txtNomCurso").Text = "Primer Año ZC";
-                    Campo<TextBox>(f, "txtEstCurso").Text = "1º ZC";
-                    Click(f, "cmdAceptarCert");
-                    Click(f, "cmdAgregar");
-                    Click(f, "cmdAgregar");
+                    Soporte.Click(f, "cmdCambiar");
+                    Soporte.Click(f, "cmdModificarCert");
+                    Soporte.Campo<TextBox>(f, "txtNomCurso").Text = "Primer Año ZC";
+                    Soporte.Campo<TextBox>(f, "txtEstCurso").Text = "1º ZC";
+                    Soporte.Click(f, "cmdAceptarCert");
+                    Soporte.Click(f, "cmdAgregar");
+                    Soporte.Click(f, "cmdAgregar");
                     Seleccionar(f, "grdMaterias", "2");
-                    Click(f, "cmdModificar");
-                    Campo<ComboBox>(f, "cboAnio").SelectedValue = "2";
-                    Click(f, "cmdAgregar");
-                    Click(f, "cmdPromedio");
+                    Soporte.Click(f, "cmdModificar");
+                    Soporte.Campo<ComboBox>(f, "cboAnio").SelectedValue = "2";
+                    Soporte.Click(f, "cmdAgregar");
+                    Soporte.Click(f, "cmdPromedio");
                 }).Mensajes;
 
                 Assert.Empty(materias);
@@ -200,21 +177,21 @@ namespace SecretariaAlumnos.Tests
                     if (f is frmLegajosElegir)
                     {
                         Seleccionar(f, "grdLegajos", L1);
-                        Click(f, "cmdElegir");
+                        Soporte.Click(f, "cmdElegir");
                         return;
                     }
                     if (f is frmReporte)
                     {
-                        visto = Reporte(f);
+                        visto = Soporte.Reporte(f);
                         return;
                     }
-                    Click(f, "cmdCambiar");
-                    Campo<RadioButton>(f, "optTodoLetra").Checked = true;
-                    Campo<DateTimePicker>(f, "dtpFecha").Value = new DateTime(2025, 3, 15);
-                    Campo<ComboBox>(f, "cboCopia").SelectedValue = "2";
-                    Campo<TextBox>(f, "txtCopia").Text = "Para ZC";
-                    Campo<CheckBox>(f, "chkOcultaFirmas").Checked = true;
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdCambiar");
+                    Soporte.Campo<RadioButton>(f, "optTodoLetra").Checked = true;
+                    Soporte.Campo<DateTimePicker>(f, "dtpFecha").Value = new DateTime(2025, 3, 15);
+                    Soporte.Campo<ComboBox>(f, "cboCopia").SelectedValue = "2";
+                    Soporte.Campo<TextBox>(f, "txtCopia").Text = "Para ZC";
+                    Soporte.Campo<CheckBox>(f, "chkOcultaFirmas").Checked = true;
+                    Soporte.Click(f, "cmdImprimir");
                 });
 
                 Assert.Equal("Reporte: Cert_ESB_inc.rpt", visto[0]);
@@ -249,14 +226,14 @@ namespace SecretariaAlumnos.Tests
                 {
                     if (f is frmReporte)
                     {
-                        visto = Reporte(f);
+                        visto = Soporte.Reporte(f);
                         filas = Filas("temp", "DOUBLE1, DOUBLE2, DOUBLE3, DOUBLE4, TEXT12, TEXT15", "DOUBLE1");
                         return;
                     }
-                    Marcar(f, "grdCursos", "ZC1");
-                    Campo<DateTimePicker>(f, "dtpDesde").Value = new DateTime(2025, 3, 3);
-                    Campo<DateTimePicker>(f, "dtpHasta").Value = new DateTime(2025, 3, 7);
-                    Click(f, "cmdImprimir");
+                    Soporte.Marcar(f, "grdCursos", "ZC1");
+                    Soporte.Campo<DateTimePicker>(f, "dtpDesde").Value = new DateTime(2025, 3, 3);
+                    Soporte.Campo<DateTimePicker>(f, "dtpHasta").Value = new DateTime(2025, 3, 7);
+                    Soporte.Click(f, "cmdImprimir");
                 });
 
                 Assert.Equal(new[] { "4|3|87.5|12.5|03/03/2025|07/03/2025" }, filas);
@@ -290,19 +267,19 @@ namespace SecretariaAlumnos.Tests
                 {
                     if (f is frmReporte)
                     {
-                        vistos.Add(Reporte(f));
+                        vistos.Add(Soporte.Reporte(f));
                         filas.AddRange(Filas("temp", "DOUBLE1, DOUBLE2, ROUND(DOUBLE3, 2), DOUBLE4, DOUBLE5", "DOUBLE1"));
                         return;
                     }
-                    Marcar(f, "grdCursos", "ZC1");
+                    Soporte.Marcar(f, "grdCursos", "ZC1");
                     Soporte.Llamar(f, "CargarPeriodosSeccion");
                     Soporte.Llamar(f, "CargarMateriasCurso");
-                    Marcar(f, "grdPeriodo", "ZCP1");
-                    Marcar(f, "grdMaterias", "29871", "29872");
-                    Campo<TextBox>(f, "txtNotaAprob").Text = "6";
-                    Click(f, "cmdImprimir");
-                    Campo<CheckBox>(f, "chkVaciosDesaprob").Checked = true;
-                    Click(f, "cmdImprimir");
+                    Soporte.Marcar(f, "grdPeriodo", "ZCP1");
+                    Soporte.Marcar(f, "grdMaterias", "29871", "29872");
+                    Soporte.Campo<TextBox>(f, "txtNotaAprob").Text = "6";
+                    Soporte.Click(f, "cmdImprimir");
+                    Soporte.Campo<CheckBox>(f, "chkVaciosDesaprob").Checked = true;
+                    Soporte.Click(f, "cmdImprimir");
                 });
 
                 Assert.Equal(new[] { "2|3|33.33|5|60", "2|3|33.33|6|50" }, filas);
@@ -341,20 +318,20 @@ namespace SecretariaAlumnos.Tests
                 {
                     if (f is frmReporte)
                     {
-                        vistos.Add(Reporte(f));
+                        vistos.Add(Soporte.Reporte(f));
                         if (resumen == null)
                             resumen = Filas("rptcalif", "CURSO, NOTA01, NOTA02, NOTA03, NOTA04, NOTA05, NOTA06, NOTA07, NOTA08, NOTA09, NOTA10", "CURSO");
                         else
                             detalle = Filas("temp", "TRIM(TEXT12), TEXT6, LONG1", "TEXT12");
                         return;
                     }
-                    Marcar(f, "grdCursos", "ZC1");
+                    Soporte.Marcar(f, "grdCursos", "ZC1");
                     Soporte.Llamar(f, "CargarPeriodosSeccion");
-                    Marcar(f, "grdPeriodo", "ZCP1");
-                    Campo<TextBox>(f, "txtNotaAprob").Text = "6";
-                    Click(f, "cmdImprimir");
-                    Campo<CheckBox>(f, "chkIncluyeListadoAlumnos").Checked = true;
-                    Click(f, "cmdImprimir");
+                    Soporte.Marcar(f, "grdPeriodo", "ZCP1");
+                    Soporte.Campo<TextBox>(f, "txtNotaAprob").Text = "6";
+                    Soporte.Click(f, "cmdImprimir");
+                    Soporte.Campo<CheckBox>(f, "chkIncluyeListadoAlumnos").Checked = true;
+                    Soporte.Click(f, "cmdImprimir");
                 });
 
                 Assert.Equal(new[] { "ZC1|1|1|0|0|0|0|0|0|0|0" }, resumen);
@@ -393,20 +370,20 @@ namespace SecretariaAlumnos.Tests
                 {
                     if (f is frmReporte)
                     {
-                        vistos.Add(Reporte(f));
+                        vistos.Add(Soporte.Reporte(f));
                         filas.Add(Filas("temp", "TRIM(TEXT12), DOUBLE1", "TEXT12"));
                         return;
                     }
-                    Marcar(f, "grdCursos", "ZC1");
+                    Soporte.Marcar(f, "grdCursos", "ZC1");
                     Soporte.Llamar(f, "CargarPeriodosSeccion");
                     Soporte.Llamar(f, "CargarMateriasCurso");
-                    Marcar(f, "grdPeriodo", "ZCP1");
-                    Marcar(f, "grdMaterias", "29871", "29872");
-                    Click(f, "cmdImprimir");
-                    Campo<ComboBox>(f, "cboTipoNota").SelectedValue = "2";
-                    Campo<CheckBox>(f, "chkTodos").Checked = false;
-                    Campo<TextBox>(f, "txtCantMostrar").Text = "2";
-                    Click(f, "cmdImprimir");
+                    Soporte.Marcar(f, "grdPeriodo", "ZCP1");
+                    Soporte.Marcar(f, "grdMaterias", "29871", "29872");
+                    Soporte.Click(f, "cmdImprimir");
+                    Soporte.Campo<ComboBox>(f, "cboTipoNota").SelectedValue = "2";
+                    Soporte.Campo<CheckBox>(f, "chkTodos").Checked = false;
+                    Soporte.Campo<TextBox>(f, "txtCantMostrar").Text = "2";
+                    Soporte.Click(f, "cmdImprimir");
                 });
 
                 Assert.Equal(new[] { "ZCL1|7.5", "ZCL2|10", "ZCL3|5.5" }, filas[0]);
@@ -448,12 +425,12 @@ namespace SecretariaAlumnos.Tests
 
                 List<string> msj = Soporte.Mostrar(new frmNuevoCicloPasajePrevias(), f =>
                 {
-                    Campo<ComboBox>(f, "cboSeccion").SelectedValue = "ZC";
-                    Marcar(f, "grdPerDest", "ZCDF");
-                    Marcar(f, "grdCursos", "ZC1");
-                    Campo<TextBox>(f, "txtAnio").Text = "2025";
-                    Campo<TextBox>(f, "txtCantPrevias").Text = "3";
-                    Click(f, "cmdAceptar");
+                    Soporte.Campo<ComboBox>(f, "cboSeccion").SelectedValue = "ZC";
+                    Soporte.Marcar(f, "grdPerDest", "ZCDF");
+                    Soporte.Marcar(f, "grdCursos", "ZC1");
+                    Soporte.Campo<TextBox>(f, "txtAnio").Text = "2025";
+                    Soporte.Campo<TextBox>(f, "txtCantPrevias").Text = "3";
+                    Soporte.Click(f, "cmdAceptar");
                 }).Mensajes;
 
                 Assert.Empty(Previas(L1));
@@ -507,10 +484,10 @@ namespace SecretariaAlumnos.Tests
 
                 List<string> msj = Soporte.Mostrar(new frmNuevoCicloCopiarCobranzas(), f =>
                 {
-                    Campo<TextBox>(f, "txtManager").Text = "zc_manager_cob";
-                    Click(f, "cmdBuscar");
+                    Soporte.Campo<TextBox>(f, "txtManager").Text = "zc_manager_cob";
+                    Soporte.Click(f, "cmdBuscar");
                     Seleccionar(f, "grdBases", "zc_cob_sig");
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                 }, true, DialogResult.Yes, DialogResult.OK, DialogResult.No).Mensajes;
 
                 Assert.Contains(msj, m => m.Contains("tiene 1 legajo/s faltante/s"));

@@ -82,11 +82,6 @@ namespace SecretariaAlumnos.Tests
             return (string)Soporte.Valor("SELECT CONCAT_WS('|', COMUNIC1, COMUNIC2, COMUNIC3) FROM orixalum WHERE MATRICULA = @p0 AND MATERIA = @p1 AND P_CODIGO = @p2", mat, materia, periodo);
         }
 
-        private static void Click(Form f, string boton)
-        {
-            Soporte.Llamar(f, boton + "_Click", f, EventArgs.Empty);
-        }
-
         private static void Elegir(Form f, string combo, string valor)
         {
             Soporte.Campo<ComboBox>(f, combo).SelectedValue = valor;
@@ -111,18 +106,11 @@ namespace SecretariaAlumnos.Tests
             fila.Selected = true;
         }
 
-        /// <summary>Checks the rows of the grid whose code (column 1) is listed.</summary>
-        private static void Marcar(Form f, string grilla, params string[] codigos)
-        {
-            foreach (DataGridViewRow fila in Grilla(f, grilla).Rows)
-                fila.Cells[0].Value = Array.IndexOf(codigos, Convert.ToString(fila.Cells[1].Value)) >= 0;
-        }
-
         /// <summary>Picks the student in frmLegajosElegir, as a click on his row and on Elegir.</summary>
         private static void ElegirLegajo(Form elegir, string mat)
         {
             Seleccionar(Grilla(elegir, "grdLegajos"), mat);
-            Click(elegir, "cmdElegir");
+            Soporte.Click(elegir, "cmdElegir");
         }
 
         /// <summary>
@@ -142,16 +130,16 @@ namespace SecretariaAlumnos.Tests
                 List<string> msj = Soporte.Mostrar(new frmEvalNotasParcCargaAlum(), f =>
                 {
                     if (f is frmLegajosElegir) { ElegirLegajo(f, L1); return; }
-                    Click(f, "cmdCambiar");
+                    Soporte.Click(f, "cmdCambiar");
                     Elegir(f, "cboPeriodo", "ZEP2");
                     DataGridView g = Grilla(f);
                     cargada = Fila(g, "31502").Cells[2].Value + "|" + Fila(g, "31502").Cells[3].Value;
-                    Click(f, "cmdModificar");
+                    Soporte.Click(f, "cmdModificar");
                     Fila(g, "31501").Cells[2].Value = "7";
                     Fila(g, "31501").Cells[3].Value = "AUS.";
                     Fila(g, "31502").Cells[2].Value = "";
                     Fila(g, "31502").Cells[3].Value = "";
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                 }).Mensajes;
 
                 Assert.Empty(msj);
@@ -184,15 +172,15 @@ namespace SecretariaAlumnos.Tests
                     Elegir(f, "cboMateria", "31502");
                     Elegir(f, "cboPeriodo", "ZEP1");
                     DataGridView g = Grilla(f);
-                    Click(f, "cmdModificar");
+                    Soporte.Click(f, "cmdModificar");
                     Fila(g, L1).Cells[2].Value = "11";
                     Fila(g, L2).Cells[2].Value = "6";
                     Fila(g, L2).Cells[4].Value = "EXIM";
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                     trasRechazo = ParcialDe(L1, 31502, "ZEP1");
                     g.CancelEdit();
                     Fila(g, L1).Cells[2].Value = "10";
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                 }).Mensajes;
 
                 Assert.Equal(new[] { "Notas inválidas: La Grilla contiene Valores superiores a la Nota Máxima" }, msj);
@@ -224,8 +212,8 @@ namespace SecretariaAlumnos.Tests
                 {
                     Elegir(f, "cboCurso", "ZE1");
                     Elegir(f, "cboPeriodo", "ZEP1");
-                    Marcar(f, "grdMateria", "31501");
-                    Click(f, "cmdEliminar");
+                    Soporte.Marcar(f, "grdMateria", "31501");
+                    Soporte.Click(f, "cmdEliminar");
                 }).Mensajes;
 
                 Assert.Contains(msj, m => m.StartsWith("Confirmar eliminar:") && m.Contains("Se van a eliminar 2 registros."));
@@ -262,10 +250,10 @@ namespace SecretariaAlumnos.Tests
                 List<string> msj = Soporte.Mostrar(new frmEvalNotasParcPasajeNF(), f =>
                 {
                     Elegir(f, "cboCurso", "ZE1");
-                    Marcar(f, "grdColumnas", "1", "2");
-                    Marcar(f, "grdPerOrig", "ZEP1");
-                    Marcar(f, "grdPerDest", "ZEPF");
-                    Click(f, "cmdAceptar");
+                    Soporte.Marcar(f, "grdColumnas", "1", "2");
+                    Soporte.Marcar(f, "grdPerOrig", "ZEP1");
+                    Soporte.Marcar(f, "grdPerDest", "ZEPF");
+                    Soporte.Click(f, "cmdAceptar");
                 }).Mensajes;
 
                 Assert.Contains(msj, m => m.Contains("Legajos pasados: 3") && m.Contains("Legajos salteados (sin notas): 1"));
@@ -297,15 +285,15 @@ namespace SecretariaAlumnos.Tests
                 List<string> msj = Soporte.Mostrar(new frmEvalNotasFinCargaAlum(), f =>
                 {
                     if (f is frmLegajosElegir) { ElegirLegajo(f, L1); return; }
-                    Click(f, "cmdCambiar");
+                    Soporte.Click(f, "cmdCambiar");
                     DataGridView g = Grilla(f);
                     periodos = g.Columns.Cast<DataGridViewColumn>().Skip(2).Where(c => c.Visible).Select(c => c.HeaderText).ToArray();
                     cargada = Convert.ToString(Fila(g, "31501").Cells[2].Value);
-                    Click(f, "cmdModificar");
+                    Soporte.Click(f, "cmdModificar");
                     Fila(g, "31501").Cells[3].Value = "8";
                     Fila(g, "31501").Cells[4].Value = "7,50";
                     Fila(g, "31502").Cells[4].Value = "";
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                 }).Mensajes;
 
                 Assert.Empty(msj);
@@ -338,11 +326,11 @@ namespace SecretariaAlumnos.Tests
                     Elegir(f, "cboMateria", "31502");
                     DataGridView g = Grilla(f);
                     alumnos = g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "=" + r.Cells[2].Value).ToArray();
-                    Click(f, "cmdModificar");
+                    Soporte.Click(f, "cmdModificar");
                     Fila(g, L1).Cells[4].Value = "7";
                     Fila(g, L2).Cells[2].Value = "EXIM";
                     Fila(g, L2).Cells[3].Value = "4";
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                 }).Mensajes;
 
                 Assert.Empty(msj);
@@ -378,12 +366,12 @@ namespace SecretariaAlumnos.Tests
                         Soporte.Campo<TextBox>(f, "txtLibro").Text = "ZE";
                         Soporte.Campo<TextBox>(f, "txtFolio").Text = "12";
                         Soporte.Campo<CheckBox>(f, "chkEliminarPend").Checked = true;
-                        Click(f, "cmdAceptar");
+                        Soporte.Click(f, "cmdAceptar");
                         return;
                     }
-                    Click(f, "cmdCambiar");
+                    Soporte.Click(f, "cmdCambiar");
                     Seleccionar(Grilla(f), "31501 - Materia ZE uno", 2);
-                    Click(f, "cmdAgregar");
+                    Soporte.Click(f, "cmdAgregar");
                     pendientes = Grilla(f).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[2].Value)).ToArray();
                     historico = Grilla(f, "grdHistorico").Rows.Cast<DataGridViewRow>()
                         .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))).ToArray();
@@ -415,14 +403,14 @@ namespace SecretariaAlumnos.Tests
                 List<string> msj = Soporte.Mostrar(new frmEvalOrientCargaAlum(), f =>
                 {
                     if (f is frmLegajosElegir) { ElegirLegajo(f, L1); return; }
-                    Click(f, "cmdCambiar");
+                    Soporte.Click(f, "cmdCambiar");
                     Elegir(f, "cboPeriodo", "ZEP2");
                     DataGridView g = Grilla(f);
                     descripcion = Fila(g, "31501").Cells[2].Value + ": " + Fila(g, "31501").Cells[2].ToolTipText;
-                    Click(f, "cmdModificar");
+                    Soporte.Click(f, "cmdModificar");
                     Fila(g, "31501").Cells[3].Value = "ZEB";
                     Fila(g, "31502").Cells[4].Value = "ZEA";
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                 }).Mensajes;
 
                 Assert.Empty(msj);
@@ -453,14 +441,14 @@ namespace SecretariaAlumnos.Tests
                     Elegir(f, "cboMateria", "31502");
                     Elegir(f, "cboPeriodo", "ZEP1");
                     DataGridView g = Grilla(f);
-                    Click(f, "cmdModificar");
+                    Soporte.Click(f, "cmdModificar");
                     Fila(g, L1).Cells[2].Value = "ZEQ";
                     Fila(g, L2).Cells[4].Value = "ZEA";
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                     trasRechazo = OrientDe(L1, 31502, "ZEP1") + "/" + OrientDe(L2, 31502, "ZEP1");
                     g.CancelEdit();
                     Fila(g, L1).Cells[2].Value = "ZEB";
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                 }).Mensajes;
 
                 Assert.Equal(new[] { "Notas inválidas: La Grilla contiene Notas Orientadoras inexistentes" }, msj);
@@ -490,10 +478,10 @@ namespace SecretariaAlumnos.Tests
                 {
                     Elegir(f, "cboUsuario", "ZEusr");
                     Elegir(f, "cboOpcion", "2");
-                    Click(f, "cmdModificar");
+                    Soporte.Click(f, "cmdModificar");
                     Seleccionar(Grilla(f, "grdCursosNo"), "ZE1");
-                    Click(f, "cmdAgregar");
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAgregar");
+                    Soporte.Click(f, "cmdAceptar");
                 });
                 Assert.Equal("ZE1 2100,ZE2 2200", Soporte.Valor("SELECT GROUP_CONCAT(CONCAT(pcu_Curso, ' ', pcu_Menu) ORDER BY pcu_Curso) FROM permisosxcurso WHERE pcuusu_Nombre = 'ZEusr'"));
 

@@ -29,7 +29,7 @@ namespace SecretariaAlumnos.Tests
                 {
                     if (f is frmReporte)
                     {
-                        visto = ((ReportDocument)Soporte.Campo<CrystalReportViewer>(f, "crvReporte").ReportSource).Contenido().ToList();
+                        visto = Soporte.Reporte(f);
                         filas = System.Convert.ToInt32(Soporte.Valor("SELECT COUNT(*) FROM rptcalif WHERE TERMINAL = @p0", System.Environment.MachineName));
                         f.Close();
                         return;

@@ -101,7 +101,7 @@ namespace SecretariaAlumnos.Tests
                 if (f is frmReporte)
                     impresos.Add(new Impreso
                     {
-                        Reporte = ((ReportDocument)Soporte.Campo<CrystalReportViewer>(f, "crvReporte").ReportSource).Contenido().ToList(),
+                        Reporte = Soporte.Reporte(f),
                         Filas = Filas(sql),
                     });
                 else
@@ -109,11 +109,6 @@ namespace SecretariaAlumnos.Tests
             });
             Assert.True(impresos.Count > 0, "frmReporte did not open: " + string.Join(" / ", d.Mensajes));
             return impresos;
-        }
-
-        private static void Click(Form f, string boton)
-        {
-            Soporte.Llamar(f, boton + "_Click", f, EventArgs.Empty);
         }
 
         private static void Elegir(Form f, string combo, string valor)
@@ -150,7 +145,7 @@ namespace SecretariaAlumnos.Tests
                 Impreso i = Imprimir(new frmInformesFichaPedagogica(), f =>
                 {
                     Elegir(f, "cboCurso", "ZN1");
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }, "SELECT 'pedag', TRIM(MATRICULA), INASIS, INASIS_I, AMONEST FROM rptpedag WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2) " +
                    "UNION ALL SELECT 'parte', TRIM(MATRICULA), SECCION, FECHA, CONCAT(CANT, JUSTIF) FROM rptparte WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2) " +
                    "UNION ALL SELECT 'calif', TRIM(MATRICULA), MATERIA, NOTA01, NOTA02 FROM rptcalif WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2) " +
@@ -203,18 +198,18 @@ namespace SecretariaAlumnos.Tests
                     {
                         Elegir(f, "cboCuentaMail", "zn@escuela.example");
                         Elegir(f, "cboPredefinido", "znpredef");
-                        Click(f, "cmdEnviar");
+                        Soporte.Click(f, "cmdEnviar");
                         return;
                     }
                     foreach (string tipo in new[] { "1", "2", "3" })
                     {
                         Elegir(f, "cboTipo", tipo);
-                        Click(f, "cmdEnviar");
+                        Soporte.Click(f, "cmdEnviar");
                     }
                     sinEleccion = recibidos();
                     Elegir(f, "cboTipo", "1");
                     Tildar(f, "grdCursos", "ZN1");
-                    Click(f, "cmdEnviar");
+                    Soporte.Click(f, "cmdEnviar");
                 });
 
                 Assert.Equal(new[]
@@ -263,7 +258,7 @@ namespace SecretariaAlumnos.Tests
                     Elegir(f, "cboTipoAlumno", "1");
                     Elegir(f, "cboOrden", "2");
                     Tildar(f, "grdMaterias", "29701");
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }, "SELECT TRIM(MATRICULA), CURSO, MATERIA FROM rptcalif WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2)", out Dialogos d).Single();
 
                 Assert.Empty(d.Mensajes);
@@ -296,10 +291,10 @@ namespace SecretariaAlumnos.Tests
                     Elegir(f, "cboTipoAlumno", "1");
                     Elegir(f, "cboModelo", "1");
                     Tildar(f, "grdMaterias", "29701");
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                     Elegir(f, "cboModelo", "2");
                     Elegir(f, "cboPeriodo", "ZNP1");
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }, "SELECT 'calif', TRIM(MATRICULA), IFNULL(M_CODIGO, ''), NOTA01, NOTA02, IFNULL(OBS, '') FROM rptcalif WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2) " +
                    "UNION ALL SELECT 'bol', TRIM(MATRICULA), '', COL1, COL2, '' FROM boletin15 WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2) ORDER BY 1, 2", out Dialogos d);
 
@@ -335,7 +330,7 @@ namespace SecretariaAlumnos.Tests
                     Elegir(f, "cboModelo", "2");
                     Elegir(f, "cboTipoAlumno", "3");
                     Tildar(f, "grdMaterias", "29701");
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }, "SELECT TRIM(MATRICULA), CURSO, M_CODIGO, LIBRO FROM rptcalif WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2) ORDER BY 1", out Dialogos d).Single();
 
                 Assert.Empty(d.Mensajes);
@@ -363,7 +358,7 @@ namespace SecretariaAlumnos.Tests
                     Elegir(f, "cboPeriodo", "ZNP1");
                     Elegir(f, "cboTipoAlumno", "2");
                     Tildar(f, "grdMaterias", "29701");
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }, "SELECT TRIM(MATRICULA), CURSO, M_CODIGO, LIBRO FROM rptcalif WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2)", out Dialogos d).Single();
 
                 Assert.Empty(d.Mensajes);
@@ -389,7 +384,7 @@ namespace SecretariaAlumnos.Tests
                 {
                     Elegir(f, "cboTipoAlumno", "1");
                     Tildar(f, "grdSecciones", "ZN");
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }, "SELECT TRIM(MATRICULA) FROM rptcalif WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2)", out Dialogos d).Single();
 
                 Assert.Empty(d.Mensajes);
@@ -420,7 +415,7 @@ namespace SecretariaAlumnos.Tests
                 {
                     Tildar(f, "grdCursos", "ZN1");
                     Tildar(f, "grdAnios", "1999");
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }, "SELECT 'calif', TRIM(MATRICULA), CURSO, M_CODIGO, CONCAT(NOTA01, '/', NOTA02, '/', NOTA03) FROM rptcalif WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2) " +
                    "UNION ALL SELECT 'temp', TRIM(TEXT12), TEXT6, LONG1, CONCAT_WS('/', TEXT1, BYTE1, LONG2, DATE1, TEXT15, TEXT22, TEXT70) FROM temp WHERE TERMINAL = @p0 AND TEXT12 IN (@p1, @p2) ORDER BY 1, 2, 5",
                    out Dialogos d).Single();
@@ -466,7 +461,7 @@ namespace SecretariaAlumnos.Tests
                     Elegir(f, "cboMes", "3");
                     Elegir(f, "cboOrden", "3");
                     Tildar(f, "grdCursos", "ZN1");
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }, "SELECT ORDEN, TRIM(MATRICULA), ASISTENCIA, JUSTIF, INJUST, ANTERIOR, TOTALES, AMONEST, ACUMUL, RENGLON FROM rptinasis WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2) ORDER BY 1",
                    out Dialogos d).Single();
 
@@ -513,10 +508,10 @@ namespace SecretariaAlumnos.Tests
                     Soporte.Campo<TextBox>(f, "txtPeriodo").Text = "ZN diciembre";
                     Soporte.Campo<TextBox>(f, "txtLugar").Text = "ZN aula";
                     Soporte.Campo<DateTimePicker>(f, "dtpFecha").Value = new DateTime(2024, 12, 10);
-                    Click(f, "cmdAdelante");
+                    Soporte.Click(f, "cmdAdelante");
                     tildados = Soporte.Campo<DataGridView>(f, "grdLegajos").Rows.Cast<DataGridViewRow>()
                         .Select(r => Convert.ToString(r.Cells[1].Value).Trim() + "=" + r.Cells[0].Value).ToList();
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }, "SELECT ORDEN, CURSO, MATERIA, TRIM(MATRICULA), ALUMNO, DNI FROM volantes WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2) " +
                    "UNION ALL SELECT 'datofijo', LEYE5, LEYE6, LEYE7, '', '' FROM datofijo WHERE NOMBRE_PC = @p0", out Dialogos d).Single();
 
@@ -561,7 +556,7 @@ namespace SecretariaAlumnos.Tests
                     Soporte.Campo<TextBox>(f, "txtProximo").Text = "15";
                     Soporte.Campo<CheckBox>(f, "chkEnumeraPermisos").Checked = true;
                     Soporte.Campo<DateTimePicker>(f, "dtpFecha").Value = new DateTime(2024, 12, 10);
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }, "SELECT ORDEN, CURSO, MATERIA, TRIM(MATRICULA), ALUMNO, DNI FROM volantes WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2)", out Dialogos d).Single();
 
                 Assert.Empty(d.Mensajes);
@@ -595,7 +590,7 @@ namespace SecretariaAlumnos.Tests
                     Elegir(f, "cboTipo", "2");
                     Tildar(f, "grdSecciones", "ZN");
                     Soporte.Campo<CheckBox>(f, "chkNuevosFinal").Checked = true;
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }, "SELECT TRIM(TEXT12), TEXT6, TEXT1 FROM temp WHERE TERMINAL = @p0 AND TEXT12 IN (@p1, @p2) ORDER BY 1", out Dialogos d).Single();
 
                 Assert.Empty(d.Mensajes);
@@ -630,7 +625,7 @@ namespace SecretariaAlumnos.Tests
                     Soporte.Campo<CheckBox>(f, "chkPrevia").Checked = false;
                     Soporte.Campo<CheckBox>(f, "chkLibre").Checked = true;
                     Soporte.Campo<CheckBox>(f, "chkEquivalencia").Checked = false;
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }, "SELECT TRIM(MATRICULA), CURSO, ALUMNO, MATERIA, TIPO, ANIO FROM rptmatpen WHERE TERMINAL = @p0 AND MATRICULA IN (@p1, @p2)", out Dialogos d).Single();
 
                 Assert.Empty(d.Mensajes);

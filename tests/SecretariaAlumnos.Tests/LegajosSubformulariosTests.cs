@@ -67,16 +67,6 @@ namespace SecretariaAlumnos.Tests
             return Soporte.Mostrar(form, accion).Mensajes;
         }
 
-        private static void Click(Form f, string boton)
-        {
-            Soporte.Llamar(f, boton + "_Click", f, EventArgs.Empty);
-        }
-
-        private static T Campo<T>(Form f, string nombre)
-        {
-            return Soporte.Campo<T>(f, nombre);
-        }
-
         /// <summary>Selects the row of a grid whose column col holds valor.</summary>
         private static void Elegir(DataGridView g, int col, string valor)
         {
@@ -87,8 +77,8 @@ namespace SecretariaAlumnos.Tests
         /// <summary>A picker (frmElegir) chooses the row with this code.</summary>
         private static void ElegirEnSelector(Form f, string codigo)
         {
-            Elegir(Campo<DataGridView>(f, "grdListado"), 0, codigo);
-            Campo<Button>(f, "cmdElegir").PerformClick();
+            Elegir(Soporte.Campo<DataGridView>(f, "grdListado"), 0, codigo);
+            Soporte.Campo<Button>(f, "cmdElegir").PerformClick();
         }
 
         private static string Fila(string sql, params object[] valores)
@@ -122,25 +112,25 @@ namespace SecretariaAlumnos.Tests
                 {
                     if (f is frmLegajos)
                     {
-                        Click(f, "cmdAgregar");
-                        Campo<TextBox>(f, "txtMatricula").Text = "ZL0001001";
-                        Campo<TextBox>(f, "txtApellido").Text = "ZLAPE";
-                        Campo<TextBox>(f, "txtNombre").Text = "Nuevo";
-                        Campo<ComboBox>(f, "cboCurso").SelectedValue = "ZLC";
-                        Campo<TextBox>(f, "txtDNI").Text = "40111222";
-                        Click(f, "cmdAceptar");
-                        Click(f, "cmdFamilia");
+                        Soporte.Click(f, "cmdAgregar");
+                        Soporte.Campo<TextBox>(f, "txtMatricula").Text = "ZL0001001";
+                        Soporte.Campo<TextBox>(f, "txtApellido").Text = "ZLAPE";
+                        Soporte.Campo<TextBox>(f, "txtNombre").Text = "Nuevo";
+                        Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "ZLC";
+                        Soporte.Campo<TextBox>(f, "txtDNI").Text = "40111222";
+                        Soporte.Click(f, "cmdAceptar");
+                        Soporte.Click(f, "cmdFamilia");
                     }
                     else
                     {
-                        Campo<TextBox>(f, "txtNombreResp").Text = "ZL Responsable";
-                        Campo<TextBox>(f, "txtMailPartPadre").Text = Padre;
-                        Campo<ComboBox>(f, "cboTipoDocPadre").SelectedValue = "2";
-                        Campo<TextBox>(f, "txtNombreMadre").Text = "ZL Madre";
-                        Campo<ComboBox>(f, "cboTipoDocMadre").SelectedValue = "4";
-                        Campo<TextBox>(f, "txtMailPartMadre").Text = Madre;
-                        Campo<CheckBox>(f, "chkMailMadreP").Checked = true;
-                        Click(f, "cmdAceptar");
+                        Soporte.Campo<TextBox>(f, "txtNombreResp").Text = "ZL Responsable";
+                        Soporte.Campo<TextBox>(f, "txtMailPartPadre").Text = Padre;
+                        Soporte.Campo<ComboBox>(f, "cboTipoDocPadre").SelectedValue = "2";
+                        Soporte.Campo<TextBox>(f, "txtNombreMadre").Text = "ZL Madre";
+                        Soporte.Campo<ComboBox>(f, "cboTipoDocMadre").SelectedValue = "4";
+                        Soporte.Campo<TextBox>(f, "txtMailPartMadre").Text = Madre;
+                        Soporte.Campo<CheckBox>(f, "chkMailMadreP").Checked = true;
+                        Soporte.Click(f, "cmdAceptar");
                     }
                 });
                 Assert.Empty(m);
@@ -152,28 +142,28 @@ namespace SecretariaAlumnos.Tests
                 {
                     if (f is frmParteInasistenciasCarga)
                     {
-                        Campo<ComboBox>(f, "cboCurso").SelectedValue = "ZLC";
-                        DataGridView g = Campo<DataGridView>(f, "grdPendientes");
+                        Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "ZLC";
+                        DataGridView g = Soporte.Campo<DataGridView>(f, "grdPendientes");
                         DataGridViewRow fila = g.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[0].Value) == L1);
                         listado = fila != null;
                         if (!listado)
                             return;
                         g.CurrentCell = fila.Cells[4];
-                        Click(f, "cmdAgregar");
-                        Click(f, "cmdEnviar");
+                        Soporte.Click(f, "cmdAgregar");
+                        Soporte.Click(f, "cmdEnviar");
                     }
                     else if (f is frmParteInasistenciasCargaEdicion)
                     {
-                        Campo<ComboBox>(f, "cboInasistencia").SelectedValue = falta.ToString();
-                        Campo<CheckBox>(f, "chkJustificada").Checked = false;
-                        Campo<TextBox>(f, "txtCausa").Text = "ZL gripe";
-                        Click(f, "cmdAceptar");
+                        Soporte.Campo<ComboBox>(f, "cboInasistencia").SelectedValue = falta.ToString();
+                        Soporte.Campo<CheckBox>(f, "chkJustificada").Checked = false;
+                        Soporte.Campo<TextBox>(f, "txtCausa").Text = "ZL gripe";
+                        Soporte.Click(f, "cmdAceptar");
                     }
                     else if (f is frmParamMailEnvioMasivo)
                     {
-                        Campo<ComboBox>(f, "cboCuentaMail").SelectedValue = Cuenta;
-                        Campo<ComboBox>(f, "cboPredefinido").SelectedValue = "ZLpredef";
-                        Click(f, "cmdEnviar");
+                        Soporte.Campo<ComboBox>(f, "cboCuentaMail").SelectedValue = Cuenta;
+                        Soporte.Campo<ComboBox>(f, "cboPredefinido").SelectedValue = "ZLpredef";
+                        Soporte.Click(f, "cmdEnviar");
                     }
                 });
                 Assert.True(listado);
@@ -208,14 +198,14 @@ namespace SecretariaAlumnos.Tests
                 {
                     if (f is frmLegajos)
                     {
-                        Click(f, "cmdInasistencias");
+                        Soporte.Click(f, "cmdInasistencias");
                         return;
                     }
-                    acumuladas = string.Join("|", Campo<TextBox>(f, "txtJustAcum").Text, Campo<TextBox>(f, "txtInjustAcum").Text, Campo<TextBox>(f, "txtSancionesAcum").Text);
-                    Campo<TextBox>(f, "txtJustIni").Text = "2,5";
-                    Campo<TextBox>(f, "txtInjustIni").Text = "1";
-                    Campo<TextBox>(f, "txtSancionesIni").Text = "3";
-                    Click(f, "cmdAceptar");
+                    acumuladas = string.Join("|", Soporte.Campo<TextBox>(f, "txtJustAcum").Text, Soporte.Campo<TextBox>(f, "txtInjustAcum").Text, Soporte.Campo<TextBox>(f, "txtSancionesAcum").Text);
+                    Soporte.Campo<TextBox>(f, "txtJustIni").Text = "2,5";
+                    Soporte.Campo<TextBox>(f, "txtInjustIni").Text = "1";
+                    Soporte.Campo<TextBox>(f, "txtSancionesIni").Text = "3";
+                    Soporte.Click(f, "cmdAceptar");
                 });
                 Assert.Empty(m);
                 Assert.Equal("5,5|5|1", acumuladas);
@@ -242,26 +232,26 @@ namespace SecretariaAlumnos.Tests
                 List<string> m = Abrir(new frmLegajos(), f =>
                 {
                     if (f is frmLegajos)
-                        Click(f, "cmdMatPend");
+                        Soporte.Click(f, "cmdMatPend");
                     else if (f is frmLegajosMatPend)
                     {
-                        DataGridView g = Campo<DataGridView>(f, "grdPendientes");
-                        Click(f, "cmdAgregar");
-                        Click(f, "cmdAgregar");
+                        DataGridView g = Soporte.Campo<DataGridView>(f, "grdPendientes");
+                        Soporte.Click(f, "cmdAgregar");
+                        Soporte.Click(f, "cmdAgregar");
                         agregadas = Fila(previas, L1);
                         Elegir(g, 4, "1");
-                        Click(f, "cmdModificar");
+                        Soporte.Click(f, "cmdModificar");
                         Elegir(g, 4, "2");
-                        Click(f, "cmdEliminar");
+                        Soporte.Click(f, "cmdEliminar");
                     }
                     else if (f is frmLegajosMatPendEdicion)
                     {
                         alta = altas.Dequeue();
-                        Campo<TextBox>(f, "txtAnio").Text = alta[0];
-                        Click(f, "cmdCurso");
-                        Click(f, "cmdMateria");
-                        Campo<ComboBox>(f, "cboTipoMat").SelectedValue = alta[3];
-                        Click(f, "cmdAceptar");
+                        Soporte.Campo<TextBox>(f, "txtAnio").Text = alta[0];
+                        Soporte.Click(f, "cmdCurso");
+                        Soporte.Click(f, "cmdMateria");
+                        Soporte.Campo<ComboBox>(f, "cboTipoMat").SelectedValue = alta[3];
+                        Soporte.Click(f, "cmdAceptar");
                     }
                     else if (f is frmCursosElegir)
                         ElegirEnSelector(f, alta[1]);
@@ -291,11 +281,11 @@ namespace SecretariaAlumnos.Tests
                 {
                     if (f is frmLegajos)
                     {
-                        Click(f, "cmdDatosCertif");
+                        Soporte.Click(f, "cmdDatosCertif");
                         return;
                     }
-                    Campo<TextBox>(f, "txtFolio").Text = "333";
-                    Click(f, "cmdAceptar");
+                    Soporte.Campo<TextBox>(f, "txtFolio").Text = "333";
+                    Soporte.Click(f, "cmdAceptar");
                 });
                 Assert.Empty(m);
                 Assert.Equal("11|22|333|44|55|66", Fila(certificado, L1));
@@ -318,15 +308,15 @@ namespace SecretariaAlumnos.Tests
                 {
                     if (f is frmLegajos)
                     {
-                        Click(f, "cmdMemo1");
-                        Click(f, "cmdMemo2");
-                        Click(f, "cmdMemo3");
+                        Soporte.Click(f, "cmdMemo1");
+                        Soporte.Click(f, "cmdMemo2");
+                        Soporte.Click(f, "cmdMemo3");
                         return;
                     }
-                    TextBox memo = Campo<TextBox>(f, "txtMemo");
+                    TextBox memo = Soporte.Campo<TextBox>(f, "txtMemo");
                     vistos.Add(memo.Text);
                     memo.Text += " ZL" + vistos.Count;
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                 });
                 Assert.Empty(m);
                 Assert.Equal(new[] { "uno", "dos", "tres" }, vistos);

@@ -56,11 +56,6 @@ namespace SecretariaAlumnos.Tests
             }
         }
 
-        private static void Click(frmLegajos f, string boton)
-        {
-            Soporte.Llamar(f, boton + "_Click", f, EventArgs.Empty);
-        }
-
         private static void Tecla(frmLegajos f, Keys k)
         {
             Soporte.Llamar(f, "frmLegajos_KeyDown", f, new KeyEventArgs(k));
@@ -81,13 +76,13 @@ namespace SecretariaAlumnos.Tests
                 List<string> m = Abrir(f =>
                 {
                     vacioSinModificar = !Soporte.Campo<Button>(f, "cmdModificar").Enabled;
-                    Click(f, "cmdAgregar");
+                    Soporte.Click(f, "cmdAgregar");
                     Soporte.Campo<TextBox>(f, "txtMatricula").Text = "Z7001";
                     Soporte.Campo<TextBox>(f, "txtApellido").Text = "Z7APE";
                     Soporte.Campo<TextBox>(f, "txtNombre").Text = "Nuevo";
                     Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "Z7L";
                     Soporte.Campo<TextBox>(f, "txtDNI").Text = "40111222";
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                     Assert.Equal("Z7001", Pantalla(f));
                 });
                 Assert.Empty(m);
@@ -108,12 +103,12 @@ namespace SecretariaAlumnos.Tests
                 bool legajoBloqueado = false;
                 List<string> m = Abrir(f =>
                 {
-                    Click(f, "cmdModificar");
+                    Soporte.Click(f, "cmdModificar");
                     legajoBloqueado = !Soporte.Campo<TextBox>(f, "txtMatricula").Enabled;
                     Soporte.Campo<TextBox>(f, "txtNombre").Text = "Cambiado";
                     Soporte.Campo<CheckBox>(f, "chkEgreso").Checked = true;
                     Soporte.Campo<DateTimePicker>(f, "dtpEgreso").Value = new DateTime(2024, 7, 15);
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                 });
                 Assert.Empty(m);
                 Assert.True(legajoBloqueado);
@@ -159,7 +154,7 @@ namespace SecretariaAlumnos.Tests
                 int total = 0;
                 Abrir(f =>
                 {
-                    Click(f, "cmdFiltrar");
+                    Soporte.Click(f, "cmdFiltrar");
                     total = Soporte.Campo<int>(f, "totalLegajos");
                 }, filtro =>
                 {
@@ -184,7 +179,7 @@ namespace SecretariaAlumnos.Tests
                 bool sinModificar = false;
                 List<string> m = Abrir(f =>
                 {
-                    Click(f, "cmdEliminar");
+                    Soporte.Click(f, "cmdEliminar");
                     sinModificar = !Soporte.Campo<Button>(f, "cmdModificar").Enabled;
                 });
                 Assert.Equal(new[] { "Confirmar eliminación: ¿Está seguro que desea eliminar el Legajo: 'Z7001' - Z7APE, Z7001?" }, m);
@@ -205,7 +200,7 @@ namespace SecretariaAlumnos.Tests
                 Abrir(f =>
                 {
                     Tecla(f, Keys.End);
-                    Click(f, "cmdObservaciones");
+                    Soporte.Click(f, "cmdObservaciones");
                 }, sub =>
                 {
                     obs = Soporte.Campo<TextBox>(sub, "txtObs").Text;
@@ -225,13 +220,13 @@ namespace SecretariaAlumnos.Tests
                 bool sigueEditando = false;
                 List<string> m = Abrir(f =>
                 {
-                    Click(f, "cmdAgregar");
+                    Soporte.Click(f, "cmdAgregar");
                     Soporte.Campo<TextBox>(f, "txtMatricula").Text = " Z7001";
                     Soporte.Campo<TextBox>(f, "txtApellido").Text = "Otro";
                     Soporte.Campo<TextBox>(f, "txtNombre").Text = "Otro";
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                     sigueEditando = Soporte.Campo<Button>(f, "cmdAceptar").Visible;
-                    Click(f, "cmdCancelar");
+                    Soporte.Click(f, "cmdCancelar");
                 });
                 Assert.Equal(new[] { "Legajo repetido: Ya existe un Alumno con ese Legajo." }, m);
                 Assert.True(sigueEditando);
@@ -247,7 +242,7 @@ namespace SecretariaAlumnos.Tests
             Soporte.Ejecutar("INSERT INTO previas (MATRICULA, ANIO, CURSO, MATERIA, ORDEN, TIPO_MAT) VALUES (@p0, 1, 'Z7L', 1, 1, 1)", Mat("Z7001"));
             try
             {
-                List<string> m = Abrir(f => Click(f, "cmdEliminar"));
+                List<string> m = Abrir(f => Soporte.Click(f, "cmdEliminar"));
                 Assert.Equal(2, m.Count);
                 Assert.StartsWith("Alumno con datos: ", m[1]);
                 Assert.NotNull(Soporte.Valor("SELECT 1 FROM legajos WHERE MATRICULA = @p0", Mat("Z7001")));

@@ -70,18 +70,6 @@ namespace SecretariaAlumnos.Tests
             return Soporte.Mostrar(form, accion, true, respuestas).Mensajes;
         }
 
-        private static void Click(Form f, string boton)
-        {
-            Soporte.Llamar(f, boton + "_Click", f, EventArgs.Empty);
-        }
-
-        /// <summary>Checks the rows of the grid whose code (column 1) is listed.</summary>
-        private static void Marcar(Form f, string grilla, params string[] codigos)
-        {
-            foreach (DataGridViewRow fila in Soporte.Campo<DataGridView>(f, grilla).Rows)
-                fila.Cells[0].Value = Array.IndexOf(codigos, Convert.ToString(fila.Cells[1].Value)) >= 0;
-        }
-
         private static void Poner(object objeto, string campo, object valor)
         {
             objeto.GetType().GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(objeto, valor);
@@ -102,9 +90,9 @@ namespace SecretariaAlumnos.Tests
                 List<string> msj = Abrir(new frmEvalNotasFinPromedio(), f =>
                 {
                     Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "Z61";
-                    Marcar(f, "grdPerOrig", "Z6P1", "Z6P2");
-                    Marcar(f, "grdPerDest", "Z6PR");
-                    Click(f, "cmdAceptar");
+                    Soporte.Marcar(f, "grdPerOrig", "Z6P1", "Z6P2");
+                    Soporte.Marcar(f, "grdPerDest", "Z6PR");
+                    Soporte.Click(f, "cmdAceptar");
                 });
 
                 // paramcur as loaded: REDONDEO 1 (a 50/100), AUS. not averaged
@@ -168,9 +156,9 @@ namespace SecretariaAlumnos.Tests
                 List<string> msj = Abrir(new frmEvalNotasFinNotaDef(), f =>
                 {
                     Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "Z61";
-                    Marcar(f, "grdPerOrig", "Z6PR", "Z6DI");
-                    Marcar(f, "grdPerDest", "Z6DF");
-                    Click(f, "cmdAceptar");
+                    Soporte.Marcar(f, "grdPerOrig", "Z6PR", "Z6DI");
+                    Soporte.Marcar(f, "grdPerDest", "Z6DF");
+                    Soporte.Click(f, "cmdAceptar");
                 });
 
                 Assert.Equal("6", NotaDe(L1, 29601, "Z6DF"));
@@ -220,7 +208,7 @@ namespace SecretariaAlumnos.Tests
                     Soporte.Campo<ComboBox>(f, "cboAnio").SelectedValue = "2";
                     Soporte.Campo<TextBox>(f, "txtCondicion").Text = "Regular";
                     Soporte.Campo<TextBox>(f, "txtAnio").Text = "2025";
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                 });
 
                 Assert.Equal(1L, Soporte.Valor("SELECT COUNT(*) FROM certifi WHERE MATRICULA = @p0", L1));
@@ -247,9 +235,9 @@ namespace SecretariaAlumnos.Tests
                 {
                     foreach (DataGridViewRow fila in Soporte.Campo<DataGridView>(f, "grdCursos").Rows)
                         if (Convert.ToString(fila.Cells[1].Value) == "Z62") pasaA = Convert.ToString(fila.Cells[4].Value);
-                    Marcar(f, "grdCursos", "Z61", "Z62");
+                    Soporte.Marcar(f, "grdCursos", "Z61", "Z62");
                     Soporte.Campo<TextBox>(f, "txtCausaEgr").Text = "Egresado Z6";
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                 });
 
                 Assert.Equal("Egresa", pasaA);
@@ -282,7 +270,7 @@ namespace SecretariaAlumnos.Tests
                 {
                     Soporte.Campo<CheckBox>(f, "chkSanciones").Checked = true;
                     Soporte.Campo<CheckBox>(f, "chkNotasFinales").Checked = true;
-                    Click(f, "cmdAceptar");
+                    Soporte.Click(f, "cmdAceptar");
                 }, DialogResult.No, DialogResult.Yes);
 
                 Func<string, object> valor = sql => new MySqlCommand(sql.Replace("@m", "'" + L1 + "'"), Init.bd.dbDat).ExecuteScalar();

@@ -69,24 +69,6 @@ namespace SecretariaAlumnos.Tests
                              mat, inasis, cant, causa, fecha, tipo);
         }
 
-        private static void Click(Form f, string boton)
-        {
-            Soporte.Llamar(f, boton + "_Click", f, EventArgs.Empty);
-        }
-
-        /// <summary>Checks the rows of the grid whose code (column 1) is listed.</summary>
-        private static void Marcar(Form f, string grilla, params string[] codigos)
-        {
-            foreach (DataGridViewRow fila in Soporte.Campo<DataGridView>(f, grilla).Rows)
-                fila.Cells[0].Value = Array.IndexOf(codigos, Convert.ToString(fila.Cells[1].Value)) >= 0;
-        }
-
-        /// <summary>The report that frmReporte shows: its file and parameters.</summary>
-        private static List<string> Reporte(Form f)
-        {
-            return ((ReportDocument)Soporte.Campo<CrystalReportViewer>(f, "crvReporte").ReportSource).Contenido().ToList();
-        }
-
         /// <summary>
         /// Parte de Inasistencias: an absence added for a student of the course on the chosen date is
         /// saved in parte with the type's default amount and shown in the grid; the student whose total
@@ -109,12 +91,12 @@ namespace SecretariaAlumnos.Tests
                     {
                         Soporte.Campo<ComboBox>(f, "cboInasistencia").SelectedValue = ina.ToString();
                         Soporte.Campo<TextBox>(f, "txtCausa").Text = "ZQ gripe";
-                        Click(f, "cmdAceptar");
+                        Soporte.Click(f, "cmdAceptar");
                         return;
                     }
                     if (f is frmReporte)
                     {
-                        visto = Reporte(f);
+                        visto = Soporte.Reporte(f);
                         return;
                     }
                     Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "ZQ1";
@@ -123,10 +105,10 @@ namespace SecretariaAlumnos.Tests
                     foreach (string mat in new[] { B, A })
                     {
                         g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == mat).Cells[4];
-                        Click(f, "cmdAgregar");
+                        Soporte.Click(f, "cmdAgregar");
                     }
                     celdaA = Convert.ToString(g.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == A).Cells[4].Value);
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }).Mensajes;
 
                 Assert.Equal(new[] { "1º Reincorporación: El alumno ZQAPE, Uno está listo para su Primera Reincorporación" }, msj);
@@ -168,7 +150,7 @@ namespace SecretariaAlumnos.Tests
                     }
                     Soporte.Campo<TextBox>(e, "txtCantidad").Text = "2,50";
                     Soporte.Campo<TextBox>(e, "txtCausa").Text = "ZQ desorden";
-                    Click(e, "cmdAceptar");
+                    Soporte.Click(e, "cmdAceptar");
                 };
 
                 List<string> msj = Soporte.Mostrar(new frmParteSancionesCarga(), f =>
@@ -177,23 +159,23 @@ namespace SecretariaAlumnos.Tests
                     {
                         foreach (DataGridViewRow r in Soporte.Campo<DataGridView>(f, "grdLegajos").Rows)
                             r.Selected = (string)r.Cells[0].Value == B;
-                        Click(f, "cmdElegir");
+                        Soporte.Click(f, "cmdElegir");
                     }
                     else if (f is frmParteSancionesCargaEdicion)
                         sancion(f);
                     else if (f is frmReporte)
                     {
-                        visto = Reporte(f);
+                        visto = Soporte.Reporte(f);
                         f.Close();
                     }
                     else
                     {
                         Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "ZQ1";
                         Soporte.Campo<DateTimePicker>(f, "dtpFecha").Value = Dia;
-                        Click(f, "cmdAgregar");
+                        Soporte.Click(f, "cmdAgregar");
                         DataGridView g = Soporte.Campo<DataGridView>(f, "grdPendientes");
                         fila = g.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells[0].Value, r.Cells[1].Value, r.Cells[3].Value, r.Cells[4].Value)).ToArray();
-                        Click(f, "cmdImprimir");
+                        Soporte.Click(f, "cmdImprimir");
                         f.Close();
                     }
                 }, false).Mensajes;
@@ -232,14 +214,14 @@ namespace SecretariaAlumnos.Tests
                 {
                     if (f is frmReporte)
                     {
-                        visto = Reporte(f);
+                        visto = Soporte.Reporte(f);
                         filas = (string)Soporte.Valor("SELECT GROUP_CONCAT(CONCAT_WS('|', TRIM(TEXT12), DOUBLE1) ORDER BY TEXT12 SEPARATOR ';') FROM temp WHERE TERMINAL = @p0 AND TRIM(TEXT12) LIKE 'ZQ%'", Terminal);
                         return;
                     }
-                    Marcar(f, "grdCursos", "ZQ1");
+                    Soporte.Marcar(f, "grdCursos", "ZQ1");
                     Soporte.Campo<DateTimePicker>(f, "dtpDesde").Value = Dia;
                     Soporte.Campo<DateTimePicker>(f, "dtpHasta").Value = Dia.AddDays(5);
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 });
 
                 Assert.Equal("ZQA|1.5", filas);
@@ -271,15 +253,15 @@ namespace SecretariaAlumnos.Tests
                 {
                     if (f is frmReporte)
                     {
-                        visto = Reporte(f);
+                        visto = Soporte.Reporte(f);
                         filas = (string)Soporte.Valor("SELECT GROUP_CONCAT(CONCAT_WS('|', TRIM(TEXT12), TEXT70, DOUBLE1) ORDER BY TEXT12, TEXT70 SEPARATOR ';') FROM temp WHERE TERMINAL = @p0 AND TRIM(TEXT12) LIKE 'ZQ%'", Terminal);
                         return;
                     }
                     Soporte.Campo<ComboBox>(f, "cboTipo").SelectedValue = "2";
-                    Marcar(f, "grdSecciones", "ZQ");
+                    Soporte.Marcar(f, "grdSecciones", "ZQ");
                     Soporte.Campo<DateTimePicker>(f, "dtpDesde").Value = Dia;
                     Soporte.Campo<DateTimePicker>(f, "dtpHasta").Value = Dia.AddDays(3);
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 });
 
                 Assert.Equal("ZQA|ZQ uno|2;ZQB|ZQ dos|1", filas);
@@ -314,13 +296,13 @@ namespace SecretariaAlumnos.Tests
                 {
                     if (f is frmReporte)
                     {
-                        visto = Reporte(f);
+                        visto = Soporte.Reporte(f);
                         filas = (string)Soporte.Valor("SELECT GROUP_CONCAT(CONCAT_WS('|', TRIM(MATRICULA), M_CODIGO, MATERIA, NOTA01, NOTA02, LIBRO) ORDER BY MATRICULA, M_CODIGO SEPARATOR ';') FROM rptcalif WHERE TERMINAL = @p0 AND CURSO = 'ZQ1'", Terminal);
                         return;
                     }
-                    Marcar(f, "grdCursos", "ZQ1");
+                    Soporte.Marcar(f, "grdCursos", "ZQ1");
                     Soporte.Campo<DateTimePicker>(f, "dtpReinc").Value = Dia;
-                    Click(f, "cmdImprimir");
+                    Soporte.Click(f, "cmdImprimir");
                 }).Mensajes;
 
                 Assert.Empty(msj);

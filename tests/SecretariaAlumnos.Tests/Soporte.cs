@@ -126,6 +126,25 @@ namespace SecretariaAlumnos.Tests
             catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
 
+        /// <summary>Clicks a form's button as its Click event would (boton is the button's name).</summary>
+        public static void Click(Form f, string boton)
+        {
+            Llamar(f, boton + "_Click", f, EventArgs.Empty);
+        }
+
+        /// <summary>Ticks the rows of a form's grid whose code (column 1) is one of codigos, and unticks the rest.</summary>
+        public static void Marcar(Form f, string grilla, params string[] codigos)
+        {
+            foreach (DataGridViewRow fila in Campo<DataGridView>(f, grilla).Rows)
+                fila.Cells[0].Value = Array.IndexOf(codigos, Convert.ToString(fila.Cells[1].Value)) >= 0;
+        }
+
+        /// <summary>What frmReporte's viewer shows: the report file and each parameter.</summary>
+        public static List<string> Reporte(Form f)
+        {
+            return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)Campo<CrystalDecisions.Windows.Forms.CrystalReportViewer>(f, "crvReporte").ReportSource).Contenido().ToList();
+        }
+
         /// <summary>A control or field of a form, by name.</summary>
         public static T Campo<T>(object objeto, string nombre)
         {
