@@ -33,15 +33,6 @@ namespace Secretaría_Alumnos
                 return false;
             }
 
-            // Fuera de Windows no hay proveedor OLE DB: la conexión a medio crear cerraría el programa al finalizarse
-            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
-            {
-                txtRegistro.AppendText(Environment.NewLine);
-                txtRegistro.AppendText("No hay proveedor de Access en este sistema.");
-                MessageBox.Show("La importación de Access necesita el proveedor OLE DB de Access, que sólo existe en Windows.", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return false;
-            }
-
             // Si se reintenta, se cierra la conexión anterior
             if (dbAccess != null)
             {

@@ -1,0 +1,716 @@
+-- The old version's (Access) database as the import's stand-in reads it: a MariaDB database named after
+-- the chosen file (vieja.mdb -> vieja), with the 27 tables that frmHerrBDImportAccess reads and a few rows each.
+DROP DATABASE IF EXISTS vieja;
+CREATE DATABASE vieja;
+USE vieja;
+
+-- Scenario: section V1 (periods V1P1, V1P2), courses 1AV1/2AV1, subjects 29801/29802, teacher 29801,
+-- students V1001, V1002 (1AV1) and V1003 (2AV1), families V1F1/V1F2, absence type 97, guidance notes
+-- V1A/V1B, notice 29801. Access types as MariaDB: Text -> VARCHAR, Memo -> TEXT, Long -> INT,
+-- Integer -> SMALLINT, Double -> DOUBLE, Date/Time -> DATETIME, Yes/No -> TINYINT(1) (read as bool),
+-- Byte -> TINYINT UNSIGNED.
+
+-- AVISOS (notice): FECHA_AVI goes through Convert.ToDateTime
+CREATE TABLE avisos (
+  NRO_AVISO INT NULL,
+  FECHA_AVI DATETIME NULL,
+  DS_ANT SMALLINT NULL,
+  AVISO VARCHAR(255) NULL,
+  MOTIVO VARCHAR(255) NULL
+);
+INSERT INTO avisos (NRO_AVISO, FECHA_AVI, DS_ANT, AVISO, MOTIVO) VALUES
+  (29801, '2024-04-15 00:00:00', 3, 'Aviso V1: reunión de padres de 1AV1', 'Faltas reiteradas V1');
+
+-- COMUNORI (guidance-note types)
+CREATE TABLE comunori (
+  CODIGO VARCHAR(4) NOT NULL,
+  DESCRIPCION VARCHAR(60) NULL,
+  PRIMARY KEY (CODIGO)
+);
+INSERT INTO comunori (CODIGO, DESCRIPCION) VALUES
+  ('V1A', 'Avanzado V1'),
+  ('V1B', 'Básico V1');
+
+-- DOCENTES: EST_CIVIL, NACIONAL, TIPO, TIPO_DOC are the old combo texts; SEXO is a number
+-- (Convert.ToInt32); FECHA_EGR NULL exercises the 'null' branch.
+CREATE TABLE docentes (
+  LEGAJO INT NOT NULL,
+  APELLIDO VARCHAR(70) NULL,
+  DIRECCION VARCHAR(70) NULL,
+  LOCALIDAD VARCHAR(50) NULL,
+  COD_POSTAL VARCHAR(10) NULL,
+  TELEFONO VARCHAR(50) NULL,
+  CATEGORIA VARCHAR(15) NULL,
+  EST_CIVIL VARCHAR(15) NULL,
+  NACIONAL VARCHAR(15) NULL,
+  TIPO VARCHAR(15) NULL,
+  SEXO SMALLINT NULL,
+  CUIL VARCHAR(13) NULL,
+  TIPO_DOC VARCHAR(10) NULL,
+  NRO_DOCU INT NULL,
+  FECHA_EGR DATETIME NULL,
+  FECHA_ING DATETIME NULL,
+  FECHA_NAC DATETIME NULL,
+  COMENT TEXT NULL,
+  PRIMARY KEY (LEGAJO)
+);
+INSERT INTO docentes (LEGAJO, APELLIDO, DIRECCION, LOCALIDAD, COD_POSTAL, TELEFONO, CATEGORIA, EST_CIVIL,
+                      NACIONAL, TIPO, SEXO, CUIL, TIPO_DOC, NRO_DOCU, FECHA_EGR, FECHA_ING, FECHA_NAC, COMENT) VALUES
+  (29801, 'Gómez, Laura V1', 'Av. Rivadavia 1234', 'Morón', '1708', '4627-1234', 'Profesora',
+   'Casado', 'Argentina', 'Suplente', 2, '27-25123456-3', 'L.C.', 25123456,
+   NULL, '2010-03-01 00:00:00', '1976-08-14 00:00:00', 'Docente de Matemática V1');
+
+-- INASIS (absence types): CANTIDAD is a Double (0.5 goes through "0,5" -> "0.5")
+CREATE TABLE inasis (
+  ID_INAS INT NOT NULL,
+  DESCRIPCIO VARCHAR(20) NULL,
+  CANTIDAD DOUBLE NULL,
+  ABR VARCHAR(2) NULL,
+  PRIMARY KEY (ID_INAS)
+);
+INSERT INTO inasis (ID_INAS, DESCRIPCIO, CANTIDAD, ABR) VALUES
+  (97, 'Llegada tarde V1', 0.5, 'LT');
+
+-- INFOCOLEGIO (one row): Registrado is Yes/No
+CREATE TABLE infocolegio (
+  Registrado TINYINT(1) NULL,
+  NombreColegio VARCHAR(75) NULL,
+  CodPost VARCHAR(8) NULL,
+  E_Mail VARCHAR(50) NULL,
+  Notas TEXT NULL,
+  Admin VARCHAR(50) NULL,
+  Ciudad VARCHAR(50) NULL,
+  Direccion VARCHAR(100) NULL,
+  Fax VARCHAR(30) NULL,
+  Pais VARCHAR(30) NULL,
+  Provincia VARCHAR(30) NULL,
+  Respon VARCHAR(50) NULL,
+  Sistema VARCHAR(50) NULL,
+  Telefono VARCHAR(30) NULL
+);
+INSERT INTO infocolegio (Registrado, NombreColegio, CodPost, E_Mail, Notas, Admin, Ciudad, Direccion, Fax,
+                         Pais, Provincia, Respon, Sistema, Telefono) VALUES
+  (1, 'Colegio San José V1', 'B1708', 'secretaria@colegiov1.edu.ar', 'Notas del colegio V1', 'Admin V1',
+   'Morón', 'Belgrano 456', '4627-0002', 'Argentina', 'Buenos Aires', 'Responsable V1', 'Secretaría V1',
+   '4627-0001');
+
+-- MATERIAS: TIPO_MAT 'P' and 'E'
+CREATE TABLE materias (
+  M_CODIGO INT NOT NULL,
+  M_DESCRIP VARCHAR(70) NULL,
+  M_ABREV VARCHAR(4) NULL,
+  TIPO_MAT VARCHAR(1) NULL,
+  PRIMARY KEY (M_CODIGO)
+);
+INSERT INTO materias (M_CODIGO, M_DESCRIP, M_ABREV, TIPO_MAT) VALUES
+  (29801, 'Matemática V1', 'MATV', 'P'),
+  (29802, 'Educación Física V1', 'EFV1', 'E');
+
+-- PARAMCERT (one row): NOMAD..NOMAPE are text flags "1"/"0"
+CREATE TABLE paramcert (
+  OBSDORSO TEXT NULL,
+  OBSDELAN TEXT NULL,
+  ANIO1 VARCHAR(50) NULL,
+  ANIO2 VARCHAR(50) NULL,
+  ANIO3 VARCHAR(50) NULL,
+  ANIO4 VARCHAR(50) NULL,
+  ANIO5 VARCHAR(50) NULL,
+  ANIO6 VARCHAR(50) NULL,
+  DOMICILIO VARCHAR(80) NULL,
+  ESTAB_DIP1 VARCHAR(80) NULL,
+  ESTAB_DIP2 VARCHAR(80) NULL,
+  INSTITUTO VARCHAR(76) NULL,
+  INSTITUTO1 VARCHAR(76) NULL,
+  INSTITUTO2 VARCHAR(76) NULL,
+  LOCALIDAD VARCHAR(45) NULL,
+  OBS1 VARCHAR(255) NULL,
+  OBS1AD VARCHAR(255) NULL,
+  OBS2 VARCHAR(255) NULL,
+  OBS2AD VARCHAR(255) NULL,
+  OBS3 VARCHAR(255) NULL,
+  OBS3AD VARCHAR(255) NULL,
+  OBS4 VARCHAR(255) NULL,
+  OBS4AD VARCHAR(255) NULL,
+  OBS5 VARCHAR(255) NULL,
+  OBS5AD VARCHAR(255) NULL,
+  ORIENTACION VARCHAR(70) NULL,
+  RECTOR VARCHAR(50) NULL,
+  RECTOR_TX VARCHAR(25) NULL,
+  SECRETARIO VARCHAR(45) NULL,
+  TITULO1 VARCHAR(80) NULL,
+  TITULO2 VARCHAR(80) NULL,
+  NOMAD VARCHAR(1) NULL,
+  NOMOBS VARCHAR(1) NULL,
+  NOMINT VARCHAR(1) NULL,
+  FECHA VARCHAR(1) NULL,
+  POSINT VARCHAR(1) NULL,
+  PROVINCIA VARCHAR(35) NULL,
+  NOMAPE VARCHAR(1) NULL,
+  RESOLUCION VARCHAR(250) NULL,
+  PRESENTA VARCHAR(144) NULL,
+  TITULO3 VARCHAR(120) NULL,
+  CARRERA VARCHAR(255) NULL
+);
+INSERT INTO paramcert (OBSDORSO, OBSDELAN, ANIO1, ANIO2, ANIO3, ANIO4, ANIO5, ANIO6, DOMICILIO, ESTAB_DIP1, ESTAB_DIP2,
+                       INSTITUTO, INSTITUTO1, INSTITUTO2, LOCALIDAD, OBS1, OBS1AD, OBS2, OBS2AD, OBS3, OBS3AD, OBS4, OBS4AD, OBS5,
+                       OBS5AD, ORIENTACION, RECTOR, RECTOR_TX, SECRETARIO, TITULO1, TITULO2, NOMAD, NOMOBS, NOMINT, FECHA, POSINT,
+                       PROVINCIA, NOMAPE, RESOLUCION, PRESENTA, TITULO3, CARRERA) VALUES
+  ('Dorso certificado V1', 'Frente certificado V1', 'Primer año V1', 'Segundo año V1', 'Tercer año V1',
+   'Cuarto año V1', 'Quinto año V1', 'Sexto año V1', 'Belgrano 456', 'Escuela Primaria V1', 'Escuela Secundaria V1',
+   'Instituto San José V1', 'Incorporado a la Enseñanza Oficial', 'DIEGEP A-1234', 'Morón',
+   'Obs 1 V1', 'Obs 1 ad V1', 'Obs 2 V1', 'Obs 2 ad V1', 'Obs 3 V1', 'Obs 3 ad V1', 'Obs 4 V1', 'Obs 4 ad V1',
+   'Obs 5 V1', 'Obs 5 ad V1', 'Ciencias Naturales V1', 'Rector V1 Pérez', 'Rector', 'Secretario V1 López',
+   'Bachiller V1', 'Orientado V1', '1', '0', '1', '1', '0',
+   'Buenos Aires', '1', 'Resolución 1234/98 V1', 'Presenta certificado V1', 'Bachiller en Ciencias Naturales V1',
+   'Carrera secundaria V1');
+
+-- PARAMCUR (one row): numeric parameters are Integer, flags are text
+CREATE TABLE paramcur (
+  ANIO SMALLINT NULL,
+  TX_AMONES VARCHAR(20) NULL,
+  TX_CONVI VARCHAR(50) NULL,
+  TX_PARCIAL VARCHAR(50) NULL,
+  TX_FINAL VARCHAR(50) NULL,
+  ASPEC1 VARCHAR(50) NULL,
+  ASPEC2 VARCHAR(50) NULL,
+  ASPEC3 VARCHAR(50) NULL,
+  ASPEC4 VARCHAR(50) NULL,
+  ASPEC5 VARCHAR(50) NULL,
+  REDONDEO SMALLINT NULL,
+  NOTAAPRO SMALLINT NULL,
+  TIPONOTA SMALLINT NULL,
+  NOTA_MENOR SMALLINT NULL,
+  NOTA_MAYOR SMALLINT NULL,
+  ORDENNOTA SMALLINT NULL,
+  PROM_AUS VARCHAR(1) NULL,
+  PROM_EXI VARCHAR(1) NULL,
+  PROM_EXC VARCHAR(1) NULL,
+  CARGA_INA SMALLINT NULL,
+  CARGA_OPC VARCHAR(1) NULL,
+  CANTR1 SMALLINT NULL,
+  CANTR2 SMALLINT NULL
+);
+INSERT INTO paramcur (ANIO, TX_AMONES, TX_CONVI, TX_PARCIAL, TX_FINAL, ASPEC1, ASPEC2, ASPEC3, ASPEC4, ASPEC5,
+                      REDONDEO, NOTAAPRO, TIPONOTA, NOTA_MENOR, NOTA_MAYOR, ORDENNOTA,
+                      PROM_AUS, PROM_EXI, PROM_EXC, CARGA_INA, CARGA_OPC, CANTR1, CANTR2) VALUES
+  (2024, 'Amonestaciones V1', 'Convivencia V1', 'Informe parcial V1', 'Informe final V1',
+   'Responsabilidad V1', 'Participación V1', 'Respeto V1', 'Compañerismo V1', 'Presentación V1',
+   2, 6, 2, 1, 10, 2,
+   'S', 'N', 'S', 1, 'I', 25, 30);
+
+-- SECCION: DMADMISION is the "dd/mm" text
+CREATE TABLE seccion (
+  S_CODIGO VARCHAR(2) NOT NULL,
+  S_DESCRIP VARCHAR(25) NULL,
+  S_NOMBRE VARCHAR(40) NULL,
+  DISTRITO VARCHAR(30) NULL,
+  ESCUELA VARCHAR(40) NULL,
+  DMADMISION VARCHAR(5) NULL,
+  NRO_ORDEN INT NULL,
+  LEYENDA VARCHAR(255) NULL,
+  OBSDELAN TEXT NULL,
+  OBSDORSO TEXT NULL,
+  PRIMARY KEY (S_CODIGO)
+);
+INSERT INTO seccion (S_CODIGO, S_DESCRIP, S_NOMBRE, DISTRITO, ESCUELA, DMADMISION, NRO_ORDEN, LEYENDA, OBSDELAN, OBSDORSO) VALUES
+  ('V1', 'Secundaria V1', 'Turno Mañana V1', 'Morón', 'Instituto San José V1', '15/03', 1,
+   'Leyenda boletín V1', 'Frente sección V1', 'Dorso sección V1');
+
+-- ASUETOS (holidays of section V1)
+CREATE TABLE asuetos (
+  SECCION VARCHAR(2) NOT NULL,
+  FECHA_A DATETIME NOT NULL,
+  PRIMARY KEY (SECCION, FECHA_A)
+);
+INSERT INTO asuetos (SECCION, FECHA_A) VALUES
+  ('V1', '2024-04-02 00:00:00'),
+  ('V1', '2024-05-01 00:00:00'),
+  ('V1', '2024-07-09 00:00:00');
+
+-- CURSOS: C_SEC is read but replaced by the code minus its first two characters
+CREATE TABLE cursos (
+  C_CODIGO VARCHAR(4) NOT NULL,
+  C_DESCRIP VARCHAR(25) NULL,
+  C_SEC VARCHAR(2) NULL,
+  ORDEN SMALLINT NULL,
+  ORD_PASAJE SMALLINT NULL,
+  PLAN VARCHAR(75) NULL,
+  DECRETO VARCHAR(70) NULL,
+  TITULO VARCHAR(70) NULL,
+  TITULO1 VARCHAR(70) NULL,
+  CERTIFI VARCHAR(240) NULL,
+  AP_GRADO VARCHAR(70) NULL,
+  MODALIDAD VARCHAR(40) NULL,
+  ORIENTA VARCHAR(40) NULL,
+  NIVEL VARCHAR(30) NULL,
+  DIEGEP VARCHAR(6) NULL,
+  TRAYECTO_T VARCHAR(60) NULL,
+  PRIMARY KEY (C_CODIGO)
+);
+INSERT INTO cursos (C_CODIGO, C_DESCRIP, C_SEC, ORDEN, ORD_PASAJE, PLAN, DECRETO, TITULO, TITULO1, CERTIFI,
+                    AP_GRADO, MODALIDAD, ORIENTA, NIVEL, DIEGEP, TRAYECTO_T) VALUES
+  ('1AV1', 'Primer Año A V1', 'V1', 1, 1, 'Plan 6321/95 V1', 'Decreto 1234/95 V1', 'Bachiller V1', 'Ciencias Naturales V1',
+   'Certifica estudios de primer año V1', 'Primer año V1', 'Bachiller', 'Ciencias Naturales', 'Secundario',
+   'A-1234', 'Trayecto V1'),
+  ('2AV1', 'Segundo Año A V1', 'V1', 2, 2, 'Plan 6321/95 V1', 'Decreto 1234/95 V1', 'Bachiller V1', 'Ciencias Naturales V1',
+   'Certifica estudios de segundo año V1', 'Segundo año V1', 'Bachiller', 'Ciencias Naturales', 'Secundario',
+   'A-1234', 'Trayecto V1');
+
+-- DIAS_HAB (working days per month of section V1): ENE NULL exercises the DBNull -> 0 branch
+CREATE TABLE dias_hab (
+  SECCION VARCHAR(2) NOT NULL,
+  ENE SMALLINT NULL,
+  FEB SMALLINT NULL,
+  MAR SMALLINT NULL,
+  ABR SMALLINT NULL,
+  MAY SMALLINT NULL,
+  JUN SMALLINT NULL,
+  JUL SMALLINT NULL,
+  AGO SMALLINT NULL,
+  SEP SMALLINT NULL,
+  OCT SMALLINT NULL,
+  NOV SMALLINT NULL,
+  DIC SMALLINT NULL,
+  PRIMARY KEY (SECCION)
+);
+INSERT INTO dias_hab (SECCION, ENE, FEB, MAR, ABR, MAY, JUN, JUL, AGO, SEP, OCT, NOV, DIC) VALUES
+  ('V1', NULL, 0, 21, 20, 21, 19, 12, 22, 21, 22, 20, 0);
+
+-- Flags the import compares with "S" (MARCADO, EMITIO_R*, CALIF, CERTIF, BOLETIN, CAM1SN, CAM2SN, CAM6SN)
+-- are Text(1) 'S'/'N': a Yes/No column would arrive as "True"/"False" and always map to N/0.
+-- Flags it converts with Convert.ToInt32 (CAM3SN, CAM5SN, ANUAL1, CAMBIO1, ODONT1, OFTAL1) are Yes/No.
+-- ESTAVIVO_P/_M are Integer 1/0: the import compares their text with "0", so a Yes/No "False" would become 1.
+
+-- PERXSEC: periods of section V1. Dates go through Convert.ToDateTime. CONDICION* are the
+-- comparator+value texts that frmSeccionesPeriodosEdicion writes (e.g. '>=7'); a NULL becomes ''.
+CREATE TABLE perxsec (
+  P_CODIGO VARCHAR(4) NOT NULL,
+  P_DESCRIP VARCHAR(15) NULL,
+  S_CODIGO VARCHAR(2) NOT NULL,
+  FECHA_INI DATETIME NULL,
+  FECHA_FIN DATETIME NULL,
+  CONDICION VARCHAR(7) NULL,
+  CONDICION1 VARCHAR(7) NULL,
+  CONDICION2 VARCHAR(7) NULL,
+  PRIMARY KEY (S_CODIGO, P_CODIGO)
+);
+INSERT INTO perxsec (P_CODIGO, P_DESCRIP, S_CODIGO, FECHA_INI, FECHA_FIN, CONDICION, CONDICION1, CONDICION2) VALUES
+  ('V1P1', '1er Cuatrim. V1', 'V1', '2024-03-01 00:00:00', '2024-06-30 00:00:00', '>=7', '>=4', '<4'),
+  ('V1P2', '2do Cuatrim. V1', 'V1', '2024-07-01 00:00:00', '2024-11-30 00:00:00', '>=7', '>=4', NULL);
+
+-- LEGAJOS: students, unpadded. SEXO/TD are numbers (Convert.ToInt32), DNI a Long (Convert.ToInt64),
+-- INASIS/INASIS_I/AMONEST Doubles (2.5 goes through "2,5" -> "2.5"). CODFAM is the old family code;
+-- the import does not read it (it writes the first 9 characters of the padded MATRICULA).
+CREATE TABLE legajos (
+  MATRICULA VARCHAR(12) NOT NULL,
+  CODFAM VARCHAR(9) NULL,
+  MARCADO VARCHAR(1) NULL,
+  APELLIDO VARCHAR(40) NULL,
+  NOMBRE VARCHAR(40) NULL,
+  SEXO SMALLINT NULL,
+  CURSO VARCHAR(4) NULL,
+  LUGAR VARCHAR(40) NULL,
+  TURNO VARCHAR(15) NULL,
+  PROVNAC VARCHAR(30) NULL,
+  NACIONAL VARCHAR(20) NULL,
+  FECHA_NAC DATETIME NULL,
+  ADMISION VARCHAR(5) NULL,
+  FECHA_ING DATETIME NULL,
+  FECHA_EGR DATETIME NULL,
+  TD SMALLINT NULL,
+  DNI INT NULL,
+  CAUSA_EGR VARCHAR(40) NULL,
+  COLEGIO VARCHAR(40) NULL,
+  INASIS DOUBLE NULL,
+  INASIS_I DOUBLE NULL,
+  EMITIO_R1 VARCHAR(1) NULL,
+  EMITIO_R2 VARCHAR(1) NULL,
+  AMONEST DOUBLE NULL,
+  PATHFOTO VARCHAR(255) NULL,
+  SOCIAL TEXT NULL,
+  INTELEC TEXT NULL,
+  AFECTIVO TEXT NULL,
+  MOTRIS TEXT NULL,
+  FAMILIAR TEXT NULL,
+  COMENT TEXT NULL,
+  COMENT1 TEXT NULL,
+  COMENT2 TEXT NULL,
+  OBS3 VARCHAR(80) NULL,
+  SERIE VARCHAR(8) NULL,
+  LIBRO VARCHAR(8) NULL,
+  FOLIO VARCHAR(8) NULL,
+  LEGAJO VARCHAR(6) NULL,
+  SERIE_NUM VARCHAR(8) NULL,
+  NUMERO VARCHAR(8) NULL,
+  PRIMARY KEY (MATRICULA)
+);
+INSERT INTO legajos (MATRICULA, CODFAM, MARCADO, APELLIDO, NOMBRE, SEXO, CURSO, LUGAR, TURNO, PROVNAC, NACIONAL,
+                     FECHA_NAC, ADMISION, FECHA_ING, FECHA_EGR, TD, DNI, CAUSA_EGR, COLEGIO, INASIS, INASIS_I,
+                     EMITIO_R1, EMITIO_R2, AMONEST, PATHFOTO, SOCIAL, INTELEC, AFECTIVO, MOTRIS, FAMILIAR,
+                     COMENT, COMENT1, COMENT2, OBS3, SERIE, LIBRO, FOLIO, LEGAJO, SERIE_NUM, NUMERO) VALUES
+  ('V1001', 'V1F1', 'S', 'Pérez V1', 'Juan Martín', 1, '1AV1', 'Morón', 'Mañana', 'Buenos Aires', 'Argentina',
+   '2012-05-14 00:00:00', '2024', '2024-03-01 00:00:00', NULL, 1, 52123456, NULL, 'Escuela Primaria N° 5', 2.5, 0.5,
+   'N', 'N', 1, NULL, 'Buena integración', 'Atento', 'Estable', 'Normal', 'Familia presente',
+   'Alumno V1001', NULL, NULL, 'Obs V1001', 'A', '12', '34', '1001', 'B', '5001'),
+  ('V1002', 'V1F1', 'N', 'Pérez V1', 'Ana Laura', 2, '1AV1', 'Morón', 'Mañana', 'Buenos Aires', 'Argentina',
+   '2013-02-20 00:00:00', '2024', '2024-03-01 00:00:00', NULL, 1, 53234567, NULL, 'Escuela Primaria N° 5', 0, 0,
+   'S', 'N', 0, NULL, NULL, NULL, NULL, NULL, NULL,
+   'Alumna V1002', NULL, NULL, NULL, 'A', '12', '35', '1002', 'B', '5002'),
+  ('V1003', 'V1F2', 'N', 'Gómez V1', 'Carlos', 1, '2AV1', 'Castelar', 'Mañana', 'Buenos Aires', 'Argentina',
+   '2011-09-03 00:00:00', '2023', '2023-03-01 00:00:00', NULL, 3, 51345678, NULL, 'Colegio Sarmiento', 4, 1,
+   'S', 'S', 2, NULL, NULL, NULL, NULL, NULL, NULL,
+   'Alumno V1003', 'Pasó de 1AV1', NULL, NULL, 'A', '11', '20', '1003', 'B', '4003');
+
+-- MATXCUR: both subjects in both courses; teacher 29801 only on 29801/1AV1 (the others have none
+-- and are written with DOCENTE 0). CALIF/CERTIF/BOLETIN are 'S'/'N' texts.
+CREATE TABLE matxcur (
+  M_CODIGO INT NOT NULL,
+  C_CODIGO VARCHAR(4) NOT NULL,
+  CALIF VARCHAR(1) NULL,
+  CERTIF VARCHAR(1) NULL,
+  BOLETIN VARCHAR(1) NULL,
+  ORDEN SMALLINT NULL,
+  DOCENTE INT NULL,
+  PRIMARY KEY (M_CODIGO, C_CODIGO)
+);
+INSERT INTO matxcur (M_CODIGO, C_CODIGO, CALIF, CERTIF, BOLETIN, ORDEN, DOCENTE) VALUES
+  (29801, '1AV1', 'S', 'S', 'S', 1, 29801),
+  (29802, '1AV1', 'S', 'N', 'S', 2, NULL),
+  (29801, '2AV1', 'S', 'S', 'N', 1, NULL),
+  (29802, '2AV1', 'S', 'N', 'N', 2, NULL);
+
+-- F_MEDIC: one medical record, for V1001. VACn are dose counts (Integer).
+CREATE TABLE f_medic (
+  MATRICULA VARCHAR(12) NOT NULL,
+  FECHA DATETIME NULL,
+  INFORMAN VARCHAR(40) NULL,
+  CAM1SN VARCHAR(1) NULL,
+  CAM1C VARCHAR(40) NULL,
+  CAM2SN VARCHAR(1) NULL,
+  CAM2C VARCHAR(40) NULL,
+  CAM6SN VARCHAR(1) NULL,
+  CAM6C VARCHAR(40) NULL,
+  CAM7A VARCHAR(40) NULL,
+  CAM7B VARCHAR(12) NULL,
+  CAM7C VARCHAR(40) NULL,
+  CAM7D VARCHAR(40) NULL,
+  CAM7E VARCHAR(40) NULL,
+  CAM7F VARCHAR(40) NULL,
+  VAC1 SMALLINT NULL,
+  VAC1L VARCHAR(15) NULL,
+  VAC1O VARCHAR(15) NULL,
+  VAC2 SMALLINT NULL,
+  VAC2L VARCHAR(15) NULL,
+  VAC2O VARCHAR(15) NULL,
+  VAC3 SMALLINT NULL,
+  VAC3L VARCHAR(15) NULL,
+  VAC3O VARCHAR(15) NULL,
+  VAC4 SMALLINT NULL,
+  VAC4L VARCHAR(15) NULL,
+  VAC4O VARCHAR(15) NULL,
+  VAC5N VARCHAR(15) NULL,
+  VAC5 SMALLINT NULL,
+  VAC5L VARCHAR(15) NULL,
+  VAC5O VARCHAR(15) NULL,
+  VAC6N VARCHAR(15) NULL,
+  VAC6 SMALLINT NULL,
+  VAC6L VARCHAR(15) NULL,
+  VAC6O VARCHAR(15) NULL,
+  INS VARCHAR(40) NULL,
+  DIR1 VARCHAR(40) NULL,
+  TEL1 VARCHAR(40) NULL,
+  NOM2 VARCHAR(40) NULL,
+  DIR2 VARCHAR(40) NULL,
+  TEL2 VARCHAR(40) NULL,
+  NOM3 VARCHAR(40) NULL,
+  DIR3 VARCHAR(40) NULL,
+  TEL3 VARCHAR(40) NULL,
+  FECHAAC1 DATETIME NULL,
+  ANUAL1 TINYINT(1) NULL,
+  CAMBIO1 TINYINT(1) NULL,
+  DESCRIP2 VARCHAR(60) NULL,
+  DESCRIP1 VARCHAR(60) NULL,
+  ODONT1 TINYINT(1) NULL,
+  ODONTM VARCHAR(255) NULL,
+  OFTAL1 TINYINT(1) NULL,
+  OFTALM VARCHAR(255) NULL,
+  CAM3SN TINYINT(1) NULL,
+  CAM3C VARCHAR(40) NULL,
+  CAM5SN TINYINT(1) NULL,
+  CAM4C VARCHAR(40) NULL,
+  PRIMARY KEY (MATRICULA)
+);
+INSERT INTO f_medic (MATRICULA, FECHA, INFORMAN, CAM1SN, CAM1C, CAM2SN, CAM2C, CAM6SN, CAM6C, CAM7A, CAM7B, CAM7C,
+                     CAM7D, CAM7E, CAM7F, VAC1, VAC1L, VAC1O, VAC2, VAC2L, VAC2O, VAC3, VAC3L, VAC3O, VAC4, VAC4L, VAC4O, VAC5N,
+                     VAC5, VAC5L, VAC5O, VAC6N, VAC6, VAC6L, VAC6O, INS, DIR1, TEL1, NOM2, DIR2, TEL2, NOM3, DIR3, TEL3, FECHAAC1,
+                     ANUAL1, CAMBIO1, DESCRIP2, DESCRIP1, ODONT1, ODONTM, OFTAL1, OFTALM, CAM3SN, CAM3C, CAM5SN, CAM4C) VALUES
+  ('V1001', '2024-03-04 00:00:00', 'María Pérez (madre)', 'S', 'Asma leve', 'N', NULL, 'S', 'Salbutamol si hace falta',
+   'Apendicectomía', '8 años', 'Programada', 'Ninguna', NULL, NULL,
+   3, 'Sí', NULL, 1, 'Sí', NULL, 2, 'Sí', NULL, 3, 'Sí', NULL, 'Hepatitis B',
+   3, 'Sí', NULL, 'Antigripal', 1, 'No', NULL,
+   'OSDE V1', 'Av. Rivadavia 100', '4444-1000', 'Dr. López', 'Belgrano 200', '4444-2000', NULL, NULL, NULL,
+   '2024-03-04 00:00:00', 1, 0, 'A+', 'Sin cambios', 1, 'Control anual ok', 0, NULL,
+   1, 'Penicilina', 1, 'Medicamentos');
+
+-- FAMILIA: LOCALIDAD is a Long code (the target column is the locali.ID_LOCALI number).
+-- V1F1/V1F2 are the scenario's family codes. The import only keeps a family whose code (right-aligned
+-- MATRICULA ('       V1' for V1001..V1003), so V1F1/V1F2 are skipped; family 'V1' is the one
+-- the import attaches to the three students.
+CREATE TABLE familia (
+  CODFAM VARCHAR(9) NOT NULL,
+  DIRECCION VARCHAR(40) NULL,
+  NRO INT NULL,
+  PISO VARCHAR(3) NULL,
+  DEPTO VARCHAR(3) NULL,
+  BARRIO VARCHAR(30) NULL,
+  LOCALIDAD INT NULL,
+  CODPOS VARCHAR(8) NULL,
+  TELEFONO VARCHAR(30) NULL,
+  SISMED VARCHAR(40) NULL,
+  RESPONS VARCHAR(30) NULL,
+  TELEFONOR VARCHAR(30) NULL,
+  APECATAL VARCHAR(30) NULL,
+  APE_ALUMNO VARCHAR(35) NULL,
+  PADRE VARCHAR(30) NULL,
+  TIPO_DNI_P SMALLINT NULL,
+  DNI_P INT NULL,
+  APE_MAT_P VARCHAR(30) NULL,
+  PASAPORTE_P VARCHAR(15) NULL,
+  NACIONAL VARCHAR(20) NULL,
+  FECHA_NP DATETIME NULL,
+  LUGNAC_P VARCHAR(40) NULL,
+  ESTAVIVO_P SMALLINT NULL,
+  OCUPAD VARCHAR(25) NULL,
+  VIVE_TELP VARCHAR(40) NULL,
+  CELULAR_P VARCHAR(20) NULL,
+  VIVE_DOMP VARCHAR(40) NULL,
+  NRO_P INT NULL,
+  PISO_P VARCHAR(3) NULL,
+  DEPTO_P VARCHAR(3) NULL,
+  CODPOS_P VARCHAR(8) NULL,
+  LOCALIDAD_P VARCHAR(40) NULL,
+  TRABAJOP VARCHAR(40) NULL,
+  TRAB_TELP VARCHAR(40) NULL,
+  TRAB_DOMP VARCHAR(40) NULL,
+  NRO_TP INT NULL,
+  PISO_TP VARCHAR(3) NULL,
+  DEPTO_TP VARCHAR(3) NULL,
+  CODPOS_TP VARCHAR(8) NULL,
+  LOCALIDAD_TP VARCHAR(40) NULL,
+  CONTRASENIA_P VARCHAR(15) NULL,
+  MAILEMPREP VARCHAR(100) NULL,
+  MAILPADREP VARCHAR(100) NULL,
+  MADRE VARCHAR(30) NULL,
+  TIPO_DNI_M SMALLINT NULL,
+  DNI_M INT NULL,
+  APE_MAT_M VARCHAR(30) NULL,
+  PASAPORTE_M VARCHAR(15) NULL,
+  NACIONALM VARCHAR(20) NULL,
+  FECHA_NM DATETIME NULL,
+  LUGNAC_M VARCHAR(40) NULL,
+  ESTAVIVO_M SMALLINT NULL,
+  OCUMAD VARCHAR(25) NULL,
+  VIVE_TELM VARCHAR(40) NULL,
+  CELULAR_M VARCHAR(20) NULL,
+  VIVE_DOMM VARCHAR(40) NULL,
+  NRO_M INT NULL,
+  PISO_M VARCHAR(3) NULL,
+  DEPTO_M VARCHAR(3) NULL,
+  CODPOS_M VARCHAR(8) NULL,
+  LOCALIDAD_M VARCHAR(40) NULL,
+  TRABAJOM VARCHAR(40) NULL,
+  TRAB_TELM VARCHAR(40) NULL,
+  TRAB_DOMM VARCHAR(40) NULL,
+  NRO_TM INT NULL,
+  PISO_TM VARCHAR(3) NULL,
+  DEPTO_TM VARCHAR(3) NULL,
+  CODPOS_TM VARCHAR(8) NULL,
+  LOCALIDAD_TM VARCHAR(40) NULL,
+  CONTRASENIA_M VARCHAR(15) NULL,
+  MAILEMPREM VARCHAR(100) NULL,
+  MAILMADREP VARCHAR(100) NULL,
+  PRIMARY KEY (CODFAM)
+);
+INSERT INTO familia (CODFAM, DIRECCION, NRO, PISO, DEPTO, BARRIO, LOCALIDAD, CODPOS, TELEFONO, SISMED, RESPONS, TELEFONOR,
+                     APECATAL, APE_ALUMNO, PADRE, TIPO_DNI_P, DNI_P, APE_MAT_P, PASAPORTE_P, NACIONAL, FECHA_NP, LUGNAC_P,
+                     ESTAVIVO_P, OCUPAD, VIVE_TELP, CELULAR_P, VIVE_DOMP, NRO_P, PISO_P, DEPTO_P, CODPOS_P, LOCALIDAD_P,
+                     TRABAJOP, TRAB_TELP, TRAB_DOMP, NRO_TP, PISO_TP, DEPTO_TP, CODPOS_TP, LOCALIDAD_TP, CONTRASENIA_P,
+                     MAILEMPREP, MAILPADREP, MADRE, TIPO_DNI_M, DNI_M, APE_MAT_M, PASAPORTE_M, NACIONALM, FECHA_NM,
+                     LUGNAC_M, ESTAVIVO_M, OCUMAD, VIVE_TELM, CELULAR_M, VIVE_DOMM, NRO_M, PISO_M, DEPTO_M, CODPOS_M,
+                     LOCALIDAD_M, TRABAJOM, TRAB_TELM, TRAB_DOMM, NRO_TM, PISO_TM, DEPTO_TM, CODPOS_TM, LOCALIDAD_TM,
+                     CONTRASENIA_M, MAILEMPREM, MAILMADREP) VALUES
+  ('V1F1', 'Belgrano', 742, '2', 'B', 'Centro', 29801, '1708', '4627-1111', 'OSDE V1', 'Jorge Pérez', '4627-1112',
+   'Pérez V1', 'Pérez V1', 'Jorge Pérez', 1, 25111222, 'Ruiz', NULL, 'Argentina', '1980-04-02 00:00:00', 'Morón',
+   1, 'Contador', '4627-1111', '11-5555-1111', 'Belgrano', 742, '2', 'B', '1708', 'Morón',
+   'Estudio Pérez', '4627-2222', 'Sarmiento', 300, NULL, NULL, '1708', 'Morón', NULL,
+   'jorge@estudio.com.ar', 'jorge.perez@mail.com', 'María Ruiz', 3, 26333444, 'Díaz', NULL, 'Argentina', '1982-11-15 00:00:00',
+   'Haedo', 1, 'Docente', '4627-1111', '11-5555-2222', 'Belgrano', 742, '2', 'B', '1708',
+   'Morón', 'Escuela N° 3', '4627-3333', 'Mitre', 50, NULL, NULL, '1708', 'Morón',
+   NULL, NULL, 'maria.ruiz@mail.com'),
+  ('V1F2', 'Rivadavia', 1500, NULL, NULL, 'Castelar Norte', 29801, '1712', '4629-0000', 'IOMA', 'Raúl Gómez', '4629-0001',
+   'Gómez V1', 'Gómez V1', 'Raúl Gómez', 1, 24555666, 'Sosa', NULL, 'Argentina', '1978-06-30 00:00:00', 'Castelar',
+   1, 'Comerciante', '4629-0000', '11-6666-1111', 'Rivadavia', 1500, NULL, NULL, '1712', 'Castelar',
+   'Ferretería Gómez', '4629-0002', 'Rivadavia', 1800, NULL, NULL, '1712', 'Castelar', NULL,
+   NULL, 'raul.gomez@mail.com', 'Lucía Fernández', 1, 27777888, 'Paz', NULL, 'Argentina', '1981-01-09 00:00:00',
+   'Ituzaingó', 1, 'Enfermera', '4629-0000', '11-6666-2222', 'Rivadavia', 1500, NULL, NULL, '1712',
+   'Castelar', 'Hospital Posadas', '4469-9300', 'Marconi', 2400, NULL, NULL, '1684', 'El Palomar',
+   NULL, NULL, 'lucia.fernandez@mail.com'),
+  ('V1', 'Belgrano', 742, '2', 'B', 'Centro', 29801, '1708', '4627-1111', 'OSDE V1', 'Jorge Pérez', '4627-1112',
+   'Pérez V1', 'Pérez V1', 'Jorge Pérez', 1, 25111222, 'Ruiz', NULL, 'Argentina', '1980-04-02 00:00:00', 'Morón',
+   1, 'Contador', '4627-1111', '11-5555-1111', 'Belgrano', 742, '2', 'B', '1708', 'Morón',
+   'Estudio Pérez', '4627-2222', 'Sarmiento', 300, NULL, NULL, '1708', 'Morón', NULL,
+   'jorge@estudio.com.ar', 'jorge.perez@mail.com', 'María Ruiz', 3, 26333444, 'Díaz', NULL, 'Argentina', '1982-11-15 00:00:00',
+   'Haedo', 1, 'Docente', '4627-1111', '11-5555-2222', 'Belgrano', 742, '2', 'B', '1708',
+   'Morón', 'Escuela N° 3', '4627-3333', 'Mitre', 50, NULL, NULL, '1708', 'Morón',
+   NULL, NULL, 'maria.ruiz@mail.com');
+
+-- PARTE: absences of type 97 (from inasis, CANTIDAD 0.5). P_CANT is a Double
+-- (0.5 goes through "0,5" -> "0.5"); P_TIPO 1 (leave) makes the import write JUSTIFI NULL.
+CREATE TABLE parte (
+  P_MATRICU VARCHAR(12) NULL,
+  COD_INAS INT NULL,
+  P_CANT DOUBLE NULL,
+  CAUSA VARCHAR(60) NULL,
+  JUSTIFI VARCHAR(1) NULL,
+  P_FECHA DATETIME NULL,
+  P_TIPO SMALLINT NULL
+);
+INSERT INTO parte (P_MATRICU, COD_INAS, P_CANT, CAUSA, JUSTIFI, P_FECHA, P_TIPO) VALUES
+  ('V1001', 97, 0.5, 'Llegó tarde por lluvia V1', 'J', '2024-04-10 00:00:00', 0),
+  ('V1002', 97, 0.5, 'Llegada tarde V1', 'I', '2024-05-06 00:00:00', 0),
+  ('V1003', 97, 0.5, 'Licencia V1', 'J', '2024-08-12 00:00:00', 1);
+
+-- RETIROS: early leaves. HORA is a Text 'hh:mm' (the target column is VARCHAR(8)); MEDICO an Integer 0..4.
+CREATE TABLE retiros (
+  MATRICULA VARCHAR(12) NULL,
+  CURSO VARCHAR(4) NULL,
+  FECHA DATETIME NULL,
+  HORA VARCHAR(8) NULL,
+  MEDICO SMALLINT NULL
+);
+INSERT INTO retiros (MATRICULA, CURSO, FECHA, HORA, MEDICO) VALUES
+  ('V1001', '1AV1', '2024-05-20 00:00:00', '10:30', 1),
+  ('V1003', '2AV1', '2024-09-03 00:00:00', '11:45', 0);
+
+-- Grades and certificates:
+--   V1001, V1002 in 1AV1 and V1003 in 2AV1 (year 2024).
+--   V1003 failed 29801 and 29802 in 1AV1 (2023); passed 29802 at the February 2024 exam (eval_pre,
+--   grade 7; its pending row, the old ORDEN 1, was then removed, so only ORDEN 2 is left in previas),
+--   failed 29801 at the July 2024 exam (grade 4): 29801 is still pending.
+--   V1003's certificate: year 1 line for 29802 (passed as "Previa", February 2024), the certificate
+--   header (certifi1) and the year 1 course line (certifi2).
+
+CREATE TABLE eval_pre (
+  MATRICULA VARCHAR(12),
+  ANIO_EXA SMALLINT,
+  CURSO VARCHAR(4),
+  MATERIA INT,
+  FECHA_EXA DATETIME,
+  NOTA VARCHAR(6),
+  LIBRO VARCHAR(6),
+  FOLIO VARCHAR(6)
+);
+INSERT INTO eval_pre (MATRICULA, ANIO_EXA, CURSO, MATERIA, FECHA_EXA, NOTA, LIBRO, FOLIO) VALUES
+  ('V1003', 2024, '1AV1', 29802, '2024-02-26 00:00:00', '7', '3', '15'),
+  ('V1003', 2024, '1AV1', 29801, '2024-07-22 00:00:00', '4', '3', '41');
+
+CREATE TABLE previas (
+  MATRICULA VARCHAR(12),
+  ANIO SMALLINT,
+  CURSO VARCHAR(4),
+  MATERIA INT,
+  ORDEN SMALLINT
+);
+INSERT INTO previas (MATRICULA, ANIO, CURSO, MATERIA, ORDEN) VALUES
+  ('V1003', 2023, '1AV1', 29801, 2);
+
+-- Final grades: EV1 is the grade of the section's first period (V1P1), EV2 of the second (V1P2).
+CREATE TABLE evalua (
+  MATRICULA VARCHAR(12),
+  CURSO VARCHAR(4),
+  M_CODIGO INT,
+  EV1 VARCHAR(6), EV2 VARCHAR(6), EV3 VARCHAR(6), EV4 VARCHAR(6), EV5 VARCHAR(6),
+  EV6 VARCHAR(6), EV7 VARCHAR(6), EV8 VARCHAR(6), EV9 VARCHAR(6), EV10 VARCHAR(6)
+);
+INSERT INTO evalua (MATRICULA, CURSO, M_CODIGO, EV1, EV2, EV3, EV4, EV5, EV6, EV7, EV8, EV9, EV10) VALUES
+  ('V1001', '1AV1', 29801, '7',  '8',    NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
+  ('V1001', '1AV1', 29802, '6',  NULL,   NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
+  ('V1002', '1AV1', 29801, '9',  '9,50', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
+  ('V1003', '2AV1', 29801, '5',  '7',    NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
+  ('V1003', '2AV1', 29802, '8',  '9',    NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL);
+
+-- Partial grades: up to ten evaluations of a student in a subject.
+CREATE TABLE parcial (
+  MATRICULA VARCHAR(12),
+  CURSO VARCHAR(4),
+  M_CODIGO INT,
+  EV1 VARCHAR(6), EV2 VARCHAR(6), EV3 VARCHAR(6), EV4 VARCHAR(6), EV5 VARCHAR(6),
+  EV6 VARCHAR(6), EV7 VARCHAR(6), EV8 VARCHAR(6), EV9 VARCHAR(6), EV10 VARCHAR(6)
+);
+INSERT INTO parcial (MATRICULA, CURSO, M_CODIGO, EV1, EV2, EV3, EV4, EV5, EV6, EV7, EV8, EV9, EV10) VALUES
+  ('V1001', '1AV1', 29801, '7', '8', '6',  NULL, NULL, NULL, NULL, NULL, NULL, NULL),
+  ('V1002', '1AV1', 29802, '9', '7', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
+  ('V1003', '2AV1', 29801, '5', '6', '8',  '7',  NULL, NULL, NULL, NULL, NULL, NULL);
+
+-- Guidance grades: COMUNIC1..3 are comunori codes.
+CREATE TABLE orixalum (
+  MATRICULA VARCHAR(12),
+  CURSO VARCHAR(4),
+  MATERIA INT,
+  COMUNIC1 VARCHAR(4),
+  COMUNIC2 VARCHAR(4),
+  COMUNIC3 VARCHAR(4)
+);
+INSERT INTO orixalum (MATRICULA, CURSO, MATERIA, COMUNIC1, COMUNIC2, COMUNIC3) VALUES
+  ('V1001', '1AV1', 29801, 'V1A', 'V1B', NULL),
+  ('V1002', '1AV1', 29801, 'V1B', NULL,  NULL),
+  ('V1003', '2AV1', 29802, 'V1A', NULL,  NULL);
+
+-- Certificate subject lines (TIPO '0' = subject line, NUM_ANIO = year of study).
+CREATE TABLE certifi (
+  MATRICULA VARCHAR(12),
+  NUM_ANIO TINYINT UNSIGNED,
+  TIPO VARCHAR(1),
+  ORDEN SMALLINT,
+  ASIG VARCHAR(100),
+  NOTA VARCHAR(5),
+  TX_NOTA VARCHAR(20),
+  CONDICION VARCHAR(15),
+  MES VARCHAR(12),
+  ANO SMALLINT,
+  ESTAB VARCHAR(30),
+  M_CODIGO INT,
+  EQUIVALEN VARCHAR(60)
+);
+INSERT INTO certifi (MATRICULA, NUM_ANIO, TIPO, ORDEN, ASIG, NOTA, TX_NOTA, CONDICION, MES, ANO, ESTAB, M_CODIGO, EQUIVALEN) VALUES
+  ('V1003', 1, '0', 1, 'Educación Física V1', '7', 'siete', 'Previa', 'Febrero', 2024, 'Colegio V1', 29802, '');
+
+-- Certificate header, one per student.
+CREATE TABLE certifi1 (
+  MATRICULA VARCHAR(12),
+  TITULO1 VARCHAR(21),
+  TITULO2 VARCHAR(130),
+  TITULO3 VARCHAR(28),
+  TX_IZQ VARCHAR(60),
+  EMPLEADO VARCHAR(30),
+  PRESENTA VARCHAR(72),
+  PRESENTA1 VARCHAR(72),
+  OBSDELAN TEXT,
+  OBSDORSO TEXT,
+  PROMEDIO_G VARCHAR(30)
+);
+INSERT INTO certifi1 (MATRICULA, TITULO1, TITULO2, TITULO3, TX_IZQ, EMPLEADO, PRESENTA, PRESENTA1, OBSDELAN, OBSDORSO, PROMEDIO_G) VALUES
+  ('V1003', 'CERTIFICADO', 'Educacion Secundaria', 'Ciclo Basico', 'Sello y firma', 'Perez, Ana',
+   'Ministerio de Educacion', 'Direccion de Escuelas', 'Sin observaciones', 'Adeuda una materia de 1er anio', '7,00 siete');
+
+-- Certificate course lines (one per year of study; OBS4 = that year's average).
+CREATE TABLE certifi2 (
+  MATRICULA VARCHAR(12),
+  NUM_ANIO TINYINT UNSIGNED,
+  TIPO VARCHAR(1),
+  NOM_CURSO VARCHAR(78),
+  CURSO VARCHAR(10),
+  OBS4 VARCHAR(30)
+);
+INSERT INTO certifi2 (MATRICULA, NUM_ANIO, TIPO, NOM_CURSO, CURSO, OBS4) VALUES
+  ('V1003', 1, '0', 'Primer Anio V1', '1AV1', '7,00 siete');
