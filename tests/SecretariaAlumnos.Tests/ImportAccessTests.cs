@@ -109,6 +109,8 @@ namespace SecretariaAlumnos.Tests
                 Soporte.Ejecutar("CREATE OR REPLACE TABLE z9_" + t + " AS SELECT * FROM " + t);
             foreach (string sql in Limpieza)
                 Soporte.Ejecutar(sql);
+            // The import updates paramcert's row, which Parámetros > Datos para Certificados creates on opening
+            Soporte.Ejecutar("INSERT INTO paramcert (RECTOR) SELECT '' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM paramcert)");
             string registro = "";
             try
             {
