@@ -5,6 +5,7 @@
 // programa (Init.bd). Sólo tiene los miembros que llama la importación.
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.IO;
 using System.Text;
 using MySql.Data.MySqlClient;
@@ -18,7 +19,8 @@ namespace System.Data.OleDb
 
     public class OleDbConnection : IDisposable
     {
-        private readonly MySqlConnection conexion = new MySqlConnection();
+        private readonly MySqlConnection conexion;
+        private readonly string baseDat;
 
         internal MySqlConnection Conexion
         {
@@ -28,31 +30,17 @@ namespace System.Data.OleDb
         public OleDbConnection(string connectionString)
         {
             // La base es el nombre del archivo de Data Source, sin carpeta ni extensión
-            string archivo = "";
-            foreach (string parte in connectionString.Split(';'))
-            {
-                int igual = parte.IndexOf('=');
-                if (igual > 0 && parte.Substring(0, igual).Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))
-                {
-                    archivo = parte.Substring(igual + 1).Trim();
-                }
-            }
-            string baseDat = Path.GetFileNameWithoutExtension(archivo.Substring(archivo.LastIndexOfAny(new[] { '/', '\\' }) + 1));
+            string archivo = Convert.ToString(new DbConnectionStringBuilder { ConnectionString = connectionString }["Data Source"]);
+            baseDat = Path.GetFileNameWithoutExtension(archivo.Substring(archivo.LastIndexOfAny(new[] { '/', '\\' }) + 1));
 
-            // Igual que BD.ConectarDatosManual
-            FuncionesComunes.BD bd = Secretaría_Alumnos.Init.bd;
-            String ssql;
-            ssql = "UID=" + bd.UsuarioMySQL + ";";
-            ssql = ssql + "PWD=" + bd.PasswordMySQL + ";";
-            ssql = ssql + "DATABASE=" + baseDat + ";";
-            ssql = ssql + "PORT=" + bd.puertoConexion + ";";
-            ssql = ssql + "SERVER=" + bd.serverDatos + ";";
-            conexion.ConnectionString = ssql;
+            // Servidor, puerto y usuario de la conexión de datos del programa
+            conexion = (MySqlConnection)Secretaría_Alumnos.Init.bd.dbDat.Clone();
         }
 
         public void Open()
         {
             conexion.Open();
+            conexion.ChangeDatabase(baseDat);
         }
 
         public void Dispose()

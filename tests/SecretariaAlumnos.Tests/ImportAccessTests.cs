@@ -95,8 +95,7 @@ namespace SecretariaAlumnos.Tests
         {
             Soporte.Conectar();
             // The old version's tables, in the database named after the chosen file
-            using (MySqlConnection servidor = new MySqlConnection("UID=" + Init.bd.UsuarioMySQL + ";PWD=" + Init.bd.PasswordMySQL +
-                ";PORT=" + Init.bd.puertoConexion + ";SERVER=" + Init.bd.serverDatos + ";"))
+            using (MySqlConnection servidor = (MySqlConnection)Init.bd.dbDat.Clone())
             {
                 servidor.Open();
                 new MySqlScript(servidor, File.ReadAllText(Path.Combine(Soporte.Raiz, "tests", "SecretariaAlumnos.Tests", "vieja.sql"))).Execute();
