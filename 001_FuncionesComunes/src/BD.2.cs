@@ -13,7 +13,7 @@ namespace FuncionesComunes
         public void consultarTemp(ref DataGridView dataGrid, string query)
         {
             MySqlCommand comando = new MySqlCommand();
-            MySqlDataReader lectura;
+            MySqlDataReader lectura = null;
             try
             {
                 comando.CommandType = System.Data.CommandType.Text;
@@ -54,9 +54,8 @@ namespace FuncionesComunes
             catch (Exception error)
             {
                 MessageBox.Show(error.ToString(), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // On any error the shared dbTemp connection is disposed, so later calls that use
-                // dbTemp will fail too.
-                dbTemp.Dispose();
+                // On any error the reader is closed, so the shared dbTemp connection stays usable.
+                if (lectura != null && !lectura.IsClosed) lectura.Close();
                 return;
             }
         }
@@ -125,7 +124,7 @@ namespace FuncionesComunes
         public void consultarFactuWeb(ref DataGridView dataGrid, string query)
         {
             MySqlCommand comando = new MySqlCommand();
-            MySqlDataReader lectura;
+            MySqlDataReader lectura = null;
             try
             {
                 comando.CommandType = System.Data.CommandType.Text;
@@ -160,8 +159,8 @@ namespace FuncionesComunes
             catch (Exception error)
             {
                 MessageBox.Show(error.ToString(), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // On any error the shared dbWeb connection is disposed.
-                dbWeb.Dispose();
+                // On any error the reader is closed, so the shared dbWeb connection stays usable.
+                if (lectura != null && !lectura.IsClosed) lectura.Close();
                 return;
             }
         }
@@ -241,7 +240,10 @@ namespace FuncionesComunes
                 // Standard output is redirected and must be drained, or the child can block on a
                 // full pipe. The dump itself goes to --result-file, so this output is discarded.
                 proceso.StandardOutput.ReadToEnd();
-                if (mostrarCartel)
+                proceso.WaitForExit();
+                if (proceso.ExitCode != 0)
+                    MessageBox.Show("Error al realizar el BackUp de la Base de Datos");
+                else if (mostrarCartel)
                     MessageBox.Show("Se realizó el BackUp en la siguiente dirección: " + rutaArchivoBK, "BackUp finalizado");
             }
             catch
@@ -262,10 +264,13 @@ namespace FuncionesComunes
                 proceso.StartInfo.Arguments = ArgumentoProceso("--user=" + UsuarioMySQL) + " " + ArgumentoProceso("--password=" + PasswordMySQL) + " " + ArgumentoProceso("--port=" + puertoConexion) + " " + ArgumentoProceso("--host=" + nomServidor) + " " + ArgumentoProceso("--database=" + nomBase);
                 proceso.Start();
                 StreamWriter escritura = proceso.StandardInput;
-                // The whole dump is read into memory and written to mysql's standard input in the
-                // system default ANSI encoding. Closing the writer afterwards sends end-of-input,
+                // The dump's raw bytes are copied to mysql's standard input with no text
+                // decoding. Closing the writer afterwards sends end-of-input,
                 // and mysql only finishes after that.
-                escritura.Write(File.ReadAllText(rutaBK, System.Text.Encoding.Default));
+                using (FileStream archivo = File.OpenRead(rutaBK))
+                {
+                    archivo.CopyTo(escritura.BaseStream);
+                }
                 escritura.Close();
 
                 // Waits in 2-second slices until mysql exits. There is no overall timeout, so a
@@ -370,7 +375,10 @@ namespace FuncionesComunes
                 proceso.StartInfo.UseShellExecute = false;
                 proceso.Start();
                 StreamWriter escritura = proceso.StandardInput;
-                escritura.Write(System.IO.File.ReadAllText(path_fichero_mysqldump, System.Text.Encoding.Default));
+                using (FileStream archivo = File.OpenRead(path_fichero_mysqldump))
+                {
+                    archivo.CopyTo(escritura.BaseStream);
+                }
                 escritura.Close();
                 proceso.WaitForExit();
                 proceso.Close();
