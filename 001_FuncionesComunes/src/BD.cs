@@ -369,6 +369,7 @@ namespace FuncionesComunes
 
 
                     xDoc.Save(dirArchivo);
+                    return true;
                 }
                 catch (Exception ex)
                 {
@@ -734,6 +735,7 @@ namespace FuncionesComunes
         public void consultar(ref DataGridView dataGrid, String query)
         {
             MySqlCommand comm = new MySqlCommand();
+            MySqlDataReader Datos = null;
 
             try
             {
@@ -742,7 +744,7 @@ namespace FuncionesComunes
                 comm.Connection = this.dbDat;
 
 
-                MySqlDataReader Datos = comm.ExecuteReader();
+                Datos = comm.ExecuteReader();
                 // With no rows the grid is not touched, and no columns are added either.
                 if (Datos.HasRows)
                 {
@@ -781,7 +783,7 @@ namespace FuncionesComunes
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString(), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                dbDat.Dispose();
+                if (Datos != null) Datos.Close();
             }
         }
 
@@ -1080,6 +1082,7 @@ namespace FuncionesComunes
         public void consultarMan(ref DataGridView dataGrid, String query)
         {
             MySqlCommand comm = new MySqlCommand();
+            MySqlDataReader Datos = null;
 
             try
             {
@@ -1088,7 +1091,7 @@ namespace FuncionesComunes
                 comm.Connection = this.dbMan;
 
 
-                MySqlDataReader Datos = comm.ExecuteReader();
+                Datos = comm.ExecuteReader();
                 if (Datos.HasRows)
                 {
                     int camps = Datos.FieldCount;
@@ -1120,7 +1123,7 @@ namespace FuncionesComunes
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString(), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                dbMan.Dispose();
+                if (Datos != null) Datos.Close();
             }
         }
 
