@@ -93,7 +93,7 @@ namespace Secretaría_Alumnos
 
             int anio = Convert.ToInt32(cboAnio.SelectedValue);
 
-            // The existence check ignores TIPO, while the update targets only TIPO '0'. A header
+            // The existence check and the update both target only TIPO '0'. A header
             // row is created the first time it is accepted.
             if (ExisteCertificadoAnio(mat, anio))
             {
@@ -448,7 +448,7 @@ namespace Secretaría_Alumnos
         {
             string sqlStr;
 
-            sqlStr = "SELECT 1 FROM certifi2 WHERE MATRICULA = " + SqlStr(mat) + " AND NUM_ANIO = " + SqlStr(anio.ToString()) + " ";
+            sqlStr = "SELECT 1 FROM certifi2 WHERE MATRICULA = " + SqlStr(mat) + " AND NUM_ANIO = " + SqlStr(anio.ToString()) + " AND TIPO = '0' ";
             if (Init.bd.consultaNoVacia(sqlStr)) return true;
 
             return false;
