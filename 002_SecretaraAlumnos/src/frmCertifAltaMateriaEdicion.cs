@@ -260,6 +260,7 @@ namespace Secretaría_Alumnos
 		{
 			string sql;
 			string anio;
+			string orden = System.Convert.ToInt32(txtOrden.Text).ToString();
 			
 			// An empty year is stored as "0", never as an empty string. The load step reverses
 			// this, so the two must change together.
@@ -277,7 +278,7 @@ namespace Secretaría_Alumnos
 				if (chkEquivalencia.Checked)
 				{
 					sql = "INSERT INTO certifi (MATRICULA, NUM_ANIO, TIPO, ORDEN, ASIG, NOTA, TX_NOTA, CONDICION, MES, ANO, ESTAB, EQUIVALEN) VALUES ("
-						  + SqlStr(mat) + ", " + SqlStr(nroAnio.ToString()) + ", '0', " + SqlStr(ordenMat.ToString()) + ", "
+						  + SqlStr(mat) + ", " + SqlStr(nroAnio.ToString()) + ", '0', " + SqlStr(orden) + ", "
 						  + SqlStr(txtMateria.Text) + ", '', '', '', '', '0', "
 						  + SqlStr(txtEstablecimiento.Text) + ", " + SqlStr(txtEquivalencia.Text) + ") ";
 					
@@ -290,7 +291,7 @@ namespace Secretaría_Alumnos
 				else
 				{
 					sql = "INSERT INTO certifi (MATRICULA, NUM_ANIO, TIPO, ORDEN, ASIG, NOTA, TX_NOTA, CONDICION, MES, ANO, ESTAB, EQUIVALEN) VALUES ("
-						  + SqlStr(mat) + ", " + SqlStr(nroAnio.ToString()) + ", '0', " + SqlStr(ordenMat.ToString()) + ", "
+						  + SqlStr(mat) + ", " + SqlStr(nroAnio.ToString()) + ", '0', " + SqlStr(orden) + ", "
 						  + SqlStr(txtMateria.Text) + ", " + SqlStr(txtNota.Text) + ", " + SqlStr(txtNotaLetras.Text) + ", "
 						  + SqlStr(txtCondicion.Text) + ", " + SqlStr(txtMes.Text) + ", " + SqlStr(anio) + ", "
 						  + SqlStr(txtEstablecimiento.Text) + ", '') ";
@@ -305,7 +306,7 @@ namespace Secretaría_Alumnos
 			{
 				if (chkEquivalencia.Checked)
 				{
-					sql = "UPDATE certifi SET ASIG = " + SqlStr(txtMateria.Text) + ", NOTA = '', TX_NOTA = '', CONDICION = '', MES = '', ANO = '0', "
+					sql = "UPDATE certifi SET ORDEN = " + SqlStr(orden) + ", ASIG = " + SqlStr(txtMateria.Text) + ", NOTA = '', TX_NOTA = '', CONDICION = '', MES = '', ANO = '0', "
 						  + "ESTAB = " + SqlStr(txtEstablecimiento.Text) + ", "
 						  + "EQUIVALEN = " + SqlStr(txtEquivalencia.Text) + " WHERE MATRICULA = " + SqlStr(mat) + " "
 						  + "AND NUM_ANIO = " + SqlStr(nroAnio.ToString()) + " AND ORDEN = " + SqlStr(ordenMat.ToString()) + " "
@@ -318,7 +319,7 @@ namespace Secretaría_Alumnos
 				}
 				else
 				{
-					sql = "UPDATE certifi SET ASIG = " + SqlStr(txtMateria.Text) + ", NOTA = " + SqlStr(txtNota.Text) + ", "
+					sql = "UPDATE certifi SET ORDEN = " + SqlStr(orden) + ", ASIG = " + SqlStr(txtMateria.Text) + ", NOTA = " + SqlStr(txtNota.Text) + ", "
 						  + "TX_NOTA = " + SqlStr(txtNotaLetras.Text) + ", CONDICION = " + SqlStr(txtCondicion.Text) + ", "
 						  + "MES = " + SqlStr(txtMes.Text) + ", ANO = " + SqlStr(anio) + ", "
 						  + "ESTAB = " + SqlStr(txtEstablecimiento.Text) + ", EQUIVALEN = '' WHERE MATRICULA = " + SqlStr(mat) + " "
