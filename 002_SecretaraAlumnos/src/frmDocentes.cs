@@ -276,9 +276,12 @@ namespace Secretaría_Alumnos
             {
                 return;
             }
-            // The screen state is reset whether or not the statement succeeded. GrabarDatos only
-            // reports the failure.
-            GrabarDatos();
+            // A failed save keeps the form in edit mode with the entered data. GrabarDatos reports
+            // the failure.
+            if (!GrabarDatos())
+            {
+                return;
+            }
             habilitarControles(false);
             habilitarBotonesModif(false);
             /// Recargar array y seleccionar fila en pantalla.
@@ -288,7 +291,14 @@ namespace Secretaría_Alumnos
                 strLegajo = txtLegajo.Text;
                 buscarLegajo(strLegajo);
             }
-            CargarDatosDocente();
+            if (totalLegajos > 0)
+            {
+                CargarDatosDocente();
+            }
+            else
+            {
+                limpiarCampos();
+            }
             enEdicion = false;
         }
 
@@ -332,7 +342,13 @@ namespace Secretaría_Alumnos
             }
             else
             {
-                txtLegajo.Text = String.Format("{0:0}", Convert.ToDouble(txtLegajo.Text));
+                // Text that is not a number (it can only be pasted) is left as typed, and
+                // ValidarDatos refuses it on Aceptar.
+                double valor;
+                if (Double.TryParse(txtLegajo.Text, out valor))
+                {
+                    txtLegajo.Text = String.Format("{0:0}", valor);
+                }
             }
             if (txtLegajo.Text == "0")
             {
@@ -352,7 +368,12 @@ namespace Secretaría_Alumnos
             }
             else
             {
-                txtDNI.Text = String.Format("{0:0}", Convert.ToDouble(txtDNI.Text));
+                // Text that is not a number (it can only be pasted) is left as typed.
+                double valor;
+                if (Double.TryParse(txtDNI.Text, out valor))
+                {
+                    txtDNI.Text = String.Format("{0:0}", valor);
+                }
             }
         }
         //
@@ -623,7 +644,7 @@ namespace Secretaría_Alumnos
             cmdCancelar.Visible = hab;
         }
 
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string strSQL;
             string strLegajo;
@@ -676,10 +697,11 @@ namespace Secretaría_Alumnos
                 strSQL += SqlStr(strFecEgr) + ", " +
                     SqlStr(strFecIng) + ", " +
                     SqlStr(strFecNac) + ") ";
-                // The action is logged even when the statement reports failure.
+                // The action is logged only when the statement succeeds.
                 if (!Init.bd.EjecutarSentencia(strSQL))
                 {
                     MessageBox.Show("No se pudo agregar el nuevo docente", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
                 }
                 /// Registro de acciones.
                 RegistroAccion("Alta de Docente. Legajo: '" + strLegajo + "'. Nombre: '" + txtNombre.Text + "'.");
@@ -701,10 +723,12 @@ namespace Secretaría_Alumnos
                 if (!Init.bd.EjecutarSentencia(strSQL))
                 {
                     MessageBox.Show("No se pudo actualizar el docente", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
                 }
                 /// Registro de acciones.
                 RegistroAccion("Modificación de Docente. Legajo: '" + vLegajos[legActual] + "'. Nombre: '" + txtNombre.Text + "'.");
             }
+            return true;
         }
         //
         //  Validaciones
