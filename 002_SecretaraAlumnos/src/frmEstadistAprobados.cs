@@ -353,8 +353,8 @@ namespace Secretaría_Alumnos
             // Points become commas, so parsing expects a culture whose decimal separator is a
             // comma. Under a point-decimal culture "6.5" would read as 65.
             float notaAlumno = Convert.ToSingle(nota.Replace('.', ','));
-            // The passing grade is parsed again on every call. ValidarDatos only checks that it is
-            // not empty.
+            // The passing grade is parsed again on every call. ValidarDatos checks that it is
+            // numeric.
             float notaAprob = Convert.ToSingle(txtNotaAprob.Text);
             //Atrapa por default notas menores.
             if (notaAlumno < notaAprob)
@@ -526,6 +526,7 @@ namespace Secretaría_Alumnos
         private bool ValidarDatos()
         {
             int codeSel = 0;
+            float notaAprobValida;
 
             if (grpCursos.Visible)
             {
@@ -581,7 +582,7 @@ namespace Secretaría_Alumnos
                 return false;
             }
 
-            if (txtNotaAprob.Text.Length == 0)
+            if (txtNotaAprob.Text.Length == 0 || !float.TryParse(txtNotaAprob.Text, out notaAprobValida))
             {
                 MessageBox.Show("Debe ingresar la Nota de aprobación.", "Ingresar Nota de aprobación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtNotaAprob.Focus();
