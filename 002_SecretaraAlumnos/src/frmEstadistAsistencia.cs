@@ -258,7 +258,8 @@ namespace Secretaría_Alumnos
             // that into zero.
             vSql = "SELECT SUM(P_CANT) AS CANT FROM parte WHERE P_TIPO = 0 AND P_FECHA >= " + SqlStr(desde) + " ";
             vSql += "AND P_FECHA <= " + SqlStr(hasta) + " AND P_MATRICU IN (SELECT L.MATRICULA FROM legajos L, cursos C ";
-            vSql += "WHERE L.CURSO = C.C_CODIGO AND (L.FECHA_EGR IS NULL) AND (" + filtro + ")) ";
+            vSql += "WHERE L.CURSO = C.C_CODIGO AND (L.FECHA_EGR IS NULL) ";
+            vSql += "AND L.PLANCUO <> " + SqlStr(Init.bd.glbPlanInscriptos) + " AND (" + filtro + ")) ";
 
             mdr = Init.bd.consultar(vSql);
             if (mdr.Read()) cantParte = mdr["CANT"] is DBNull ? 0D : Convert.ToDouble(mdr["CANT"]);
