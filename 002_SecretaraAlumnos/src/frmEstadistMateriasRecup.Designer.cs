@@ -84,7 +84,7 @@ namespace Secretaría_Alumnos {
             this.grdPeriodo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grdPeriodo.Size = new System.Drawing.Size(373, 173);
             this.grdPeriodo.TabIndex = 12;
-            this.grdPeriodo.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdSecciones_CellContentClick);
+            this.grdPeriodo.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdPeriodo_CellContentClick);
             this.grdPeriodo.Leave += new System.EventHandler(this.grdPeriodo_Leave);
             this.grdPeriodo.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdPeriodo_CellContentClick);
             // 
