@@ -178,6 +178,7 @@ namespace Secretaría_Alumnos {
                     // selection filter. The selection filter has already been used by the count
                     // and course queries above, so reusing the variable does not affect them.
                     filMateria = ArmarFiltroMaterias(curso);
+                    if (filMateria == "") { filMateria = "1 = 0"; }
 
                     // The tally restarts for each course, so each rptcalif row holds only that
                     // course's students.
@@ -439,6 +440,7 @@ namespace Secretaría_Alumnos {
 
         private bool ValidarDatos() {
             int cont = 0;
+            float notaAprobValida;
 
             if (grpCursos.Visible) {
                 foreach (DataGridViewRow row in grdCursos.Rows) {
@@ -469,9 +471,9 @@ namespace Secretaría_Alumnos {
                 return false;
             }
 
-            // Only emptiness is checked here. The text box itself restricts input to an unsigned
-            // number of up to three characters.
-            if (txtNotaAprob.Text.Length == 0) {
+            // The pass mark must also parse as a number, because CumpleCondicionPeriodoNota
+            // converts it for every grade.
+            if (txtNotaAprob.Text.Length == 0 || !float.TryParse(txtNotaAprob.Text, out notaAprobValida)) {
                 MessageBox.Show("Debe ingresar la Nota de aprobación.", "Ingresar Nota de aprobación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtNotaAprob.Focus();
                 return false;
