@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using MySql.Data;
 using MySql.Data.MySqlClient;
@@ -531,7 +532,7 @@ namespace Secretaría_Alumnos
                             if (EsNotaNumerica(Registro["NOTA"].ToString()))
                             {
                                 // Lótica para cálculo de promedio según configuración de NOTAS
-                                double notaAlumno = double.Parse(Convert.ToString(Registro["NOTA"]));
+                                double notaAlumno = double.Parse(Convert.ToString(Registro["NOTA"]).Replace(',', '.'), CultureInfo.InvariantCulture);
 
                                 // Valida evaluaciones válidas para el promedio
                                 if (notaAlumno >= minNota && notaAlumno <= maxNota)
