@@ -249,7 +249,7 @@ namespace Secretaría_Alumnos
                 inssql = inssql + SqlStr(curso) + ", ";
                 inssql = inssql + SqlStr(codmat.ToString()) + ", ";
 
-                for (p = 0; p <= cantPer; p++)
+                for (p = 0; p < cantPer; p++)
                 {
                     colval = p + 2;
                     codper = grdPendientes.Columns[colval].HeaderText.ToString(); //P_CODIGO
@@ -371,7 +371,7 @@ namespace Secretaría_Alumnos
                 valores[1] = nom;
                 codmat = Convert.ToInt32(orden["M_CODIGO"]);
 
-                for (i = 0; i <= cantPer; i++)
+                for (i = 0; i < cantPer; i++)
                 {
                     colval = i + 2;
                     codper = grdPendientes.Columns[colval].HeaderText.ToString(); //P_CODIGO
