@@ -103,6 +103,12 @@ namespace Secretaría_Alumnos
                         elem += "M_CODIGO = " + SqlStr(fila.Cells[1].Value.ToString()) + " ";
                     }
                 }
+                if (elem == "")
+                {
+                    MessageBox.Show("Debe seleccionar al menos una Materia para Eliminar Notas Parciales", 
+                        "Seleccionar Materia", MessageBoxButtons.OK);
+                    return;
+                }
                 // The same FROM/WHERE tail serves the COUNT and then the DELETE, so the number
                 // shown in the confirmation and written to the log comes from exactly the filter
                 // that is deleted.
@@ -157,9 +163,10 @@ namespace Secretaría_Alumnos
             {
                 MessageBox.Show("Error al eliminar notas parciales", "ERROR", 
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             
-            // The log entry and the final message follow the DELETE in every case; the log records
+            // The log entry and the final message follow a successful DELETE; the log records
             // the counted number, not a number returned by the DELETE.
             if (tipoFiltro == 1)
             {
@@ -243,7 +250,7 @@ namespace Secretaría_Alumnos
                 cmdEliminar.Top = 388;
                 Height = 455;
 
-                if (!cargandoControles)
+                if (!cargandoControles && cboCurso.Items.Count > 0)
                 {
                     codCurso = cboCurso.SelectedValue.ToString();
                     CargarMaterias();
@@ -261,7 +268,7 @@ namespace Secretaría_Alumnos
                 cmdEliminar.Top = 121;
                 Height = 188;
 
-                if (!cargandoControles) { CargarPeriodosSeccion(); }
+                if (!cargandoControles && cboSeccion.Items.Count > 0) { CargarPeriodosSeccion(); }
             }
             if (tipoFiltro == 3)
             {
