@@ -653,10 +653,11 @@ namespace Secretaría_Alumnos
                 // Each SelectedIndex change fires cboPeriodo_SelectedValueChanged and reloads the
                 // grid. The loop stops at the previously chosen period, so it is kept when
                 // switching courses.
+                string perAnterior = periodo;
                 for (i = 0; i < cboPeriodo.Items.Count; i++)
                 {
                     cboPeriodo.SelectedIndex = i;
-                    if (Convert.ToString(cboPeriodo.SelectedValue) == periodo)
+                    if (Convert.ToString(cboPeriodo.SelectedValue) == perAnterior)
                     {
                         return;
                     }
@@ -860,10 +861,11 @@ namespace Secretaría_Alumnos
             enCargaMaterias = false;
             if (codMat != 0)
             {
+                int matAnterior = codMat;
                 for (i = 0; i < cboMateria.Items.Count; i++)
                 {
                     cboMateria.SelectedIndex = i;
-                    if (Convert.ToInt32(cboMateria.SelectedValue) == codMat)
+                    if (Convert.ToInt32(cboMateria.SelectedValue) == matAnterior)
                     {
                         return;
                     }
@@ -1043,6 +1045,10 @@ namespace Secretaría_Alumnos
                     strLegajo = grdPendientes.Rows[i].Cells[0].Value.ToString();
                     strAlumno = grdPendientes.Rows[i].Cells[1].Value.ToString();
                     strLn = strLegajo.Trim() + delim + strAlumno;
+                    for (int j = 2; j < grdPendientes.Columns.Count; j++)
+                    {
+                        strLn = strLn + delim + Convert.ToString(grdPendientes.Rows[i].Cells[j].Value);
+                    }
 
                     archivo.Write(strLn);
                     archivo.WriteLine();
