@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using FuncionesComunes;
@@ -117,7 +118,7 @@ namespace Secretaría_Alumnos {
                 // Changing the filter type reloads the periods for the control that is now
                 // visible. CargarPeriodosSeccion still returns early if the section has not
                 // changed.
-                if (!cargandoControles) {
+                if (!cargandoControles && cboCurso.Items.Count > 0) {
                     codCurso = cboCurso.SelectedValue.ToString();
                     CargarPeriodosSeccion();
                 }
@@ -126,7 +127,7 @@ namespace Secretaría_Alumnos {
                 MostrarDatosCurso(false);
                 MostrarDatosSeccion(true);
                 MostrarDatosLegajo(false);
-                if (!cargandoControles) {
+                if (!cargandoControles && cboSeccion.Items.Count > 0) {
                     codSeccion = cboSeccion.SelectedValue.ToString();
                     CargarPeriodosSeccion();
                 }
@@ -313,31 +314,44 @@ namespace Secretaría_Alumnos {
             double sumNotas, promedio;
             int codMateria, auxCanNotas, canLegOk, canLegErr, canAus, ep;
             String sProm;
+            String sClave, sClaveAnt;
+            Boolean okAnt;
+            sClaveAnt = "";
+            okAnt = false;
+            auxCanNotas = 0;
+            sumNotas = 0;
             canLegOk = 0;
             canLegErr = 0;
             canAus = 0;
             ep = 0;
             // Each row read here is one student, course, subject and source period, so choosing
-            // two source periods yields two rows per subject. Both are written to the same target
-            // period, and the later delete and insert replace the earlier one, so the final grade
-            // comes from whichever row the reader returns last, not from the two periods averaged
-            // together.
-            sSql = "SELECT " + columnas + ", MATRICULA, CURSO, M_CODIGO, P_CODIGO " + sAux;
+            // two source periods yields two rows per subject. The rows are ordered so those rows
+            // come together; their grades are summed and counted as one, and each write to the
+            // target period replaces the previous one, so the last write holds the average of all
+            // the chosen periods.
+            sSql = "SELECT " + columnas + ", MATRICULA, CURSO, M_CODIGO, P_CODIGO " + sAux + "ORDER BY MATRICULA, CURSO, M_CODIGO ";
             sReader = Init.bd.consultar(sSql);
             while (sReader.Read()) {
-                auxCanNotas = 0;
-                sumNotas = 0;
                 nota = 0;
                 sMat = Convert.ToString(sReader["MATRICULA"]);
                 sCur = Convert.ToString(sReader["CURSO"]);
                 codMateria = Convert.ToInt32(sReader["M_CODIGO"]);
+                sClave = sMat + "|" + sCur + "|" + codMateria.ToString();
+                if (sClave != sClaveAnt) {
+                    auxCanNotas = 0;
+                    sumNotas = 0;
+                    sClaveAnt = sClave;
+                } else {
+                    // The previous row was the same student and subject, so it is counted only once.
+                    if (okAnt) { canLegOk--; } else { canLegErr--; }
+                }
                 // The first contColumnas fields of each row are the chosen EV columns, because the
                 // SELECT lists them before MATRICULA, CURSO, M_CODIGO and P_CODIGO; reordering
                 // that SELECT would make this loop read the wrong fields.
                 for (cont = 0; cont < contColumnas; cont++) {
                     if (sReader[cont].ToString() != "") {
                         if (EsNotaNumerica(sReader[cont].ToString())) {
-                            nota = double.Parse(Convert.ToString(sReader[cont]));
+                            nota = double.Parse(Convert.ToString(sReader[cont]).Replace(',', '.'), CultureInfo.InvariantCulture);
                             // A numeric value outside [minNota, maxNota] is left out of both the
                             // sum and the count, so it does not lower the average; it only raises
                             // ep.
@@ -364,9 +378,10 @@ namespace Secretaría_Alumnos {
                     }
                 }
                 promedio = 0;
-                // A row whose selected columns are all empty, out of range or unflagged words gets
-                // no final grade, and its existing final grade is left untouched; it is only
-                // counted as skipped.
+                okAnt = (auxCanNotas > 0);
+                // A student and subject whose selected columns are all empty, out of range or
+                // unflagged words in every chosen period gets no final grade, and its existing final
+                // grade is left untouched; it is only counted as skipped.
                 if (auxCanNotas > 0) {
                     promedio = sumNotas / auxCanNotas;
                     // Rounding modes, with 6.30 as input: 0 rounds up to a whole number (7); 1
@@ -460,9 +475,8 @@ namespace Secretaría_Alumnos {
             float num;
             try {
                 // The dot is swapped for a comma before parsing, so this depends on the current
-                // culture's decimal separator. PasajeANotaFinal then parses the original text with
-                // double.Parse, so a value accepted here may still fail or be read differently
-                // there.
+                // culture's decimal separator. PasajeANotaFinal then parses the text with the
+                // invariant culture, taking either separator as the decimal point.
                 num = float.Parse(nota.Replace('.', ','));
                 return true;
             }
