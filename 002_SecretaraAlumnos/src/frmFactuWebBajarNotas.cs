@@ -13,6 +13,7 @@ namespace Secretaría_Alumnos
 
         private string mat;
         private short ordenAlumnos;
+        private bool eliminando;
 
         #endregion
 
@@ -49,6 +50,11 @@ namespace Secretaría_Alumnos
 
         private void cmdFiltrar_Click(object sender, EventArgs e)
         {
+            if (this.eliminando)
+            {
+                return;
+            }
+
             if (!this.ValidarDatos())
             {
                 return;
@@ -91,11 +97,12 @@ namespace Secretaría_Alumnos
             // The deletes key on the student number alone. Every sec_boletin and sec_notas row of
             // that student goes, whichever year row was ticked. Two ticked rows for one student
             // each run both deletes and each adds to numEliminados.
+            this.eliminando = true;
             foreach (DataGridViewRow fila in grdBoletines.Rows)
             {
                 if (Convert.ToBoolean(fila.Cells[0].Value))
                 {
-                    prgBarra.Value += 1;
+                    prgBarra.Value = Math.Min(prgBarra.Value + 1, prgBarra.Maximum);
                     this.Refresh();
                     // Lets the form repaint and the progress bar advance while the deletes run on
                     // the UI thread.
@@ -107,6 +114,7 @@ namespace Secretaría_Alumnos
                     consulta = "DELETE FROM sec_boletin WHERE btnalu_Matricula = " + this.SqlStr(nroMatricula.Trim()) + " ";
                     if (!Init.bd.EjecutarSentenciaFactuWeb(consulta))
                     {
+                        this.eliminando = false;
                         MessageBox.Show("Error al Eliminar Boletín en FactuWeb", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         prgBarra.Visible = false;
                         return;
@@ -115,6 +123,7 @@ namespace Secretaría_Alumnos
                     consulta = "DELETE FROM sec_notas WHERE notalu_Matricula = " + this.SqlStr(nroMatricula.Trim()) + " ";
                     if (!Init.bd.EjecutarSentenciaFactuWeb(consulta))
                     {
+                        this.eliminando = false;
                         MessageBox.Show("Error al Eliminar Boletín en FactuWeb", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         prgBarra.Visible = false;
                         return;
@@ -123,6 +132,7 @@ namespace Secretaría_Alumnos
                     numEliminados++;
                 }
             }
+            this.eliminando = false;
             if (!Init.bd.DesconectarBaseDatosFactuWeb())
             {
                 return;
