@@ -14,6 +14,7 @@ namespace Secretaría_Alumnos
         private string periodo;
         private string cursoPeriodos;
         private string seccionPeriodos;
+        private bool eliminando;
 
         public frmFactuWebBajarNotasOrient()
         {
@@ -46,6 +47,9 @@ namespace Secretaría_Alumnos
 
         private void cmdFiltrar_Click(object sender, EventArgs e)
         {
+            if (eliminando)
+                return;
+
             if (!ValidarDatos())
                 return;
 
@@ -82,11 +86,12 @@ namespace Secretaría_Alumnos
 
             // A row is counted only when its tick cell converts to true. An unticked row holds 0
             // or null, and both give false.
+            eliminando = true;
             foreach (DataGridViewRow fila in grdBoletines.Rows)
             {
                 if (Convert.ToBoolean(fila.Cells[0].Value))
                 {
-                    prgBarra.Value += 1;
+                    prgBarra.Value = Math.Min(prgBarra.Value + 1, prgBarra.Maximum);
                     this.Refresh();
 
                     // Lets the progress bar repaint while each row is processed.
@@ -109,6 +114,7 @@ namespace Secretaría_Alumnos
 
                     if (!Init.bd.EjecutarSentenciaFactuWeb(sql))
                     {
+                        eliminando = false;
                         MessageBox.Show("Error al Eliminar Boletín en FactuWeb", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                         prgBarra.Visible = false;
                         return;
@@ -123,6 +129,7 @@ namespace Secretaría_Alumnos
 
                     if (!Init.bd.EjecutarSentenciaFactuWeb(sql))
                     {
+                        eliminando = false;
                         MessageBox.Show("Error al Eliminar Boletín en FactuWeb", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                         prgBarra.Visible = false;
                         return;
@@ -132,6 +139,8 @@ namespace Secretaría_Alumnos
 
                 }
             }
+
+            eliminando = false;
 
             // When the disconnect fails, the method returns before the bar is hidden, the button
             // is disabled and the action is logged.
@@ -200,6 +209,9 @@ namespace Secretaría_Alumnos
                     grpCurso.Visible = false;
                     grpSeccion.Visible = true;
                     grpLegajo.Visible = false;
+
+                    if (cboSeccion.Items.Count > 0)
+                        CargarPeriodosSeccion(cboSeccion.SelectedValue.ToString());
                 }
 
                 if (tipoFiltro == 3) //filtro x legajo
