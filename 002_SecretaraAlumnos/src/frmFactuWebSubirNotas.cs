@@ -843,8 +843,9 @@ namespace Secretaría_Alumnos
                 if(!Init.bd.EjecutarSentenciaFactuWeb(strSQL))
                 {
                     MessageBox.Show("Error al grabar Usuario FactuWeb", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return 0;
                 }
-                idUser = Web_TraerUltID_Usuario();
+                idUser = ExisteWebUsuario(mailResp);
             }
 
             return idUser;
