@@ -118,6 +118,10 @@ namespace Secretaría_Alumnos
                     grpCurso.Visible = false;
                     grpSeccion.Visible = true;
                     grpLegajo.Visible = false;
+                    if (cboSeccion.Items.Count > 0)
+                    {
+                        CargarPeriodosSeccion(cboSeccion.SelectedValue.ToString());
+                    }
                 }
                 if (filtro == 3)
                 {
@@ -767,8 +771,9 @@ namespace Secretaría_Alumnos
             if (!Init.bd.EjecutarSentenciaFactuWeb(sql))
             {
                 MessageBox.Show("Error al grabar Usuario FactuWeb", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return 0;
             }
-            respIDWeb = Web_TraerUltID_Usuario();
+            respIDWeb = ExisteWebUsuario(MailWeb);
             return respIDWeb;
         }
 
