@@ -314,6 +314,8 @@ namespace Secretaría_Alumnos
 
             // Borrar Partes existentes antes de volver a insertar en base FactuWeb
             slqString = "DELETE FROM sec_parte WHERE paralu_Matricula = " + SqlStr(matAlum.Trim()) + " ";
+            slqString = slqString + "AND par_Fecha >= " + SqlStr(dtpDesde.Value.ToString("yyyyMMdd")) + " ";
+            slqString = slqString + "AND par_Fecha <= " + SqlStr(dtpHasta.Value.ToString("yyyyMMdd")) + " ";
             if (paraAdicionales != "")
             {
                 slqString = slqString + "AND " + paraAdicionales + " ";
@@ -631,9 +633,10 @@ namespace Secretaría_Alumnos
             {
                 MessageBox.Show("Error al grabar Usuario FactuWeb",
                     "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return 0;
             }
 
-            rusID = Web_TraerUltID_Usuario();
+            rusID = ExisteWebUsuario(respMail);
 
             return rusID;
         }
