@@ -8,6 +8,8 @@ namespace Secretaría_Alumnos
 {
     public partial class frmFactuWebUsuariosBaja : FrmBase
     {
+        private bool eliminando;
+
         public frmFactuWebUsuariosBaja()
         {
             InitializeComponent();
@@ -71,12 +73,13 @@ namespace Secretaría_Alumnos
 
             // Verificar datos cargados en la Grilla
             countUsuarios = 0;
+            this.eliminando = true;
             foreach (DataGridViewRow item in grdUsuarios.Rows)
             {
                 if (Convert.ToBoolean(item.Cells[0].Value) == true)
                 {
                     // Cargar Barra Progreso
-                    prgBarra.Value = prgBarra.Value + 1;
+                    prgBarra.Value = Math.Min(prgBarra.Value + 1, prgBarra.Maximum);
                     this.Refresh();
                     // DoEvents lets the progress bar repaint during the long loop, but it also
                     // processes clicks, so the grid could be edited while rows are being deleted.
@@ -149,6 +152,7 @@ namespace Secretaría_Alumnos
 
                 }
             }
+            this.eliminando = false;
 
 
             if (!Init.bd.DesconectarBaseDatosFactuWeb())
@@ -342,6 +346,7 @@ namespace Secretaría_Alumnos
 
         private void cmdFiltrar_Click(object sender, EventArgs e)
         {
+            if (this.eliminando) return;
 
             // Verifica Datos
             if (!ValidarDatos()) return;
