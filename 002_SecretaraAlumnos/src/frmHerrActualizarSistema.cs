@@ -150,6 +150,15 @@ namespace Secretaría_Alumnos
         {
             prgBarra.Visible = false;
             Application.DoEvents();
+            if (e.Error != null || e.Cancelled) {
+                MessageBox.Show(
+                    "Error al descargar los archivos de Actualización" +
+                    (e.Error != null ? ":" + "\n" + e.Error.Message : ""),
+                    "Actualización Sistema",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+                return;
+            }
             MessageBox.Show(
                 "Se descargaron correctamente los archivos en la siguiente ubicación:" + "\n" +
                 "\t" + Init.glbPathMySQL_Update + "\n\n" +
@@ -193,6 +202,14 @@ namespace Secretaría_Alumnos
             d_FileSetup.DownloadProgressChanged  += new System.Net.DownloadProgressChangedEventHandler(this.ProgressChanged);
             d_FileActualizacion.DownloadFileCompleted   += new System.ComponentModel.AsyncCompletedEventHandler(this.Completed_2);
             d_FileActualizacion.DownloadProgressChanged += new System.Net.DownloadProgressChangedEventHandler(this.ProgressChanged_2);
+            /* Descarga Archivo de Actualización del Sistema: al terminar bien la descarga del Setup; si falla, Completed_2 informa el error */
+            string msiFileName = "UpdateSecretaria.msi";
+            d_FileSetup.DownloadFileCompleted += (s, ev) => {
+                if (ev.Error == null && !ev.Cancelled)
+                    d_FileActualizacion.DownloadFileAsync(new Uri(updatePath + msiFileName), Init.glbPathMySQL_Update + msiFileName);
+                else
+                    this.Completed_2(s, ev);
+            };
             Application.DoEvents();
             prgBarra.Visible = true;
             lblMensaje.Text    = "Descargando Archivos de Actualización 1/2";
@@ -206,27 +223,18 @@ namespace Secretaría_Alumnos
             d_FileSetup.DownloadFileAsync(new Uri(downFile), LocalUpdate);
             Application.DoEvents();
             Refresh();
-
-            /* Descarga Archivo de Actualización del Sistema */
-            updateFileName = "UpdateSecretaria.msi";
-            downFile = updatePath + updateFileName;
-            LocalUpdate = Init.glbPathMySQL_Update + updateFileName;
-            d_FileActualizacion.DownloadFileAsync(new Uri(downFile), LocalUpdate);
-            Application.DoEvents();
-            Refresh();
         }
         private void EjecutarActualizacion()
         {
             string fileExecute = "setup.exe";
 
             try {
-                System.Diagnostics.Process setup = new System.Diagnostics.Process();
-                setup.StartInfo.FileName = Init.glbPathMySQL_Update + fileExecute;
-                setup.StartInfo.UseShellExecute = false;
-                setup.StartInfo.CreateNoWindow = true;
-                setup.StartInfo.RedirectStandardOutput = true;
-                setup.Start();
-                setup.StandardOutput.ReadToEnd();
+                using (System.Diagnostics.Process setup = new System.Diagnostics.Process()) {
+                    setup.StartInfo.FileName = Init.glbPathMySQL_Update + fileExecute;
+                    setup.StartInfo.UseShellExecute = true;
+                    setup.Start();
+                    setup.WaitForExit();
+                }
             } catch {
                 MessageBox.Show("Error al ejecutar el Archivo de Actualización");
             }
