@@ -302,6 +302,7 @@ namespace Secretaría_Alumnos
                 return;
 
             //2) Crear los datos
+            cmdAceptar.Enabled = false;
             if (optBlanco.Checked)
                 CrearBaseEnBlanco();
 
