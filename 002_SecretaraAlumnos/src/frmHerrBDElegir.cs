@@ -140,7 +140,7 @@ namespace Secretaría_Alumnos
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.cmdElegir;
+            this.CancelButton = this.cmdCancelar;
             this.ClientSize = new System.Drawing.Size(626, 305);
             this.ControlBox = false;
             this.Controls.Add(this.cmdElegir);
