@@ -20,7 +20,6 @@ namespace Secretaría_Alumnos
             myReader = consultar(cmdSelect);
 
             string cPeriodo, cSeccion;
-            DateTime dfecha;
             string cFecha_Ini, cFecha_Fin;
             int nMax;
 
@@ -40,18 +39,16 @@ namespace Secretaría_Alumnos
                     cPeriodo = myReader["P_CODIGO"] is DBNull ? "" : Convert.ToString(myReader["P_CODIGO"]);
                     cSeccion = myReader["S_CODIGO"] is DBNull ? "" : Convert.ToString(myReader["S_CODIGO"]);
 
-                    // FECHA_INI and FECHA_FIN have no null check, so a null date in the source
-                    // throws here and stops the whole import.
-                    dfecha = Convert.ToDateTime(myReader["FECHA_INI"]);
+                    // A null FECHA_INI or FECHA_FIN in the source is written as "null", as for
+                    // the dates in legajos.
                     // Dates are written as yyyyMMdd text, e.g. 5 March 2013 becomes "20130305".
-                    cFecha_Ini = dfecha.ToString("yyyyMMdd");
-                    dfecha = Convert.ToDateTime(myReader["FECHA_FIN"]);
-                    cFecha_Fin = dfecha.ToString("yyyyMMdd");
+                    cFecha_Ini = myReader["FECHA_INI"] is DBNull ? "null" : Convert.ToDateTime(myReader["FECHA_INI"]).ToString("yyyyMMdd");
+                    cFecha_Fin = myReader["FECHA_FIN"] is DBNull ? "null" : Convert.ToDateTime(myReader["FECHA_FIN"]).ToString("yyyyMMdd");
 
                     // A period is inserted only when its section exists in "seccion" and the
-                    // section code is not already present as a P_CODIGO in perxsec; otherwise the
-                    // row is skipped silently and not counted.
-                    if (cSeccion != "" && ExisteCodigoTablaString (cSeccion, "S_CODIGO", "seccion") && !ExisteCodigoTablaString(cSeccion, "P_CODIGO", "perxsec"))
+                    // period and section pair (perxsec's key) is not already in perxsec; otherwise
+                    // the row is skipped silently and not counted.
+                    if (cSeccion != "" && ExisteCodigoTablaString (cSeccion, "S_CODIGO", "seccion") && !ExistePeriodoSeccion(cPeriodo, cSeccion))
                     {
                         nMax = TraerProximoNroOrden_Per_X_Sec(cSeccion);
 
@@ -108,7 +105,7 @@ namespace Secretaría_Alumnos
             // MAX without GROUP BY yields one row per section, so the next order number is one
             // past the highest; e.g. orders 1, 2, 3 give 4. A section with no rows yields NULL,
             // which is mapped to 1 below.
-            string cmdSelect = "SELECT IF(ORDEN IS NULL, 1, MAX(ORDEN) + 1) as MAXI FROM perxsec WHERE S_CODIGO = " + SqlStr(codSeccion) + " ";
+            string cmdSelect = "SELECT MAX(ORDEN) + 1 as MAXI FROM perxsec WHERE S_CODIGO = " + SqlStr(codSeccion) + " ";
             myReader = Init.bd.consultar(cmdSelect);
 
             int nMax;
@@ -254,7 +251,7 @@ namespace Secretaría_Alumnos
 
                     // Only new, non-empty registration numbers are inserted; existing records are
                     // skipped without being updated or counted.
-                    if (cMatricula != "" && !ExisteCodigoTablaString(cMatricula, "MATRICULA", "legajos"))
+                    if (cMatricula.Trim() != "" && !ExisteCodigoTablaString(cMatricula, "MATRICULA", "legajos"))
                     {
                         cmdSelect = "INSERT INTO legajos (MATRICULA, CODFAM, MARCADO, APELLIDO, NOMBRE, SEXO, CURSO, LUGAR, TURNO, PROVNAC, NACIONAL, ";
                         cmdSelect += "FECHA_NAC, ADMISION, FECHA_ING, FECHA_EGR, TD, DNI, CAUSA_EGR, COLEGIO, INASIS, INASIS_I, ";

@@ -174,6 +174,14 @@ namespace Secretaría_Alumnos
             return ExisteCodigoTablaString(valor.ToString(), campo, tabla);
         }
 
+        private bool ExistePeriodoSeccion(string codPer, string codSec)
+        {
+            MySqlCommand comm = new MySqlCommand("SELECT 1 FROM perxsec WHERE P_CODIGO = @per AND S_CODIGO = @sec LIMIT 1", Init.bd.dbDat);
+            comm.Parameters.AddWithValue("@per", codPer);
+            comm.Parameters.AddWithValue("@sec", codSec);
+            return comm.ExecuteScalar() != null;
+        }
+
         /// <summary>
         /// Código del primer período de la sección (por ORDEN), o "" si no tiene.
         /// </summary>
