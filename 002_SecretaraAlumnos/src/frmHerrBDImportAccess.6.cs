@@ -578,8 +578,7 @@ namespace Secretaría_Alumnos
         #region Notas - Orientadoras
 
         /// <summary>
-        /// Imports guidance grades course by course. A course failure is reported, but the loop
-        /// goes on and the step still returns true.
+        /// Imports guidance grades course by course; any course failure stops the step.
         /// </summary>
         private bool ImportarNotasOrientadoras()
         {
@@ -609,6 +608,9 @@ namespace Secretaría_Alumnos
                         txtRegistro.AppendText(Environment.NewLine);
                         txtRegistro.AppendText( "Proceso de Importación Interrumpido.");
                         txtRegistro.ScrollToCaret();
+
+                        dReader1.Close();
+                        return false;
                     }
                 }
             }
