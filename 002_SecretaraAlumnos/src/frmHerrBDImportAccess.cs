@@ -488,9 +488,13 @@ namespace Secretaría_Alumnos
                     Application.DoEvents();
 
                     // Dates are sent as eight digits, year first, in yyyyMMdd form. A null
-                    // FECHA_AVI makes Convert.ToDateTime throw.
-                    DateTime fecha = Convert.ToDateTime(dr["FECHA_AVI"]);
-                    string sTmp = fecha.ToString("yyyyMMdd");
+                    // FECHA_AVI is sent as the text null.
+                    string sTmp = "null";
+                    if (dr["FECHA_AVI"].ToString() != "")
+                    {
+                        DateTime fecha = Convert.ToDateTime(dr["FECHA_AVI"]);
+                        sTmp = fecha.ToString("yyyyMMdd");
+                    }
 
                     sql = "INSERT INTO avisos (NRO_AVISO, FECHA_AVI, DS_ANT, AVISO, MOTIVO, REPITE) VALUES (";
                     sql = sql + SqlStr(Convert.ToString(dr["NRO_AVISO"])) + ", ";
@@ -729,13 +733,21 @@ namespace Secretaría_Alumnos
                         sFechaEgr = fEgr.ToString("yyyyMMdd");
                     }
                     
-                    // Unlike FECHA_EGR, there is no empty check here or for FECHA_NAC. A DBNull
-                    // value makes Convert.ToDateTime throw.
-                    DateTime fIng = Convert.ToDateTime(dr["FECHA_ING"]);
-                    string sFechaIng = fIng.ToString("yyyyMMdd");
+                    // As with FECHA_EGR, a missing FECHA_ING or FECHA_NAC is sent as the text
+                    // null.
+                    string sFechaIng = "null";
+                    if (dr["FECHA_ING"].ToString() != "")
+                    {
+                        DateTime fIng = Convert.ToDateTime(dr["FECHA_ING"]);
+                        sFechaIng = fIng.ToString("yyyyMMdd");
+                    }
       
-                    DateTime fNac = Convert.ToDateTime(dr["FECHA_NAC"]);
-                    string sFechaNac = fNac.ToString("yyyyMMdd");
+                    string sFechaNac = "null";
+                    if (dr["FECHA_NAC"].ToString() != "")
+                    {
+                        DateTime fNac = Convert.ToDateTime(dr["FECHA_NAC"]);
+                        sFechaNac = fNac.ToString("yyyyMMdd");
+                    }
                     
                     // The SELECT reads no mail column, so MAIL is always sent empty.
                     string strMail = "";
