@@ -263,6 +263,8 @@ namespace Secretaría_Alumnos
                 foreach (DataGridViewRow r in g.Rows) {
                     r.Cells[0].Value = !esMarcado;
                 }
+                huboCambios = true;
+                cmdGrabar.Enabled = true;
             }
             // RefreshEdit makes the checkbox cell being edited show the value that was just set.
             g.RefreshEdit();
