@@ -25,6 +25,7 @@ namespace Secretaría_Alumnos
 
         private bool esAlta;
         private int codInas;
+        private bool grabacionOk;
 
         protected override void Dispose(bool disposing)
         {
@@ -231,6 +232,8 @@ namespace Secretaría_Alumnos
             if (!ValidarDatos())
                 return;
             GrabarDatos();
+            if (!grabacionOk)
+                return;
             // Clearing the fields lets another absence be added without closing the dialog. This
             // only happens when adding, since Aplicar is disabled in edit mode.
             LimpiarCampos();
@@ -244,6 +247,8 @@ namespace Secretaría_Alumnos
             if (!ValidarDatos())
                 return;
             GrabarDatos();
+            if (!grabacionOk)
+                return;
             this.Close();
         }
 
@@ -255,7 +260,10 @@ namespace Secretaría_Alumnos
             }
             else
             {
-                double g = Convert.ToDouble(txtCantidad.Text);
+                // Text that is not a number (it can only be pasted) is left as typed.
+                double g;
+                if (!double.TryParse(txtCantidad.Text, out g))
+                    return;
                 // The amount is capped below 100 to keep it within 0 to 99.99, so entering 150
                 // leaves 99.99 in the field.
                 if (g >= 100)
@@ -288,9 +296,11 @@ namespace Secretaría_Alumnos
             {
                 sql = "INSERT INTO inasis (DESCRIPCIO, CANTIDAD, ABR) VALUES (" + SqlStr(txtDescripcion.Text) + ", ";
                 sql = sql + SqlStr(cant) + ", " + SqlStr(txtAbreviatura.Text) + ") ";
-                if (!Init.bd.EjecutarSentencia(sql))
+                grabacionOk = Init.bd.EjecutarSentencia(sql);
+                if (!grabacionOk)
                 {
                     MessageBox.Show("No se pudo agregar la inasistencia", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 RegistroAccion("Alta de Inasistencia '" + txtDescripcion.Text + "', '" + cant + "', '" + txtAbreviatura.Text + "'.");
             }
@@ -299,9 +309,11 @@ namespace Secretaría_Alumnos
                 sql = "UPDATE inasis SET DESCRIPCIO = " + SqlStr(txtDescripcion.Text) + ", ";
                 sql = sql + "CANTIDAD = " + SqlStr(cant) + ", ABR = " + SqlStr(txtAbreviatura.Text) + " ";
                 sql = sql + "WHERE ID_INAS = " + SqlStr(codInas.ToString()) + " ";
-                if (!Init.bd.EjecutarSentencia(sql))
+                grabacionOk = Init.bd.EjecutarSentencia(sql);
+                if (!grabacionOk)
                 {
                     MessageBox.Show("No se pudo actualizar la inasistencia", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 RegistroAccion("Modificación de Inasistencia '" + codInas.ToString() + " - " + txtDescripcion.Text + "'.");
             }
@@ -312,8 +324,8 @@ namespace Secretaría_Alumnos
         /// </summary>
         private bool ValidarDatos()
         {
-            // Only the description is required. Cantidad always holds a number after validation,
-            // and the abbreviation may be left empty.
+            // Only the description is required. Cantidad holds a number after validation unless
+            // non-numeric text was pasted, and the abbreviation may be left empty.
             if (txtDescripcion.Text.Length == 0)
             {
                 MessageBox.Show("Debe ingresar la descripción de la inasistencia.", "Descripción vacía");
