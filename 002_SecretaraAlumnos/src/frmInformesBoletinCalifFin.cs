@@ -926,8 +926,9 @@ namespace Secretaría_Alumnos
             strSQL += SqlStr(nroDoc.ToString()) + ", SHA1(" + SqlStr(clave) + "), '') ";
             if (!Init.bd.EjecutarSentenciaFactuWeb(strSQL)) {
                 MessageBox.Show("Error al grabar Usuario FactuWeb", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return 0;
             }
-            idResponsable = Web_TraerUltID_Usuario();
+            idResponsable = ExisteWebUsuario(mailResp);
 
             return idResponsable;
         }
@@ -1292,6 +1293,8 @@ namespace Secretaría_Alumnos
             archAdj = mat.Trim();
             archAdj = pathPDF + "\\bol_" + archAdj.Replace('/', '_') + ".pdf";
             reporte.ExportToDisk(ExportFormatType.PortableDocFormat, archAdj);
+            reporte.Close();
+            reporte.Dispose();
 
             return archAdj;
         }
