@@ -171,6 +171,9 @@ namespace Secretaría_Alumnos
                     grpCurso.Visible = false;
                     grpSeccion.Visible = true;
                     grpLegajo.Visible = false;
+
+                    if (cboSeccion.Items.Count > 0)
+                        CargarPeriodosSeccion(Convert.ToString(cboSeccion.SelectedValue));
                 }
 
                 if (tipo == 3)
@@ -314,6 +317,10 @@ namespace Secretaría_Alumnos
                 Sql += "ORDER BY C.C_SEC, L.CURSO, L.MATRICULA ";
 
                 dr = Init.bd.consultar2(Sql);
+                // The form stays disabled while rows are written so queued clicks are not handled.
+                this.Enabled = false;
+                try
+                {
                 while (dr.Read())
                 {
                     // A fresh 20-slot buffer per student; only the first three slots are ever
@@ -329,8 +336,8 @@ namespace Secretaría_Alumnos
                     // that uses the same filter, so the two must stay in step.
                     prgBarra.Value += 1;
                     Refresh();
-                    // Lets the form repaint and process input while the loop runs on the UI
-                    // thread.
+                    // Lets the form repaint while the loop runs on the UI thread; the form is
+                    // disabled meanwhile, so clicks are not handled.
                     System.Windows.Forms.Application.DoEvents();
                     
                     mat = Convert.ToString(dr["MATRICULA"]);
@@ -444,6 +451,11 @@ namespace Secretaría_Alumnos
                             MessageBox.Show("Error al grabar temporales de notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
+                }
+                }
+                finally
+                {
+                    this.Enabled = true;
                 }
                 dr.Close();
             }
