@@ -396,30 +396,30 @@ namespace Secretaría_Alumnos
 
             LeerMail.Close();
 
-            mailPara = mailPara.Replace(';', ',');
-
-            MailMessage msg = new MailMessage(mailDe, mailPara);
-            SmtpClient smtp = new SmtpClient();
-
-            smtp.Port = puerto;
-            smtp.DeliveryMethod = SmtpDeliveryMethod.Network;
-            smtp.UseDefaultCredentials = false;
-            smtp.Credentials = new System.Net.NetworkCredential(usuario, clave);
-            smtp.Host = server;
-            smtp.EnableSsl = usaSSL;
-
-            msg.Subject = asunto;
-            msg.Body = mensaje;
-
-            if (CCO.Trim() != "")
-            {
-                // A single BCC address is used as both the address and the display name. A
-                // malformed value throws here, outside the try.
-                msg.Bcc.Add(new MailAddress(CCO, CCO));
-            }
-
             try
             {
+                mailPara = mailPara.Replace(';', ',');
+
+                MailMessage msg = new MailMessage(mailDe, mailPara);
+                SmtpClient smtp = new SmtpClient();
+
+                smtp.Port = puerto;
+                smtp.DeliveryMethod = SmtpDeliveryMethod.Network;
+                smtp.UseDefaultCredentials = false;
+                smtp.Credentials = new System.Net.NetworkCredential(usuario, clave);
+                smtp.Host = server;
+                smtp.EnableSsl = usaSSL;
+
+                msg.Subject = asunto;
+                msg.Body = mensaje;
+
+                if (CCO.Trim() != "")
+                {
+                    // A single BCC address is used as both the address and the display name. A
+                    // malformed value throws here, inside the try.
+                    msg.Bcc.Add(new MailAddress(CCO, CCO));
+                }
+
                 smtp.Send(msg);
             }
             catch (Exception ex)
