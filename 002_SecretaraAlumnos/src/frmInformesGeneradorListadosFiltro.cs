@@ -106,7 +106,7 @@ namespace Secretaría_Alumnos
             } // Filtro por combo
             if (tipoFiltro == 2 || tipoFiltro == 3 || tipoFiltro == 4)
             {
-                Init.ultimoFiltro = Init.ultimoFiltro + " " + SqlStr(cboValor.SelectedValue.ToString());
+                Init.ultimoFiltro = Init.ultimoFiltro + " " + SqlStr(Convert.ToString(cboValor.SelectedValue));
             }
             this.Close();
         }
