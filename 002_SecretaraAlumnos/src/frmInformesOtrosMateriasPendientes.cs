@@ -304,12 +304,16 @@ namespace Secretaría_Alumnos
 
             //Ejecutar consulta
             dr = Init.bd.consultar(sSql);
+            // The form stays disabled while rows are written so queued clicks are not handled.
+            this.Enabled = false;
+            try
+            {
             while (dr.Read())
             {
                 //Actualizo Barra
                 this.prgBarra.Value += 1;
-                // DoEvents lets the form repaint the bar during a long loop. It also processes
-                // other queued input while rows are being written.
+                // DoEvents lets the form repaint the bar during a long loop; clicks on the disabled
+                // form are not handled meanwhile.
                 this.Refresh(); Application.DoEvents();
 
                 matricula = Convert.ToString(dr["MATRICULA"]);
@@ -352,6 +356,11 @@ namespace Secretaría_Alumnos
                     this.prgBarra.Visible = false;
                     return false;
                 }
+            }
+            }
+            finally
+            {
+                this.Enabled = true;
             }
             dr.Close();
 
