@@ -386,6 +386,9 @@ namespace Secretaría_Alumnos
             string cmdStr;
             List<RegistroCombo> lista = new List<RegistroCombo>();
 
+            // Binding the new list fires cboPeriodo_SelectedValueChanged, which overwrites periodo,
+            // so the period to reselect is kept here first.
+            string periodoAnterior = periodo;
             // The data source is detached before the items are cleared; clearing a bound combo's
             // Items is not allowed.
             cboPeriodo.DataSource = null;
@@ -399,12 +402,12 @@ namespace Secretaría_Alumnos
             cboPeriodo.DataSource = lista;
             // Tries to reselect the previously chosen period in the new list; if it is absent, the
             // loop ends with the last item selected.
-            if (periodo != "")
+            if (periodoAnterior != "")
             {
                 for (int i = 0; i < cboPeriodo.Items.Count; i++)
                 {
                     cboPeriodo.SelectedIndex = i;
-                    if (Convert.ToString(cboPeriodo.SelectedValue) == periodo)
+                    if (Convert.ToString(cboPeriodo.SelectedValue) == periodoAnterior)
                         break;
                 }
             }
