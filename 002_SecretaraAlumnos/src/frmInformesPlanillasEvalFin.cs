@@ -210,7 +210,7 @@ namespace Secretaría_Alumnos
 			cboPeriodo.Items.Clear();
 			cboPeriodo.ResetText();
 
-			string sql, periodoActual;
+			string sql, periodoActual, periodoPrevio = periodo;
 			int i;
 
 			List<RegistroCombo> items = new List<RegistroCombo>();
@@ -232,7 +232,7 @@ namespace Secretaría_Alumnos
 				for (i = 0; i < cboPeriodo.Items.Count; i++)
 				{
 					cboPeriodo.SelectedIndex = i;
-					if (Convert.ToString(cboPeriodo.SelectedValue) == periodo) return;
+					if (Convert.ToString(cboPeriodo.SelectedValue) == periodoPrevio) return;
 				}
 			}
 
@@ -376,14 +376,18 @@ namespace Secretaría_Alumnos
 			// consultar2 is used for this outer reader while the inner per-student work calls
 			// consultar, so both readers can be open at once.
 			Reg = Init.bd.consultar2(sql);
+			// The form stays disabled while rows are written so queued clicks are not handled.
+			this.Enabled = false;
+			try
+			{
 			while (Reg.Read())
 			{
 				// If the count above came out lower than the rows read, this increment can pass
 				// prgBarra.Maximum and throw.
 				prgBarra.Value += 1;
 				this.Refresh();
-				// DoEvents keeps the window repainting during the long loop, but it also lets
-				// other form events run before the loop ends.
+				// DoEvents keeps the window repainting during the long loop; the form is disabled
+				// meanwhile, so clicks are not handled before the loop ends.
 				Application.DoEvents();
 
 				mat = Convert.ToString(Reg["MATRICULA"]);
@@ -395,6 +399,11 @@ namespace Secretaría_Alumnos
 					prgBarra.Visible = false;
 					return false;
 				}
+			}
+			}
+			finally
+			{
+				this.Enabled = true;
 			}
 			Reg.Close();
 
@@ -513,6 +522,10 @@ namespace Secretaría_Alumnos
 			sql += "AND L.PLANCUO <> " + SqlStr(Init.bd.glbPlanInscriptos) + " ";
 			sql += " AND (" + codMaterias + ") ";
 			Reg = Init.bd.consultar2(sql);
+			// The form stays disabled while rows are written so queued clicks are not handled.
+			this.Enabled = false;
+			try
+			{
 			while (Reg.Read())
 			{
 				prgBarra.Value += 1;
@@ -529,6 +542,11 @@ namespace Secretaría_Alumnos
 					prgBarra.Visible = false;
 					return false;
 				}
+			}
+			}
+			finally
+			{
+				this.Enabled = true;
 			}
 			Reg.Close();
 
