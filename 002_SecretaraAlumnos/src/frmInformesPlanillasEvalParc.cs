@@ -232,7 +232,6 @@ namespace Secretaría_Alumnos
             cboPeriodo.DisplayMember = "descripcion";
             cboPeriodo.ValueMember = "codigo";
             cboPeriodo.DataSource = lista;
-            enCargaPeriodos = false;
             // Tries to keep the period chosen for the previous course; if the new course has no
             // period with that code, the loop ends on the last item and the current period is
             // picked instead.
@@ -242,9 +241,13 @@ namespace Secretaría_Alumnos
                 {
                     cboPeriodo.SelectedIndex = i;
                     if (Convert.ToString(cboPeriodo.SelectedValue) == periodo)
+                    {
+                        enCargaPeriodos = false;
                         return;
+                    }
                 }
             }
+            enCargaPeriodos = false;
             if (cboPeriodo.Items.Count > 0)
             {
                 // With no period started before today, the first period in ORDEN order is chosen.
