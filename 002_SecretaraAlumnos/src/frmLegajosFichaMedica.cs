@@ -7,6 +7,7 @@ namespace Secretaría_Alumnos
     public partial class frmLegajosFichaMedica : FrmBase
     {
         private string mat;
+        private bool grabado;
 
         /// <summary>
         /// Form for the medical record of one student; the record lives in f_medic and is keyed by
@@ -35,8 +36,9 @@ namespace Secretaría_Alumnos
             // reaches validation or the write; each guard returns and leaves the form open.
             if (!PermisoAcceso("1051", "Legajos - Ficha Médica - Modificar")) { return; }
             if (!ValidarDatos()) { return; }
-            // The form closes after GrabarDatos even when the database write fails.
+            // The form closes after GrabarDatos only when the database write succeeds.
             GrabarDatos();
+            if (!grabado) { return; }
             this.Close();
         }
 
@@ -284,14 +286,17 @@ namespace Secretaría_Alumnos
 
                 #endregion
             }
-            // A failed write only shows an error message; the method does not stop, so the change
-            // is logged below and the form is still closed by the caller.
+            // A failed write shows an error message and stops here, so the change is not logged
+            // and the caller leaves the form open.
             if (!Init.bd.EjecutarSentencia(sql))
             {
                 MessageBox.Show("No se pudieron grabar los datos de la Ficha Médica", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                grabado = false;
+                return;
             }
+            grabado = true;
 
-            // The change is logged after every save attempt, whether it succeeded or not.
+            // The change is logged only after a successful save.
             RegistroAccion("Actualización de Ficha Médica. Legajo: '" + mat + "'.");
         }
         
