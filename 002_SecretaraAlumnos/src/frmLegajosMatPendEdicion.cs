@@ -48,7 +48,10 @@ namespace Secretaría_Alumnos
             {
                 return;
             }
-            GrabarDatos();
+            if (!GrabarDatos())
+            {
+                return;
+            }
             this.Close();
         }
 
@@ -108,7 +111,7 @@ namespace Secretaría_Alumnos
             return true;
         }
 
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string sql;
             // With the combo bound in Load, SelectedValue is one of the codes "1", "2" or "3".
@@ -130,10 +133,11 @@ namespace Secretaría_Alumnos
                 if (!Init.bd.EjecutarSentencia(sql))
                 {
                     MessageBox.Show("Error al grabar materias previas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
                 }
 
-                // The action is logged even when the insert failed, since the result of
-                // EjecutarSentencia only drives the message box.
+                // The action is logged only after the insert succeeded; a failure keeps the
+                // dialog open with the entered data.
                 RegistroAccion("Alta de Materia Pendiente por Legajo: '" + mat + "'. Curso: '" + codCur + "'. Materia: '" + codMat.ToString() + "'.");
             }
             else
@@ -147,10 +151,12 @@ namespace Secretaría_Alumnos
                 if (!Init.bd.EjecutarSentencia(sql))
                 {
                     MessageBox.Show("Error al grabar materias previas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
                 }
 
                 RegistroAccion("Modificación de Materia Pendiente por Legajo: '" + mat + "'. Curso: '" + codCur + "'. Materia: '" + codMat.ToString() + "'.");
             }
+            return true;
         }
 
         private void CargarComboTipoMateria()
@@ -194,7 +200,7 @@ namespace Secretaría_Alumnos
             // When the student has no rows, MAX(ORDEN) returns NULL, so the query yields NULL
             // rather than 1, and the DBNull check below maps that to 1. Example: existing orders
             // 1, 2, 5 give 6.
-            sql = "SELECT IF(ORDEN IS NULL, 1, MAX(ORDEN) + 1) as MAXI FROM previas WHERE MATRICULA = " + SqlStr(mat) + " ";
+            sql = "SELECT MAX(ORDEN) + 1 as MAXI FROM previas WHERE MATRICULA = " + SqlStr(mat) + " ";
             dr = Init.bd.consultar2(sql);
             int ord;
             if (dr.Read())
