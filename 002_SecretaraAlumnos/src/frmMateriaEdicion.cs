@@ -11,6 +11,7 @@ namespace Secretaría_Alumnos
     {
         private bool esAlta;
         private int codMat;
+        private bool grabado;
     
         /// <summary>
         /// codMateria is used only when alta is false; in create mode the code comes from
@@ -54,6 +55,8 @@ namespace Secretaría_Alumnos
             if (ValidarDatos() == false)
                 return;
             GrabarDatos();
+            if (!grabado)
+                return;
             LimpiarCampos();
         }
 
@@ -62,6 +65,8 @@ namespace Secretaría_Alumnos
             if (ValidarDatos() == false)
                 return;
             GrabarDatos();
+            if (!grabado)
+                return;
             this.Close();
         }
 
@@ -78,6 +83,7 @@ namespace Secretaría_Alumnos
         private void GrabarDatos()
         {
             string Consulta;
+            grabado = false;
 
             if (esAlta)
             {
@@ -86,14 +92,16 @@ namespace Secretaría_Alumnos
                     SqlStr(txtDescripcion.Text) + ", " +
                     SqlStr(txtAbreviatura.Text) + ", " +
                     SqlStr(cboTipo.SelectedValue.ToString()) + ") ";
-                // A failed insert only shows a message: execution continues and the action is
-                // still logged, so the log can record an insert that did not happen.
+                // A failed insert shows a message and stops here, so nothing is logged and the
+                // form keeps the entered data.
                 if (Init.bd.EjecutarSentencia(Consulta) == false)
                 {
                     MessageBox.Show("No se pudo agregar la materia", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 RegistroAccion("Alta de Materia '" + txtCodigo.Text + " - " + txtDescripcion.Text + "'.");
+                grabado = true;
             }
             else
             {
@@ -103,12 +111,14 @@ namespace Secretaría_Alumnos
                 // The key is codMat from the constructor, not txtCodigo, which is disabled in edit
                 // mode and only shows the value.
                 Consulta += "WHERE M_CODIGO = " + SqlStr(codMat.ToString()) + " ";
-                // As with the insert, a failed update is still logged below.
+                // As with the insert, a failed update stops here and is not logged.
                 if (Init.bd.EjecutarSentencia(Consulta) == false)
                 {
                     MessageBox.Show("No se pudo actualizar la materia", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 RegistroAccion("Modificación de Materia '" + codMat.ToString() + " - " + txtDescripcion.Text + "'.");
+                grabado = true;
             }
         }
 
