@@ -130,7 +130,7 @@ namespace Secretaría_Alumnos
                 }
             }
 
-            sql = "SELECT COUNT(DISTINCT MATRICULA) AS CANT FROM evalua WHERE (" + condCur + ") ";
+            sql = "SELECT COUNT(DISTINCT MATRICULA, CURSO) AS CANT FROM evalua WHERE (" + condCur + ") ";
             dr = Init.bd.consultar(sql);
             if (dr.Read())
             {
