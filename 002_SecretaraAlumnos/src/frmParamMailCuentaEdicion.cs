@@ -490,6 +490,12 @@ namespace Secretaría_Alumnos
                 txtDescripcion.Focus();
                 return false;
             }
+            if (cboServidor.SelectedValue == null)
+            {
+                MessageBox.Show("Debe seleccionar un servidor para la Cuenta de Mail.", "Falta Servidor");
+                cboServidor.Focus();
+                return false;
+            }
             // Confirmation is only compared when the first box has text. An empty first box with a
             // filled second box passes validation, and nothing is saved.
             if (txtClave1.Visible && txtClave1.Text.Length > 0 && (txtClave1.Text != txtClave2.Text))
