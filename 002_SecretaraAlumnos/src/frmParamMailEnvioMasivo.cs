@@ -31,9 +31,12 @@ namespace Secretaría_Alumnos
             this.CargarComboPredefinidos();
 
             // This reads the first template's name straight after binding. If mail_predet has no
-            // rows, SelectedValue is null and ToString throws.
-            this.mailPredef = this.cboPredefinido.SelectedValue.ToString();
-            this.CargarDatosPredefinido();
+            // rows, SelectedValue is null and no template is loaded.
+            if (this.cboPredefinido.SelectedValue != null)
+            {
+                this.mailPredef = this.cboPredefinido.SelectedValue.ToString();
+                this.CargarDatosPredefinido();
+            }
 
             // The flag is cleared before the password check. The account combo's event was skipped
             // during binding, so the check runs once here for the initially selected account.
