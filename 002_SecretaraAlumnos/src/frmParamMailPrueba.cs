@@ -28,10 +28,14 @@ namespace Secretaría_Alumnos
         {
             CargarComboCuentaMail();
             CargarComboPredefinidos();
-            // Throws if mail_predet has no rows, because SelectedValue is then null; the same
-            // holds for cboCuentaMail with an empty mail_cuenta in ValidarClaveCuenta.
-            mailPredef = cboPredefinido.SelectedValue.ToString();
-            CargarDatosPredefinido();
+            // If mail_predet has no rows, SelectedValue is null and no template is loaded. An
+            // empty mail_cuenta still throws in ValidarClaveCuenta, where cboCuentaMail's
+            // SelectedValue is null.
+            if (cboPredefinido.SelectedValue != null)
+            {
+                mailPredef = cboPredefinido.SelectedValue.ToString();
+                CargarDatosPredefinido();
+            }
             cargandoForm = false;
             ValidarClaveCuenta();
         }
@@ -127,16 +131,26 @@ namespace Secretaría_Alumnos
             }
             else
             {
-                // No matching account/server row: the send ends silently with no message, and the
-                // reader is left open.
+                // No matching account/server row: the reader is closed and the send ends silently
+                // with no message.
+                rs.Close();
                 return;
             }
 
             rs.Close();
 
             // Throws on an empty or malformed recipient, because ValidarDatos does not check
-            // txtPara and this runs outside the try block.
-            MailMessage mensaje = new MailMessage(mailDe, mailPara);
+            // txtPara; the error is reported here and the send ends.
+            MailMessage mensaje;
+            try
+            {
+                mensaje = new MailMessage(mailDe, mailPara);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error al enviar mail.\n\n" + ex.ToString(), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             SmtpClient clienteSmtp = new SmtpClient();
             clienteSmtp.Port = puerto;
