@@ -918,6 +918,7 @@ namespace Secretaría_Alumnos
                 }
                 else
                 {
+                    dr.Close();
                     return false;
                 }
 
@@ -927,7 +928,16 @@ namespace Secretaría_Alumnos
                 // separators built by TraerMailAlumno are converted here.
                 mailPara = mailPara.Replace(';', ',');
 
-                MailMessage correo = new MailMessage(mailDe, mailPara);
+                MailMessage correo;
+                try
+                {
+                    correo = new MailMessage(mailDe, mailPara);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Error al enviar mail.\n\n" + ex.ToString(), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
 
                 SmtpClient smtp = new SmtpClient();
                 smtp.Port = port;
