@@ -205,31 +205,41 @@ namespace Secretaría_Alumnos
             sql += "ORDER BY P_FECHA ";
 
             dr = Init.bd.consultar(sql);
-            while (dr.Read())
+            // The form stays disabled while rows are written, so a click let through by DoEvents
+            // cannot rerun a handler.
+            this.Enabled = false;
+            try
             {
-                // Value rises by one per row, up to the Maximum taken from the count query.
-                prgBarra.Value += 1;
-                this.Refresh();
-                // Lets the form repaint and update the progress bar while rows are being written.
-                Application.DoEvents();
-                // A null P_CANT is stored as 0 instead of failing the conversion.
-                cantidad = dr["P_CANT"] is System.DBNull ? 0 : Convert.ToDouble(dr["P_CANT"]);
-                alumno = Convert.ToString(dr["P_MATRICU"]);
-                // Under a culture with a decimal comma, 1.5 prints as "1,5". The replace turns it
-                // into "1.5" for the SQL literal.
-                cantStr = cantidad.ToString().Replace(",", ".");
-
-                // Each row is tagged with the machine name, so workstations sharing the temp table
-                // keep separate rows. The report gets the same name as its "terminal" parameter.
-                sql = "INSERT INTO temp (TEXT12, TEXT70, DOUBLE1, TERMINAL) VALUES " ;
-                sql = sql + "(" + SqlStr(alumno) + ", " + SqlStr(Convert.ToString(dr["CAUSA"])) + ", " ;
-                sql = sql + SqlStr(cantStr) + ", " + SqlStr(userName) + ") ";
-                // A failed insert shows an error but does not stop the loop. The remaining rows
-                // are still written.
-                if (!Init.bd.EjecutarSentencia4(sql))
+                while (dr.Read())
                 {
-                    MessageBox.Show("Error al grabar temporales del informe", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    // Value rises by one per row, up to the Maximum taken from the count query.
+                    prgBarra.Value += 1;
+                    this.Refresh();
+                    // Lets the form repaint and update the progress bar while rows are being written.
+                    Application.DoEvents();
+                    // A null P_CANT is stored as 0 instead of failing the conversion.
+                    cantidad = dr["P_CANT"] is System.DBNull ? 0 : Convert.ToDouble(dr["P_CANT"]);
+                    alumno = Convert.ToString(dr["P_MATRICU"]);
+                    // Under a culture with a decimal comma, 1.5 prints as "1,5". The replace turns it
+                    // into "1.5" for the SQL literal.
+                    cantStr = cantidad.ToString().Replace(",", ".");
+
+                    // Each row is tagged with the machine name, so workstations sharing the temp table
+                    // keep separate rows. The report gets the same name as its "terminal" parameter.
+                    sql = "INSERT INTO temp (TEXT12, TEXT70, DOUBLE1, TERMINAL) VALUES " ;
+                    sql = sql + "(" + SqlStr(alumno) + ", " + SqlStr(Convert.ToString(dr["CAUSA"])) + ", " ;
+                    sql = sql + SqlStr(cantStr) + ", " + SqlStr(userName) + ") ";
+                    // A failed insert shows an error but does not stop the loop. The remaining rows
+                    // are still written.
+                    if (!Init.bd.EjecutarSentencia4(sql))
+                    {
+                        MessageBox.Show("Error al grabar temporales del informe", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
+            }
+            finally
+            {
+                this.Enabled = true;
             }
             dr.Close();
 
