@@ -218,10 +218,10 @@ namespace Secretaría_Alumnos
             }
             vRecords.Close();
 
-            // vFiltroSeleccion holds OR terms and is wrapped in parentheses so the ORs do not
-            // absorb the join condition. For example: P.S_CODIGO = C.C_SEC AND (C.C_CODIGO = 'A'
-            // OR C.C_CODIGO = 'B').
-            vSql = "SELECT COUNT(*) AS CANT FROM perxsec P, cursos C WHERE P.S_CODIGO = C.C_SEC AND (" + vFiltroSeleccion + ") ";
+            // vFiltroSeleccion holds OR terms and is wrapped in parentheses inside a subquery on
+            // the sections, so each period of a section is counted once. For example:
+            // P.S_CODIGO IN (SELECT C.C_SEC FROM cursos C WHERE (C.C_CODIGO = 'A' OR C.C_CODIGO = 'B')).
+            vSql = "SELECT COUNT(*) AS CANT FROM perxsec P WHERE P.S_CODIGO IN (SELECT C.C_SEC FROM cursos C WHERE (" + vFiltroSeleccion + ")) ";
             vRecords = Init.bd.consultar(vSql);
             if (vRecords.Read())
             {
@@ -234,8 +234,8 @@ namespace Secretaría_Alumnos
                 // Guarda los períodos a utilizar
                 vPeriodos = new string[cantPer];
                 int vCont = 0;
-                vSql = "SELECT P.P_CODIGO, P.P_DESCRIP FROM perxsec P, cursos C WHERE P.S_CODIGO = C.C_SEC ";
-                vSql = vSql + " AND (" + vFiltroSeleccion + ") ORDER BY P.ORDEN ";
+                vSql = "SELECT P.P_CODIGO, P.P_DESCRIP FROM perxsec P WHERE P.S_CODIGO IN (SELECT C.C_SEC FROM cursos C ";
+                vSql = vSql + " WHERE (" + vFiltroSeleccion + ")) ORDER BY P.ORDEN ";
                 vRecords = Init.bd.consultar(vSql);
                 while (vRecords.Read())
                 {
@@ -282,34 +282,44 @@ namespace Secretaría_Alumnos
             vSql = vSql + "AND L.PLANCUO <> " + SqlStr(Init.bd.glbPlanInscriptos) + " ";
             if (vFiltrobusqueda != "") vSql = vSql + "AND (" + vFiltrobusqueda + ") ";
             vRecords = Init.bd.consultar(vSql);
-            while (vRecords.Read())
+            // The form stays disabled while rows are written, so a click let through by DoEvents
+            // cannot rerun a handler.
+            this.Enabled = false;
+            try
             {
-                prgBarra.Value = prgBarra.Value + 1;
-                this.Refresh();
-                // Lets the form repaint and the bar advance while each student is checked.
-                Application.DoEvents();
-                apto = false;
-                vMat = Convert.ToString(vRecords["MATRICULA"]);
-                cantInasist = TraerCantidadInasistenciasLegajo(vMat);
-                string curso = Convert.ToString(vRecords["CURSO"]);
+                while (vRecords.Read())
+                {
+                    prgBarra.Value = prgBarra.Value + 1;
+                    this.Refresh();
+                    // Lets the form repaint and the bar advance while each student is checked.
+                    Application.DoEvents();
+                    apto = false;
+                    vMat = Convert.ToString(vRecords["MATRICULA"]);
+                    cantInasist = TraerCantidadInasistenciasLegajo(vMat);
+                    string curso = Convert.ToString(vRecords["CURSO"]);
 
-                // The limit is inclusive. With CANTR1 = 10, a student with 10 absences gets a
-                // first notice and one with 9.5 does not.
-                short tipoReincor = Convert.ToInt16(cboTipoReinc.SelectedValue);
-                if (tipoReincor == 1)
-                {
-                    if (cantInasist >= cantInasPer1) apto = true;
-                }
-                else
-                {
-                    if (cantInasist >= cantInasPer2) apto = true;
-                }
+                    // The limit is inclusive. With CANTR1 = 10, a student with 10 absences gets a
+                    // first notice and one with 9.5 does not.
+                    short tipoReincor = Convert.ToInt16(cboTipoReinc.SelectedValue);
+                    if (tipoReincor == 1)
+                    {
+                        if (cantInasist >= cantInasPer1) apto = true;
+                    }
+                    else
+                    {
+                        if (cantInasist >= cantInasPer2) apto = true;
+                    }
 
-                if (apto)
-                {
-                    // Graba las notas
-                    GrabarTemporalNotas(vMat, cantInasist, vPeriodos, cantPer, curso);
+                    if (apto)
+                    {
+                        // Graba las notas
+                        GrabarTemporalNotas(vMat, cantInasist, vPeriodos, cantPer, curso);
+                    }
                 }
+            }
+            finally
+            {
+                this.Enabled = true;
             }
             vRecords.Close();
 
