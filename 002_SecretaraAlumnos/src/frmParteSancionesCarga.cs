@@ -77,7 +77,7 @@ namespace Secretaría_Alumnos
             if (grdPendientes.SelectedRows.Count > 0)
             {
                 // Keep the row position so the same row can be reselected after the reload. This
-                // assumes the reloaded grid still has at least b + 1 rows.
+                // is skipped when the reloaded grid no longer has at least b + 1 rows.
                 int b = grdPendientes.CurrentRow.Index;
                 String matricula = grdPendientes.SelectedRows[0].Cells[0].Value.ToString();
                 int codigo = Convert.ToInt32(grdPendientes.SelectedRows[0].Cells[5].Value);
@@ -85,7 +85,7 @@ namespace Secretaría_Alumnos
                 f.ShowDialog(this);
                 f.Dispose();
                 CargarGrillaSanciones();
-                grdPendientes.Rows[b].Selected = true;
+                if (b < grdPendientes.Rows.Count) { grdPendientes.Rows[b].Selected = true; }
             }
             else
             {
