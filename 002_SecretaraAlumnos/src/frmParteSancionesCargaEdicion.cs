@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Secretaría_Alumnos
@@ -93,15 +94,15 @@ namespace Secretaría_Alumnos
                 return;
             }
 
-            // This conversion uses the current culture, while the box uses ',' as its decimal
-            // separator.
-            double cant = Convert.ToDouble(this.txtCantidad.Text);
+            // The comma is turned into a dot and read with the invariant culture, since the box
+            // uses ',' as its decimal separator.
+            double cant = Convert.ToDouble(this.txtCantidad.Text.Replace(",", "."), CultureInfo.InvariantCulture);
             // Anything at or above 100 is capped at 99.99, so 150 shows as "99,99", which fits the
             // five-character box.
             if (cant >= 100)
                 cant = 99.99;
 
-            this.txtCantidad.Text = string.Format("{0:0.00}", cant);
+            this.txtCantidad.Text = string.Format(CultureInfo.InvariantCulture, "{0:0.00}", cant).Replace(".", ",");
         }
 
         private Boolean ValidarDatos()
