@@ -6,6 +6,7 @@ namespace Secretaría_Alumnos
 	public partial class frmSeccionesObservaciones : FrmBase
 	{
 		private string codSeccion;
+		private bool datosGrabados;
 
 		public frmSeccionesObservaciones(string codSec)
 		{
@@ -55,11 +56,15 @@ namespace Secretaría_Alumnos
 
 			Consulta = Consulta + "WHERE S_CODIGO = " + SqlStr(codSeccion) + " ";
 
-			// A failed update shows the error but execution continues, so the edit is still logged
-			// below and the dialog still closes.
-			if (!Init.bd.EjecutarSentencia(Consulta))
+			// A failed update shows the error and stops here, so nothing is logged and the dialog
+			// stays open.
+			datosGrabados = Init.bd.EjecutarSentencia(Consulta);
+			if (!datosGrabados)
+			{
 				MessageBox.Show("No se pudo actualizar el período", "ERROR",
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
 
 			RegistroAccion("Modificación de Observaciones. Sección '" + codSeccion + "'.");
 		}
@@ -67,7 +72,8 @@ namespace Secretaría_Alumnos
 		private void cmdAceptar_Click(object sender, EventArgs e)
 		{
 			GrabarDatos();
-			Close();
+			if (datosGrabados)
+				Close();
 		}
 
 		private void cmdCancelar_Click(object sender, EventArgs e)
