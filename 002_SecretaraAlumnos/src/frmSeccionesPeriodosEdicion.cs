@@ -57,7 +57,10 @@ namespace Secretaría_Alumnos
             {
                 return;
             }
-            GrabarDatos();
+            if ( ! GrabarDatos() )
+            {
+                return;
+            }
             LimpiarCampos();
         }
 
@@ -67,7 +70,10 @@ namespace Secretaría_Alumnos
             {
                 return;
             }
-            GrabarDatos();
+            if ( ! GrabarDatos() )
+            {
+                return;
+            }
             Close();
         }
 
@@ -280,9 +286,10 @@ namespace Secretaría_Alumnos
 
         /// <summary>
         /// Writes the form to perxsec. It inserts when adding and updates the row keyed by section
-        /// and period code when editing. A change is logged either way.
+        /// and period code when editing. Only a change the database took is logged; a failed one
+        /// returns false, so the dialog keeps the entered data.
         /// </summary>
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string sentencia;
             string condicion;
@@ -336,6 +343,7 @@ namespace Secretaría_Alumnos
                 if ( ! Init.bd.EjecutarSentencia( sentencia ) )
                 {
                     MessageBox.Show( "No se pudo agregar el período", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error );
+                    return false;
                 }
                 RegistroAccion( "Alta del Período '" + codPeriodo + "'. Sección '" + codSeccion + "'." );
             }
@@ -354,9 +362,11 @@ namespace Secretaría_Alumnos
                 if ( ! Init.bd.EjecutarSentencia( sentencia ) )
                 {
                     MessageBox.Show( "No se pudo actualizar el período", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error );
+                    return false;
                 }
                 RegistroAccion( "Modificación del Período '" + codPeriodo + "'. Sección '" + codSeccion + "'." );
             }
+            return true;
         }
 
         /// <summary>
@@ -368,7 +378,7 @@ namespace Secretaría_Alumnos
             MySqlDataReader registro;
             string sentencia;
 
-            sentencia = "SELECT IF(ORDEN IS NULL, 1, MAX(ORDEN) + 1) as MAXI FROM perxsec WHERE S_CODIGO = " + SqlStr( codSeccion ) + " ";
+            sentencia = "SELECT IFNULL(MAX(ORDEN), 0) + 1 as MAXI FROM perxsec WHERE S_CODIGO = " + SqlStr( codSeccion ) + " ";
             registro = Init.bd.consultar( sentencia );
 
             int proximoNro;
