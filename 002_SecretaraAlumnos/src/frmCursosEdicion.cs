@@ -48,8 +48,9 @@ namespace Secretaría_Alumnos
                 return;
             
             // Aplicar saves and then clears the form so another course can be entered. The form
-            // stays in new-course mode.
-            GrabarDatos();
+            // stays in new-course mode. A failed save keeps the entered data.
+            if (!GrabarDatos())
+                return;
             LimpiarCampos();
         }
 
@@ -59,9 +60,9 @@ namespace Secretaría_Alumnos
             if (!ValidarDatos())
                 return;
 
-            // Aceptar closes the form only when validation passes. The save is attempted even if
-            // it then reports an error.
-            GrabarDatos();
+            // Aceptar closes the form only when validation passes and the save succeeds.
+            if (!GrabarDatos())
+                return;
             this.Close();
         }
 
@@ -289,7 +290,7 @@ namespace Secretaría_Alumnos
         }
 
 
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string sql;
             string codSec;
@@ -324,13 +325,16 @@ namespace Secretaría_Alumnos
                     this.SqlStr(this.txtTrayecto.Text) + ", " + this.SqlStr(this.txtOrdenPasaje.Text) + ", '0') ";
 
                 if (!Init.bd.EjecutarSentencia(sql))
+                {
                     MessageBox.Show("No se pudo agregar el curso", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
 
                 // The entry includes both the code and the description, so it stays readable if
                 // the course is later renamed.
                 RegistroAccion("Alta del Curso '" + this.txtCodigo.Text + " - " + this.txtDescripcion.Text + "'.");
                 
-                return;
+                return true;
             }
 
             sql = "UPDATE cursos SET C_DESCRIP = " + this.SqlStr(this.txtDescripcion.Text) + ", ";
@@ -352,11 +356,15 @@ namespace Secretaría_Alumnos
             sql += "WHERE C_CODIGO = " + this.SqlStr(this.codCurso) + " ";
 
             if (!Init.bd.EjecutarSentencia(sql))
+            {
                 MessageBox.Show("No se pudo actualizar el curso", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
 
 
-            // The log entry is written after the statement runs, whatever its result.
+            // The log entry is written only after the statement succeeds.
             RegistroAccion("Modificación del Curso '" + this.txtCodigo.Text + " - " + this.txtDescripcion.Text +"'.");
+            return true;
 
         }
 

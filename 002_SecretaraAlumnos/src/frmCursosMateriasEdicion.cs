@@ -51,18 +51,16 @@ namespace Secretaría_Alumnos
 
         private void cmdAceptar_Click(object sender, EventArgs e)
         {
-            if (this.ValidarDatos())
+            if (this.ValidarDatos() && this.GrabarDatos())
             {
-                this.GrabarDatos();
                 base.Close();
             }
         }
 
         private void cmdAplicar_Click(object sender, EventArgs e)
         {
-            if (this.ValidarDatos())
+            if (this.ValidarDatos() && this.GrabarDatos())
             {
-                this.GrabarDatos();
                 this.LimpiarCampos();
             }
         }
@@ -225,7 +223,7 @@ namespace Secretaría_Alumnos
             }
         }
 
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string sql;
             // The combo value is the only source of the subject code for the save; in edit mode
@@ -247,9 +245,10 @@ namespace Secretaría_Alumnos
                 if (!Init.bd.EjecutarSentencia(sql))
                 {
                     MessageBox.Show("No se pudo agregar la materia por curso", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return false;
                 }
-                // The action is logged even when the INSERT failed and the error box was shown, so
-                // the log can record an assignment that does not exist.
+                // The action is logged only after the INSERT succeeded; a failure keeps the
+                // dialog open with the entered data.
                 this.RegistroAccion("Alta de Materia por Curso. Materia '" + this.codMat.ToString() + "'. Curso '" + this.codCurso + "'.");
             }
             else
@@ -259,9 +258,11 @@ namespace Secretaría_Alumnos
                 if (!Init.bd.EjecutarSentencia(sql))
                 {
                     MessageBox.Show("No se pudo modificar la materia por curso", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return false;
                 }
                 this.RegistroAccion("Modificación de Materia por Curso. Materia '" + this.codMat.ToString() + "'. Curso '" + this.codCurso + "'.");
             }
+            return true;
         }
 
         private void InitializeComponent()

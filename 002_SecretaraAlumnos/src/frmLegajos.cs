@@ -253,7 +253,11 @@ namespace Secretaría_Alumnos
             {
                 return;
             }
-            GrabarDatos();
+            // A failed save keeps the form in edit mode with the entered data.
+            if (!GrabarDatos())
+            {
+                return;
+            }
             habilitarControles(false);
             habilitarBotonesModif(false);
             if (esAlta)
@@ -371,7 +375,12 @@ namespace Secretaría_Alumnos
             }
             else
             {
-                txtDNI.Text = String.Format("{0:0}", Convert.ToDouble(txtDNI.Text));
+                // Text that is not a number (it can only be pasted) is left as typed.
+                double valor;
+                if (Double.TryParse(txtDNI.Text, out valor))
+                {
+                    txtDNI.Text = String.Format("{0:0}", valor);
+                }
             }
         }
         //
@@ -691,7 +700,7 @@ namespace Secretaría_Alumnos
             cmdCancelar.Visible = hab;
         }
 
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string strMat;
             string strNombre;
@@ -731,7 +740,7 @@ namespace Secretaría_Alumnos
                 if (!Ejecutar(comando))
                 {
                     MessageBox.Show("No se pudo agregar el nuevo alumno", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
+                    return false;
                 }
                 // Every list that mails or prints families joins legajos with familia, and
                 // frmLegajosFamilia only updates: a new family gets its row here, with the document
@@ -750,10 +759,11 @@ namespace Secretaría_Alumnos
                 if (!Ejecutar(comando))
                 {
                     MessageBox.Show("No se pudo actualizar el alumno", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
+                    return false;
                 }
                 RegistroAccion("Modificación de Alumno. Legajo: '" + strMat.Trim() + "'. Nombre: '" + strNombre + "'.");
             }
+            return true;
         }
         //
         //  Validaciones

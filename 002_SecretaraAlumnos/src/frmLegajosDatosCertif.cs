@@ -305,16 +305,15 @@ namespace Secretaría_Alumnos
         {
             // ***** VALIDA PERMISO EN GRILLA DE PERMISOS
             if (!PermisoAcceso("1041", "Legajos - Datos Certificado - Modificar")) { return; }
-            // The dialog closes right after saving, whatever the update returned. The error box is
-            // the only sign that a save failed.
-            GrabarDatos();
+            // The dialog closes only after a successful save; a failed one leaves it open.
+            if (!GrabarDatos()) { return; }
             Close();        //cierra form
         }
 
         /// <summary>
         /// Grabar datos en Bd
         /// </summary>
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string sql;
             // Control-to-column mapping: txtMatriz goes to LIBRO, txtCertificado to SERIE_NUM and
@@ -327,8 +326,9 @@ namespace Secretaría_Alumnos
             // only key for both loading and saving.
             sql = sql + "WHERE MATRICULA = " + SqlStr(mat) + " ";
             if (!Init.bd.EjecutarSentencia(sql))
-                { MessageBox.Show("Error al grabar Datos de Certificado", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+                { MessageBox.Show("Error al grabar Datos de Certificado", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error); return false; }
             RegistroAccion("Modificación Datos Certificado del Legajo '" + mat + "'.");
+            return true;
         }
 
         /// <summary>

@@ -40,7 +40,8 @@ namespace Secretaría_Alumnos
             if (!this.ValidarDatos())
                 return;
 
-            this.GrabarDatos();
+            if (!this.GrabarDatos())
+                return;
 
             this.Close();
         }
@@ -163,7 +164,7 @@ namespace Secretaría_Alumnos
             return true;
         }
 
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string sql;
 
@@ -284,9 +285,13 @@ namespace Secretaría_Alumnos
             sql = sql + "WHERE CODFAM = " + this.SqlStr(codFam) + " ";
 
             if (!Init.bd.EjecutarSentencia(sql))
+            {
                 MessageBox.Show("No se pudo actualizar la familia", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
 
             this.RegistroAccion("Modificación de Familia '" + this.codFam + "'. Resp: " + this.txtNombreResp.Text + ".");
+            return true;
         }
 
         private void CargarDatosFamilia()

@@ -58,10 +58,13 @@ namespace Secretaría_Alumnos
 			sentencia = sentencia + "AMONEST = " + SqlStr(txtSancionesIni.Text.Replace(",",".")) + " ";
 			sentencia = sentencia + "WHERE MATRICULA = " + SqlStr(this.mat) + " ";
 
-			// When the update fails, the error is shown but execution continues, so the activity
-			// log entry is written and the form closes either way.
+			// When the update fails, the error is shown and the form stays open, with nothing
+			// logged.
 			if(!Init.bd.EjecutarSentencia(sentencia))
+			{
 				MessageBox.Show("No se pudieron grabar las inasistencias", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
 
 			//	Grabar en registro de actividad
 			this.RegistroAccion("Modificación de Inasistencias por Legajo: '" + mat + "'.");
@@ -77,7 +80,12 @@ namespace Secretaría_Alumnos
 			if(this.txtJustIni.Text.Length == 0 || this.txtJustIni.Text == ",")
 				this.txtJustIni.Text = "0";
 			else
-				this.txtJustIni.Text = System.Convert.ToDouble(this.txtJustIni.Text).ToString();
+			{
+				//	Text that is not a number (it can only be pasted) is left as typed.
+				double valor;
+				if(double.TryParse(this.txtJustIni.Text, out valor))
+					this.txtJustIni.Text = valor.ToString();
+			}
 		}
 
 		private void txtInjustIni_Leave(object sender, EventArgs e)
@@ -87,7 +95,12 @@ namespace Secretaría_Alumnos
 			if(this.txtInjustIni.Text.Length == 0 || this.txtInjustIni.Text == ",")
 				this.txtInjustIni.Text = "0";
 			else
-				this.txtInjustIni.Text = System.Convert.ToDouble(this.txtInjustIni.Text).ToString();
+			{
+				//	Text that is not a number (it can only be pasted) is left as typed.
+				double valor;
+				if(double.TryParse(this.txtInjustIni.Text, out valor))
+					this.txtInjustIni.Text = valor.ToString();
+			}
 		}
 
 		private void txtSancionesIni_Leave(object sender, EventArgs e)
@@ -97,7 +110,12 @@ namespace Secretaría_Alumnos
 			if(this.txtSancionesIni.Text.Length == 0 || this.txtSancionesIni.Text == ",")
 				this.txtSancionesIni.Text = "0";
 			else
-				this.txtSancionesIni.Text = System.Convert.ToDouble(this.txtSancionesIni.Text).ToString();
+			{
+				//	Text that is not a number (it can only be pasted) is left as typed.
+				double valor;
+				if(double.TryParse(this.txtSancionesIni.Text, out valor))
+					this.txtSancionesIni.Text = valor.ToString();
+			}
 		}
 		#endregion
 

@@ -30,11 +30,11 @@ namespace Secretaría_Alumnos
         {
             // Without permission 1071 the dialog stays open and nothing is saved or logged.
             if (!PermisoAcceso("1071", "Legajos - Observaciones - Modificar")) return;
-            GrabarDatos();
+            if (!GrabarDatos()) return;
             this.Close();
         }
 
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string myStmtSQL;
 
@@ -42,9 +42,13 @@ namespace Secretaría_Alumnos
             myStmtSQL = "UPDATE legajos SET OBS3 = " + SqlStr(txtObs.Text) + " ";
             myStmtSQL += "WHERE MATRICULA = " + SqlStr(mat) + " ";
             if (!Init.bd.EjecutarSentencia(myStmtSQL))
+            {
                 MessageBox.Show("Error al grabar Observaciones del Legajo", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
 
             RegistroAccion("Modificación Observaciones del Legajo '" + mat + "'.");
+            return true;
         }
 
         private void CargarObservaciones()

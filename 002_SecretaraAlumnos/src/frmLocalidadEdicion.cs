@@ -57,7 +57,7 @@ namespace Secretaría_Alumnos
         {
             if (ValidarDatos() == false) return;
 
-            GrabarDatos();
+            if (GrabarDatos() == false) return;
             LimpiarCampos();
         }
 
@@ -67,7 +67,7 @@ namespace Secretaría_Alumnos
             // afterwards, while Aplicar clears the fields so another town can be entered.
             if (ValidarDatos() == false) return;
 
-            GrabarDatos();
+            if (GrabarDatos() == false) return;
             this.Close();
         }
 
@@ -84,7 +84,7 @@ namespace Secretaría_Alumnos
             cboProvincia.SelectedValue = 0;
         }
 
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string cmdSql;
 
@@ -95,9 +95,9 @@ namespace Secretaría_Alumnos
                 // The province is stored as the combo's ValueMember, which is the pro_codigo
                 // column of the provincia table, not its description.
                 cmdSql += "" + SqlStr(cboProvincia.SelectedValue.ToString()) + ") ";
-                if (Init.bd.EjecutarSentencia(cmdSql) == false) MessageBox.Show("No se pudo agregar la Localidad", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // The action is logged even when EjecutarSentencia returns false; the user sees
-                // the error message first and the log entry is written anyway.
+                // A failed insert shows the error and returns false: nothing is logged and the
+                // dialog keeps the entered data.
+                if (Init.bd.EjecutarSentencia(cmdSql) == false) { MessageBox.Show("No se pudo agregar la Localidad", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error); return false; }
                 RegistroAccion("Alta de Localidad '" + txtCodigo.Text + " - " + txtDescripcion.Text + "'.");
             }
             else
@@ -106,9 +106,10 @@ namespace Secretaría_Alumnos
                 cmdSql += "DESCRIPCIO = " + SqlStr(txtDescripcion.Text) + ", ";
                 cmdSql += "PROVINCIA = " + SqlStr(cboProvincia.SelectedValue.ToString()) + " ";
                 cmdSql += "WHERE ID_LOCALI = " + SqlStr(idLoc.ToString()) + " ";
-                if (Init.bd.EjecutarSentencia(cmdSql) == false) MessageBox.Show("No se pudo actualizar la Localidad", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (Init.bd.EjecutarSentencia(cmdSql) == false) { MessageBox.Show("No se pudo actualizar la Localidad", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error); return false; }
                 RegistroAccion("Modificación de Localidad '" + txtCodigo.Text + " - " + txtDescripcion.Text + "'.");
             }
+            return true;
         }
 
         private bool ValidarDatos()

@@ -49,11 +49,11 @@ namespace Secretaría_Alumnos
             if (memo == 3)
                 if (!PermisoAcceso("1088", "Modificar Campo Memo 3")) return; // Modificar
 
-            GrabarDatos();
+            if (!GrabarDatos()) return;
             this.Close();
         }
 
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string myStmtSQL;
 
@@ -64,7 +64,10 @@ namespace Secretaría_Alumnos
                 myStmtSQL = "UPDATE docentes SET COMENT = " + SqlStr(txtMemo.Text) + " ";
                 myStmtSQL += "WHERE LEGAJO = " + SqlStr(mat) + " ";
                 if (!Init.bd.EjecutarSentencia(myStmtSQL))
+                {
                     MessageBox.Show("No se pudo actualizar el campo Memo del Docente", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
 
                 RegistroAccion("Actualización Campo Memo. Docente '" + mat + "'.");
             }
@@ -81,10 +84,14 @@ namespace Secretaría_Alumnos
                 myStmtSQL = "UPDATE legajos SET " + campo + " = " + SqlStr(txtMemo.Text) + " ";
                 myStmtSQL += "WHERE MATRICULA = " + SqlStr(mat) + " ";
                 if (!Init.bd.EjecutarSentencia(myStmtSQL))
+                {
                     MessageBox.Show("No se pudo actualizar el campo Memo del Alumno", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
 
                 RegistroAccion("Actualización Campo Memo " + memo.ToString() + ". Legajo '" + mat + "'.");
             }
+            return true;
         }
 
         private void CargarDatosMemo()

@@ -232,7 +232,7 @@ namespace Secretaría_Alumnos
         {
             if (!ValidarDatos()) return;
 
-            GrabarDatos();
+            if (!GrabarDatos()) return;
 
             // Clears both fields so the next note can be typed without reopening the dialog;
             // esAlta stays true.
@@ -249,7 +249,7 @@ namespace Secretaría_Alumnos
             // If validation fails, the dialog stays open with focus on the field that failed.
             if (!ValidarDatos()) return;
 
-            GrabarDatos();
+            if (!GrabarDatos()) return;
 
             this.Close();
         }
@@ -266,7 +266,7 @@ namespace Secretaría_Alumnos
         /// <summary>
         /// Grabar notaorientadora en base de datos
         /// </summary>
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             //inicializar variables
             string strSQL;
@@ -282,6 +282,7 @@ namespace Secretaría_Alumnos
                 if (!Init.bd.EjecutarSentencia(strSQL))
                 {
                     MessageBox.Show("No se pudo agregar la Nota orientadora", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
                 }
                 //Registro de la accion
                 RegistroAccion("Alta de Nota Orientadora '" + txtCodigo.Text + " - " + txtDescripcion.Text + "'.");
@@ -295,10 +296,12 @@ namespace Secretaría_Alumnos
                 if (!Init.bd.EjecutarSentencia(strSQL))
                 {
                     MessageBox.Show("No se pudo actualizar la Nota orientadora", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
                 }
                 //Registro de la accion
                 RegistroAccion("Modificación de Nota Orientadora '" + codNota + " - " + txtDescripcion.Text + "'.");
             }
+            return true;
         }
        
         /// <summary>

@@ -53,7 +53,8 @@ namespace Secretaría_Alumnos
 
         private void cmdAceptar_Click(object sender, EventArgs e)
         {
-            GrabarDatos();
+            if (!GrabarDatos())
+                return;
 
             Close();
         }
@@ -183,10 +184,11 @@ namespace Secretaría_Alumnos
 
         /// <summary>
         /// Replaces all title rows of the section and stores the column count. All 20 rows are
-        /// always inserted, disabled columns included, so their text is kept. A failing step shows
-        /// a message, but the remaining steps and the log entry still run.
+        /// always inserted, disabled columns included, so their text is kept. A failing insert or
+        /// count update shows a message and returns false, with nothing logged, so the dialog keeps
+        /// the typed titles.
         /// </summary>
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string SQL;
 
@@ -219,18 +221,23 @@ namespace Secretaría_Alumnos
             SQL += "(" + this.SqlStr(codSeccion) + ", '19', " + this.SqlStr(txtCol19.Text) + ", " + this.SqlStr(txtAbrev19.Text) + "), ";
             SQL += "(" + this.SqlStr(codSeccion) + ", '20', " + this.SqlStr(txtCol20.Text) + ", " + this.SqlStr(txtAbrev20.Text) + ") ";
 
-            // Failure here does not stop the count update below. The old rows may already be
-            // deleted at this point.
+            // The old rows may already be deleted at this point.
             if (!Init.bd.EjecutarSentencia(SQL))
+            {
                 MessageBox.Show("Error al Grabar Títulos de Columnas de la Sección", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
 
             // Guardo la cantidad de columnas a usar
             SQL = "UPDATE seccion SET COLUMNAS_NP = " + this.SqlStr(cantCols.ToString()) + " WHERE S_CODIGO = " + this.SqlStr(codSeccion) + " ";
             if (!Init.bd.EjecutarSentencia(SQL))
+            {
                 MessageBox.Show("Error al Grabar Títulos de Columnas de la Sección", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
 
-            // Logged whether or not the statements above succeeded.
             this.RegistroAccion("Modificación de Títulos de Columnas. Sección '" + codSeccion + "'.");
+            return true;
         }
 
         /// <summary>

@@ -33,8 +33,10 @@ namespace Secretaría_Alumnos {
             if (!PermisoAcceso("0161", "Tablas - Secciones - Días Hábiles - Modificar")) {
                 return;
             }
-            GrabarDatos();
-            // The dialog closes after the save whether or not the statement succeeded.
+            // The dialog closes only after a successful save.
+            if (!GrabarDatos()) {
+                return;
+            }
             Close();
         }
 
@@ -184,7 +186,7 @@ namespace Secretaría_Alumnos {
             reader.Close();
         }
 
-        private void GrabarDatos() {
+        private bool GrabarDatos() {
             string sqlCommand;
             // There is one row per section: it is inserted the first time and updated afterwards,
             // so saving again never adds a second row.
@@ -198,9 +200,9 @@ namespace Secretaría_Alumnos {
                 sqlCommand += SqlStr(txtNoviembre.Text) + ", " + SqlStr(txtDiciembre.Text) + ") ";
                 if (!Init.bd.EjecutarSentencia(sqlCommand)) {
                     MessageBox.Show("No se pudieron grabar los días hábiles", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
                 }
-                // The action is logged even when the statement failed and the error message was
-                // shown.
+                // The action is logged only after the statement succeeded.
                 RegistroAccion("Modificación días hábiles. Sección '" + codSeccion + "'.");
             } else {
                 sqlCommand = "UPDATE dias_hab SET ENE = " + SqlStr(txtEnero.Text) + ", FEB = " + SqlStr(txtFebrero.Text) + ", ";
@@ -212,9 +214,11 @@ namespace Secretaría_Alumnos {
                 sqlCommand += "WHERE SECCION = " + SqlStr(codSeccion) + " ";
                 if (!Init.bd.EjecutarSentencia(sqlCommand)) {
                     MessageBox.Show("No se pudieron grabar los días hábiles", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
                 }
                 RegistroAccion("Modificación días hábiles. Sección '" + codSeccion + "'.");
             }
+            return true;
         }
 
         private bool ExisteSeccionEnDiasHabiles() {

@@ -473,7 +473,10 @@ namespace Secretaría_Alumnos
 			{
 				return;
 			}
-			GrabarDatos();
+			if (!GrabarDatos())
+			{
+				return;
+			}
 			LimpiarCampos();
 		}
 		
@@ -483,7 +486,10 @@ namespace Secretaría_Alumnos
 			{
 				return;
 			}
-			GrabarDatos();
+			if (!GrabarDatos())
+			{
+				return;
+			}
 			Close();
 		}
 		
@@ -594,7 +600,7 @@ namespace Secretaría_Alumnos
 			}
 		}
 		
-		private void GrabarDatos()
+		private bool GrabarDatos()
 		{
 			string sql;
 			// The admission date is kept as day and month only, such as "15/03". This matches the
@@ -613,6 +619,7 @@ namespace Secretaría_Alumnos
 				if (!Init.bd.EjecutarSentencia(sql))
 				{
 					MessageBox.Show("No se pudo agregar la sección", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+					return false;
 				}
 				RegistroAccion("Alta de Sección: '" + this.txtCodigo.Text + " - " + this.txtDescripcion.Text + "'.");
 			}
@@ -633,6 +640,7 @@ namespace Secretaría_Alumnos
 				if (!Init.bd.EjecutarSentencia(sql))
 				{
 					MessageBox.Show("No se pudo actualizar la sección", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+					return false;
 				}
 				RegistroAccion("Modificación de Sección: '" + codSeccion + " - " + this.txtDescripcion.Text + "'.");
 			}
@@ -644,6 +652,7 @@ namespace Secretaría_Alumnos
 			{
 				MessageBox.Show("No se pudo actualizar la fecha de admisión", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 			}
+			return true;
 		}
 	}
 }

@@ -99,9 +99,12 @@ namespace Secretaría_Alumnos
             sql = "INSERT INTO asuetos (SECCION, FECHA_A) ";
             sql += "VALUES (" + SqlStr(codSeccion) + ", " + SqlStr(fechaBD) + ") ";
 
-            // On a failed insert the error is shown but the action is still logged below.
+            // On a failed insert the error is shown and nothing is logged.
             if (!Init.bd.EjecutarSentencia(sql))
+            {
                 System.Windows.Forms.MessageBox.Show("No se pudo agregar el feriado", "ERROR", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                return;
+            }
 
             RegistroAccion("Alta de Feriado. Sección '" + codSeccion + "'.");
         }
