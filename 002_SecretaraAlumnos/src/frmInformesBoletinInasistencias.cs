@@ -210,6 +210,10 @@ namespace Secretaría_Alumnos
                 // The outer reader stays open for the whole loop while the inner queries run
                 // through consultar, so it is opened through consultar2 instead.
                 dr2 = Init.bd.consultar2(SQL);
+                // The form stays disabled while rows are written so queued clicks are not handled.
+                this.Enabled = false;
+                try
+                {
                 while (dr2.Read())
                 {
                     parcCantJustif = 0;
@@ -296,8 +300,13 @@ namespace Secretaría_Alumnos
 
                     prgBarra.Value++;
                     this.Refresh();
-                    // DoEvents repaints the bar and keeps the form responsive during the loop.
+                    // DoEvents repaints the bar during the loop; the form is disabled meanwhile.
                     Application.DoEvents();
+                }
+                }
+                finally
+                {
+                    this.Enabled = true;
                 }
                 dr2.Close();
             }

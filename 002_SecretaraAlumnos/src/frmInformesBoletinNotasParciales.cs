@@ -482,6 +482,9 @@ namespace Secretaría_Alumnos {
                 // course changes, not for every student.
                 vSQL += "ORDER BY C.C_SEC, L.CURSO, L.MATRICULA ";
                 da = Init.bd.consultar2(vSQL);
+                // The form stays disabled while rows are written so queued clicks are not handled.
+                this.Enabled = false;
+                try {
                 while (da.Read()) {
                     // Holds the 20 evaluation columns EV1..EV20 in order; index j maps to column
                     // EV(j+1) and to Nota(j+1) in the insert.
@@ -577,6 +580,9 @@ namespace Secretaría_Alumnos {
                             MessageBox.Show("Error al grabar temporales de notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
+                }
+                } finally {
+                    this.Enabled = true;
                 }
                 da.Close();                
             }

@@ -234,6 +234,10 @@ namespace Secretaría_Alumnos
                 cmd += "AND L.PLANCUO <> " + SqlStr(Init.bd.glbPlanInscriptos) + " ";
                 cmd += "ORDER BY L.MATRICULA ";
                 DR2 = Init.bd.consultar2(cmd);
+                // The form stays disabled while rows are written so queued clicks are not handled.
+                this.Enabled = false;
+                try
+                {
                 while (DR2.Read())
                 {
                     // Recupero las sanciones del legajo
@@ -299,6 +303,11 @@ namespace Secretaría_Alumnos
                     Application.DoEvents();
 
                 } //Fin lectura de matriculas seleccionadas
+                }
+                finally
+                {
+                    this.Enabled = true;
+                }
 
                 DR2.Close();
             }

@@ -203,6 +203,10 @@ namespace Secretaría_Alumnos
                 sql += "ORDER BY C.C_SEC, L.CURSO, L.MATRICULA ";
                 rs = Init.bd.consultar2(sql);
 
+                // The form stays disabled while rows are written so queued clicks are not handled.
+                this.Enabled = false;
+                try
+                {
                 while (rs.Read())   // POR CADA LEGAJO SELECCIONADO
                 {
                     // INICIALIZAR VARIABLES DE MEMORIA UTILIZADAS PARA CADA ALUMNO
@@ -343,6 +347,11 @@ namespace Secretaría_Alumnos
                     // SI SE SELECCIONÓ AÑO DE EXÁMENES PREVIOS PARA INCLUIR LOS EXAMENES PREVIOS ESPECIFICOS
                     if (hayExaPrevias)
                         GrabarEvalPreviasLegajo(matricula);
+                }
+                }
+                finally
+                {
+                    this.Enabled = true;
                 }
                 rs.Close();
             }

@@ -197,30 +197,40 @@ namespace Secretaría_Alumnos
             consulta += "AND L.PLANCUO <> " + SqlStr(Init.bd.glbPlanInscriptos) + ") ";
             consulta += "GROUP BY P_MATRICU ";
             msqlReader = Init.bd.consultar(consulta);
-            while (msqlReader.Read())
+            // The form stays disabled while rows are written, so a click let through by DoEvents
+            // cannot rerun a handler.
+            this.Enabled = false;
+            try
             {
-                // The bar's Maximum is the count of active students, and only students with at
-                // least one matching row come back here. The value therefore stays at or below
-                // Maximum as long as the student set does not grow between the two queries.
-                prgBarra.Value += 1;
-                Refresh();
-                // Lets the form repaint while the rows are inserted, because the loop runs on the
-                // UI thread.
-                Application.DoEvents();
-
-                Cantidad = msqlReader["CANT"] is DBNull ? 0 : Convert.ToDouble(msqlReader["CANT"]);
-                Matricula = Convert.ToString(msqlReader["P_MATRICU"]);
-
-                // The value is written with a dot as the decimal separator so that a culture using
-                // a comma still produces a number MySQL reads. Example: 2,5 becomes "2.5".
-                string strCantidad = Cantidad.ToString().Replace(",", ".");
-
-                consulta = "INSERT INTO temp (TEXT12, DOUBLE1, TERMINAL) VALUES ";
-                consulta += "(" + SqlStr(Matricula) + ", " + SqlStr(strCantidad) + ", " + SqlStr(terminal) + ") ";
-                if (!Init.bd.EjecutarSentencia4(consulta))
+                while (msqlReader.Read())
                 {
-                    MessageBox.Show("Error al grabar temporales del informe", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    // The bar's Maximum is the count of active students, and only students with at
+                    // least one matching row come back here. The value therefore stays at or below
+                    // Maximum as long as the student set does not grow between the two queries.
+                    prgBarra.Value += 1;
+                    Refresh();
+                    // Lets the form repaint while the rows are inserted, because the loop runs on the
+                    // UI thread.
+                    Application.DoEvents();
+
+                    Cantidad = msqlReader["CANT"] is DBNull ? 0 : Convert.ToDouble(msqlReader["CANT"]);
+                    Matricula = Convert.ToString(msqlReader["P_MATRICU"]);
+
+                    // The value is written with a dot as the decimal separator so that a culture using
+                    // a comma still produces a number MySQL reads. Example: 2,5 becomes "2.5".
+                    string strCantidad = Cantidad.ToString().Replace(",", ".");
+
+                    consulta = "INSERT INTO temp (TEXT12, DOUBLE1, TERMINAL) VALUES ";
+                    consulta += "(" + SqlStr(Matricula) + ", " + SqlStr(strCantidad) + ", " + SqlStr(terminal) + ") ";
+                    if (!Init.bd.EjecutarSentencia4(consulta))
+                    {
+                        MessageBox.Show("Error al grabar temporales del informe", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
+            }
+            finally
+            {
+                this.Enabled = true;
             }
 
             msqlReader.Close();
