@@ -185,17 +185,20 @@ namespace Secretaría_Alumnos
             cboMateria.DisplayMember = "descripcion";
             cboMateria.ValueMember = "codigo";
 
+            // Binding the list raises SelectedValueChanged, which overwrites codMat with the first
+            // subject, so the previous subject is kept aside first.
+            int matAnterior = codMat;
             // Agregar lista (de tipo List<>) como valor o lista de datos a combo cboMateria
             cboMateria.DataSource = lista;
             // This tries to keep the previously chosen subject when the course changes. Every
             // SelectedIndex assignment raises SelectedValueChanged and reloads the grid, so once a
             // match is found the grid already shows that subject and the method can simply return.
-            if (codMat != 0)
+            if (matAnterior != 0)
             {
                 for (int idx = 0; idx < cboMateria.Items.Count; idx++)
                 {
                     cboMateria.SelectedIndex = idx;
-                    if (Convert.ToInt32(cboMateria.SelectedValue) == codMat)
+                    if (Convert.ToInt32(cboMateria.SelectedValue) == matAnterior)
                     {
                         return;
                     }
@@ -266,7 +269,7 @@ namespace Secretaría_Alumnos
                 // Each period column's header text holds the period code, which is used as
                 // P_CODIGO in the query. CargarPeriodosSeccion must therefore have set the headers
                 // before this runs.
-                for (int idx = 0; idx <= cantPer; idx++)
+                for (int idx = 0; idx < cantPer; idx++)
                 {
                     colGr = idx + 2;
                     per = grdPendientes.Columns[colGr].HeaderText.ToString();
@@ -414,7 +417,7 @@ namespace Secretaría_Alumnos
                 // its code and mark.
                 SQL = "INSERT INTO evalua (MATRICULA, CURSO, M_CODIGO, P_CODIGO, NOTA) VALUES (" +
                     SqlStr(matricula) + ", " + SqlStr(codigoCurso) + ", " + SqlStr(codigoMateria.ToString()) + ", ";
-                for (idxGrilla = 0; idxGrilla <= cantPer; idxGrilla++)
+                for (idxGrilla = 0; idxGrilla < cantPer; idxGrilla++)
                 {
                     int indice;
                     // Columna 2 = 1er período

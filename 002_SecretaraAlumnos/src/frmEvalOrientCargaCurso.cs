@@ -348,9 +348,10 @@ namespace Secretaría_Alumnos {
 
             //Seleccionar el elemento adecuado, si es que estaba seleccionada antes
             if (periodo != "") {
+                string perAnterior = periodo;
                 for (int i = 0; i < cboPeriodo.Items.Count; i++) {
                     cboPeriodo.SelectedIndex = i;
-                    if (Convert.ToString(cboPeriodo.SelectedValue) == periodo) {
+                    if (Convert.ToString(cboPeriodo.SelectedValue) == perAnterior) {
                         return;
                     }
                 }
@@ -470,9 +471,10 @@ namespace Secretaría_Alumnos {
 
             //Seleccionar el elemento adecuado, si es que estaba seleccionada antes
             if (codMat != 0) {
+                int matAnterior = codMat;
                 for (int i = 0; i < cboMateria.Items.Count; i++) {
                     cboMateria.SelectedIndex = i;
-                    if (Convert.ToInt32(cboMateria.SelectedValue) == codMat) {
+                    if (Convert.ToInt32(cboMateria.SelectedValue) == matAnterior) {
                         return;
                     }
                 }
