@@ -12,6 +12,7 @@ namespace Secretaría_Alumnos
     {
         private string mat;
         private short ordenAlumnos;
+        private bool eliminando;
 
         public frmFactuWebBajarPartes()
         {
@@ -44,6 +45,11 @@ namespace Secretaría_Alumnos
 
         private void cmdFiltrar_Click(object sender, EventArgs e)
         {
+            if (eliminando)
+            {
+                return;
+            }
+
             if (!ValidarDatos())
             {
                 return;
@@ -109,11 +115,12 @@ namespace Secretaría_Alumnos
 
 
             // eliminar los partes FactuWeb
+            eliminando = true;
             foreach (DataGridViewRow r in grdLegajos.Rows)
             {
                 if (Convert.ToBoolean(r.Cells[0].Value))
                 {
-                    prgBarra.Value = prgBarra.Value + 1;
+                    prgBarra.Value = Math.Min(prgBarra.Value + 1, prgBarra.Maximum);
                     this.Refresh();
                     // Lets the form repaint between statements so the bar moves while the deletes
                     // run on the UI thread.
@@ -130,6 +137,7 @@ namespace Secretaría_Alumnos
 
                     if (!Init.bd.EjecutarSentenciaFactuWeb(cadena))
                     {
+                        eliminando = false;
                         MessageBox.Show("Error al Eliminar Partes en FactuWeb", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                         prgBarra.Visible = false;
@@ -139,6 +147,8 @@ namespace Secretaría_Alumnos
                     cantLegajosBorrados++;
                 }
             }
+
+            eliminando = false;
 
             // If disconnecting fails the method returns before the count message and the log
             // entry, although the deletes have already run.
