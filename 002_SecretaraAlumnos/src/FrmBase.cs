@@ -243,7 +243,7 @@ namespace Secretaría_Alumnos
             string sql;
             int sig;
 
-            sql = "SELECT IF(ORDEN IS NULL, 1, MAX(ORDEN) + 1) as MAXI FROM previas WHERE MATRICULA = " + SqlStr(mat) + " ";
+            sql = "SELECT MAX(ORDEN) + 1 as MAXI FROM previas WHERE MATRICULA = " + SqlStr(mat) + " ";
             dr = Init.bd.consultar2(sql); //siguiente nro de materia para el legajo
             if (dr.Read())
             {
