@@ -342,13 +342,15 @@ namespace Secretaría_Alumnos
 			if ((txtCantidad.Text.Length == 0) || (txtCantidad.Text == ",")) {
 				txtCantidad.Text = "0,00";
 			} else {
-				cant = Convert.ToDouble(txtCantidad.Text);
+				// The box uses ',' as its decimal separator, so the comma is turned into a dot and
+				// read with the invariant culture.
+				cant = Convert.ToDouble(txtCantidad.Text.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
 				// Values of 100 or more are clamped to 99.99, keeping the two-decimal text within
 				// five characters, e.g. 150 becomes "99,99".
 				if (cant >= 100) {
 					cant = 99.99;
 				}
-				txtCantidad.Text = string.Format("{0:0.00}", cant);
+				txtCantidad.Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.00}", cant).Replace(".", ",");
 			}
 		}
 		
