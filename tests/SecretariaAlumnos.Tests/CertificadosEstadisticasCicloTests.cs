@@ -208,8 +208,8 @@ namespace SecretariaAlumnos.Tests
 
         /// <summary>
         /// Estadística de Asistencia for course ZC1 from Monday 3 to Friday 7 March 2025 with a holiday
-        /// on the 5th: 4 working days, 3 students, 1.5 absences (leaves and days outside the range
-        /// left out), so 12.5% absent and 87.5% present.
+        /// on the 5th: 4 working days, 3 students, 1.5 absences (leaves, days outside the range and
+        /// a student on the enrolment plan left out), so 12.5% absent and 87.5% present.
         /// </summary>
         [Fact]
         public void EstadisticaAsistencia_CalculaPorcentajesDelCurso()
@@ -220,6 +220,9 @@ namespace SecretariaAlumnos.Tests
                 Soporte.Ejecutar("INSERT INTO asuetos (SECCION, FECHA_A) VALUES ('ZC', '2025-03-05')");
                 Soporte.Ejecutar("INSERT INTO parte (P_MATRICU, P_CANT, P_FECHA, P_TIPO) VALUES (@p0, 1, '2025-03-04', 0), (@p1, 0.5, '2025-03-06', 0), " +
                                  "(@p1, 1, '2025-03-06', 1), (@p0, 1, '2025-03-10', 0)", L1, L2);
+                // ZCL4 is only enrolled (plan de inscriptos): neither he nor his absence counts
+                Soporte.Ejecutar("INSERT INTO legajos (MATRICULA, APELLIDO, NOMBRE, CURSO, PLANCUO) VALUES (@p0, 'ZCAPE', 'Cuatro', 'ZC1', @p1)", L4, Init.bd.glbPlanInscriptos);
+                Soporte.Ejecutar("INSERT INTO parte (P_MATRICU, P_CANT, P_FECHA, P_TIPO) VALUES (@p0, 1, '2025-03-04', 0)", L4);
                 List<string> visto = null, filas = null;
 
                 Soporte.Mostrar(new frmEstadistAsistencia(), f =>
@@ -508,6 +511,169 @@ namespace SecretariaAlumnos.Tests
                 Soporte.Ejecutar("DROP DATABASE IF EXISTS zc_manager_cob");
                 Limpiar();
             }
+        }
+
+        /// <summary>
+        /// A year whose only certifi2 row has a TIPO other than '0' (as imported): accepting the
+        /// header writes a TIPO '0' row, which is the one the form and the averages read.
+        /// </summary>
+        [Fact]
+        public void AltaCertificado_CabeceraConOtroTipoGrabaLaDeTipoCero()
+        {
+            Preparar();
+            try
+            {
+                Soporte.Ejecutar("INSERT INTO certifi2 (MATRICULA, NUM_ANIO, TIPO, NOM_CURSO, CURSO) VALUES (@p0, 1, '1', 'Viejo', 'V')", L1);
+                Soporte.Mostrar(new frmCertifAlta(), f =>
+                {
+                    if (f is frmLegajosElegir)
+                    {
+                        Seleccionar(f, "grdLegajos", L1);
+                        Soporte.Click(f, "cmdElegir");
+                        return;
+                    }
+                    Soporte.Click(f, "cmdCambiar");
+                    Soporte.Click(f, "cmdModificarCert");
+                    Soporte.Campo<TextBox>(f, "txtNomCurso").Text = "Primer Año ZC";
+                    Soporte.Campo<TextBox>(f, "txtEstCurso").Text = "1º ZC";
+                    Soporte.Click(f, "cmdAceptarCert");
+                });
+
+                Assert.Equal("Primer Año ZC|1º ZC", Soporte.Valor("SELECT CONCAT_WS('|', NOM_CURSO, CURSO) FROM certifi2 WHERE MATRICULA = @p0 AND NUM_ANIO = 1 AND TIPO = '0'", L1));
+            }
+            finally { Limpiar(); }
+        }
+
+        /// <summary>
+        /// The order typed in the subject dialog is the one saved: a new subject given order 3
+        /// instead of the proposed one, and an edited subject moved from order 2 to 5.
+        /// </summary>
+        [Fact]
+        public void MateriaCertificado_GrabaElOrdenIngresado()
+        {
+            Preparar();
+            try
+            {
+                Soporte.Ejecutar("INSERT INTO certifi (MATRICULA, NUM_ANIO, TIPO, ORDEN, ASIG, NOTA, MES, ANO) VALUES (@p0, 1, '0', 1, 'Lengua ZC', '8', '12', 2024), (@p0, 1, '0', 2, 'Matemática ZC', '6', '12', 2024)", L1);
+                Soporte.Mostrar(new frmCertifAltaMateriaEdicion(L1, 1, 2, false), f =>
+                {
+                    Soporte.Campo<TextBox>(f, "txtOrden").Text = "5";
+                    Soporte.Click(f, "cmdAceptar");
+                });
+                Soporte.Mostrar(new frmCertifAltaMateriaEdicion(L1, 1, 0, true), f =>
+                {
+                    Soporte.Campo<TextBox>(f, "txtOrden").Text = "3";
+                    Soporte.Campo<TextBox>(f, "txtMateria").Text = "Historia ZC";
+                    Soporte.Click(f, "cmdAceptar");
+                });
+
+                Assert.Equal(new[] { "1|Lengua ZC", "3|Historia ZC", "5|Matemática ZC" },
+                    Lista("SELECT CONCAT_WS('|', ORDEN, ASIG) FROM certifi WHERE MATRICULA = @p0 AND NUM_ANIO = 1 ORDER BY ORDEN", L1));
+            }
+            finally { Limpiar(); }
+        }
+
+        /// <summary>
+        /// Estadística de Materias a recuperar by section, where the section's course ZC2 has no
+        /// subjects: ZC2's student fails none, and ZC1 is counted as usual.
+        /// </summary>
+        [Fact]
+        public void EstadisticaMateriasRecuperar_SeccionConCursoSinMaterias()
+        {
+            Preparar();
+            object notaAprob = Soporte.Valor("SELECT NOTAAPRO FROM paramcur");
+            try
+            {
+                Soporte.Ejecutar("INSERT INTO cursos (C_CODIGO, C_DESCRIP, C_SEC) VALUES ('ZC2', 'Curso ZC2', 'ZC')");
+                Soporte.Ejecutar("INSERT INTO legajos (MATRICULA, APELLIDO, NOMBRE, CURSO, PLANCUO) VALUES (@p0, 'ZCAPE', 'Cuatro', 'ZC2', '')", L4);
+                Nota(L2, 29871, "ZCP1", "5");
+                List<string> resumen = null;
+
+                Soporte.Mostrar(new frmEstadistMateriasRecup(), f =>
+                {
+                    if (f is frmReporte)
+                    {
+                        resumen = Filas("rptcalif", "CURSO, NOTA01, NOTA02, NOTA10", "CURSO");
+                        return;
+                    }
+                    Soporte.Campo<ComboBox>(f, "cboTipo").SelectedValue = "2";
+                    Soporte.Marcar(f, "grdSecciones", "ZC");
+                    Soporte.Llamar(f, "CargarPeriodosSeccion");
+                    Soporte.Marcar(f, "grdPeriodo", "ZCP1");
+                    Soporte.Campo<TextBox>(f, "txtNotaAprob").Text = "6";
+                    Soporte.Click(f, "cmdImprimir");
+                });
+
+                Assert.Equal(new[] { "ZC1|1|0|0", "ZC2|0|0|0" }, resumen);
+            }
+            finally
+            {
+                Soporte.Ejecutar("UPDATE paramcur SET NOTAAPRO = @p0", notaAprob);
+                Limpiar();
+            }
+        }
+
+        /// <summary>
+        /// Estadística de Promedios reads a grade stored with a decimal point as the same number
+        /// as one stored with a comma: 7.5 and 8,5 average 8.
+        /// </summary>
+        [Fact]
+        public void EstadisticaPromedios_NotaConPuntoDecimal()
+        {
+            Preparar();
+            try
+            {
+                Nota(L1, 29871, "ZCP1", "7.5"); Nota(L1, 29872, "ZCP1", "8,5");
+                List<string> filas = null;
+
+                Soporte.Mostrar(new frmEstadistPromedios(), f =>
+                {
+                    if (f is frmReporte)
+                    {
+                        filas = Filas("temp", "TRIM(TEXT12), DOUBLE1", "TEXT12");
+                        return;
+                    }
+                    Soporte.Marcar(f, "grdCursos", "ZC1");
+                    Soporte.Llamar(f, "CargarPeriodosSeccion");
+                    Soporte.Llamar(f, "CargarMateriasCurso");
+                    Soporte.Marcar(f, "grdPeriodo", "ZCP1");
+                    Soporte.Marcar(f, "grdMaterias", "29871", "29872");
+                    Soporte.Click(f, "cmdImprimir");
+                });
+
+                Assert.Equal(new[] { "ZCL1|8" }, filas);
+            }
+            finally { Limpiar(); }
+        }
+
+        /// <summary>
+        /// Pasaje de Previas over two courses where ZCL1 has grades in both: each course's
+        /// students are counted and the transfer runs to the end.
+        /// </summary>
+        [Fact]
+        public void PasajePrevias_AlumnoConNotasEnDosCursos()
+        {
+            Preparar();
+            try
+            {
+                Soporte.Ejecutar("INSERT INTO cursos (C_CODIGO, C_DESCRIP, C_SEC) VALUES ('ZC2', 'Curso ZC2', 'ZC')");
+                Nota(L1, 29871, "ZCDF", "8"); Nota(L1, 29872, "ZCDF", "7");
+                Soporte.Ejecutar("INSERT INTO evalua (MATRICULA, CURSO, M_CODIGO, P_CODIGO, NOTA) VALUES (@p0, 'ZC2', 29871, 'ZCDF', '9')", L1);
+
+                List<string> msj = Soporte.Mostrar(new frmNuevoCicloPasajePrevias(), f =>
+                {
+                    Soporte.Campo<ComboBox>(f, "cboSeccion").SelectedValue = "ZC";
+                    Soporte.Marcar(f, "grdPerDest", "ZCDF");
+                    Soporte.Marcar(f, "grdCursos", "ZC1", "ZC2");
+                    Soporte.Campo<TextBox>(f, "txtAnio").Text = "2025";
+                    Soporte.Campo<TextBox>(f, "txtCantPrevias").Text = "3";
+                    Soporte.Click(f, "cmdAceptar");
+                }).Mensajes;
+
+                Assert.Equal(new[] { "1|2025|ZC1|29873|1" }, Previas(L1));
+                Assert.Contains(msj, m => m.Contains("Total de Alumnos: 2") && m.Contains("Alumnos Sin Previas: 1"));
+            }
+            finally { Limpiar(); }
         }
     }
 }

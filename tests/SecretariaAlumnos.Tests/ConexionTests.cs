@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using Secretaría_Alumnos;
 using Xunit;
@@ -49,6 +50,24 @@ namespace SecretariaAlumnos.Tests
             {
                 Soporte.Ejecutar("DELETE FROM registro_sistema WHERE reg_accion = @p0", accion);
             }
+        }
+
+        [Fact]
+        public void Una_consulta_de_grilla_con_error_no_cierra_las_conexiones()
+        {
+            Soporte.Conectar();
+            DataGridView grilla = new DataGridView { AllowUserToAddRows = false };
+            using (Dialogos d = new Dialogos())
+            {
+                Init.bd.consultar(ref grilla, "SELECT * FROM z1_no_existe");
+                Init.bd.consultarMan(ref grilla, "SELECT * FROM z1_no_existe");
+                Init.bd.consultar(ref grilla, "SELECT 'z1 datos'");
+                Init.bd.consultarMan(ref grilla, "SELECT 'z1 manager'");
+                // Only the two failed queries show an error.
+                Assert.Equal(2, d.Mensajes.Count);
+            }
+            Assert.Equal("z1 datos", grilla.Rows[0].Cells[0].Value);
+            Assert.Equal("z1 manager", grilla.Rows[1].Cells[0].Value);
         }
     }
 }

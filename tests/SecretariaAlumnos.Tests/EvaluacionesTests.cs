@@ -164,7 +164,8 @@ namespace SecretariaAlumnos.Tests
             {
                 Parcial(L1, "ZE1", 31502, "ZEP1", "3");
                 Parcial(L1, "ZE1", 31501, "ZEP1", "9");
-                string trasRechazo = null;
+                string trasRechazo = null, csv = System.IO.Path.GetTempFileName();
+                string[] exportado = null;
 
                 List<string> msj = Soporte.Mostrar(new frmEvalNotasParcCargaCurso(), f =>
                 {
@@ -181,9 +182,14 @@ namespace SecretariaAlumnos.Tests
                     g.CancelEdit();
                     Fila(g, L1).Cells[2].Value = "10";
                     Soporte.Click(f, "cmdAceptar");
+                    Soporte.Llamar(f, "generarCSV", csv);
+                    exportado = System.IO.File.ReadAllLines(csv);
+                    System.IO.File.Delete(csv);
                 }).Mensajes;
 
                 Assert.Equal(new[] { "Notas inválidas: La Grilla contiene Valores superiores a la Nota Máxima" }, msj);
+                // Exportar CSV writes each student's twenty marks after his legajo and name
+                Assert.Equal("ZEL2;ZEAPE, Dos;6;;EXIM" + new string(';', 17), exportado[1]);
                 Assert.Equal("3||", trasRechazo);
                 Assert.Equal("10||", ParcialDe(L1, 31502, "ZEP1"));
                 Assert.Equal("6||EXIM", ParcialDe(L2, 31502, "ZEP1"));
@@ -212,10 +218,14 @@ namespace SecretariaAlumnos.Tests
                 {
                     Elegir(f, "cboCurso", "ZE1");
                     Elegir(f, "cboPeriodo", "ZEP1");
+                    // With no subject checked nothing is deleted and the user is asked to pick one
+                    Soporte.Marcar(f, "grdMateria");
+                    Soporte.Click(f, "cmdEliminar");
                     Soporte.Marcar(f, "grdMateria", "31501");
                     Soporte.Click(f, "cmdEliminar");
                 }).Mensajes;
 
+                Assert.Equal("Seleccionar Materia: Debe seleccionar al menos una Materia para Eliminar Notas Parciales", msj[0]);
                 Assert.Contains(msj, m => m.StartsWith("Confirmar eliminar:") && m.Contains("Se van a eliminar 2 registros."));
                 Assert.Contains("Proceso finalizado: Se eliminaron las Notas Parciales para los filtros seleccionados", msj);
                 Assert.Null(ParcialDe(L1, 31501, "ZEP1"));
@@ -262,6 +272,37 @@ namespace SecretariaAlumnos.Tests
                 Assert.Equal("ZEPF=9", NotasDe(L2, 31501));
                 Assert.Equal("ZEPF=4", NotasDe(L2, 31502));
                 Assert.Null(NotasDe(L3, 31501));
+            }
+            finally { Limpiar(); }
+        }
+
+        /// <summary>
+        /// Pasaje a Nota Final with two source periods: the chosen columns of both periods are averaged
+        /// together into the target period, each student and subject counts once, and a grade stored
+        /// with a decimal point (6.5) is read as six and a half.
+        /// </summary>
+        [Fact]
+        public void PasajeNotaFinal_DosPeriodosDeOrigen_PromediaAmbosYLeeElPuntoDecimal()
+        {
+            Preparar();
+            try
+            {
+                Parcial(L1, "ZE1", 31501, "ZEP1", "7");
+                Parcial(L1, "ZE1", 31501, "ZEP2", "8");
+                Parcial(L2, "ZE1", 31501, "ZEP1", "6.5", "8");
+
+                List<string> msj = Soporte.Mostrar(new frmEvalNotasParcPasajeNF(), f =>
+                {
+                    Elegir(f, "cboCurso", "ZE1");
+                    Soporte.Marcar(f, "grdColumnas", "1", "2");
+                    Soporte.Marcar(f, "grdPerOrig", "ZEP1", "ZEP2");
+                    Soporte.Marcar(f, "grdPerDest", "ZEPF");
+                    Soporte.Click(f, "cmdAceptar");
+                }).Mensajes;
+
+                Assert.Contains(msj, m => m.Contains("Legajos pasados: 2") && m.Contains("Legajos salteados (sin notas): 0"));
+                Assert.Equal("ZEPF=7,50", NotasDe(L1, 31501));
+                Assert.Equal("ZEPF=7,50", NotasDe(L2, 31501));
             }
             finally { Limpiar(); }
         }
@@ -339,6 +380,49 @@ namespace SecretariaAlumnos.Tests
                 Assert.Equal("ZEP1=6 ZEPF=7", NotasDe(L1, 31502));
                 Assert.Equal("ZEP1=EXIM ZEP2=4", NotasDe(L2, 31502));
                 Assert.Equal("ZEP1=9", NotasDe(L1, 31501));
+            }
+            finally { Limpiar(); }
+        }
+
+        /// <summary>
+        /// Notas Finales with a section of twenty periods, the grids' maximum: Carga por Legajo and
+        /// Carga por Curso/Materia both show the twentieth period's grade and save it back.
+        /// </summary>
+        [Fact]
+        public void NotasFinales_ConVeintePeriodos_CarganYGrabanElUltimo()
+        {
+            Preparar();
+            try
+            {
+                for (int p = 4; p <= 20; p++)
+                    Soporte.Ejecutar("INSERT INTO perxsec (S_CODIGO, P_CODIGO, P_DESCRIP, ORDEN) VALUES ('ZE', @p0, @p0, @p1)", "ZE" + p.ToString("00"), p);
+                Nota(L1, "ZE1", 31501, "ZE20", "6");
+                string porLegajo = null, porCurso = null;
+
+                Soporte.Mostrar(new frmEvalNotasFinCargaAlum(), f =>
+                {
+                    if (f is frmLegajosElegir) { ElegirLegajo(f, L1); return; }
+                    Soporte.Click(f, "cmdCambiar");
+                    DataGridView g = Grilla(f);
+                    porLegajo = Convert.ToString(Fila(g, "31501").Cells[21].Value);
+                    Soporte.Click(f, "cmdModificar");
+                    Fila(g, "31501").Cells[21].Value = "7";
+                    Soporte.Click(f, "cmdAceptar");
+                });
+                Soporte.Mostrar(new frmEvalNotasFinCargaCurso(), f =>
+                {
+                    Elegir(f, "cboCurso", "ZE1");
+                    Elegir(f, "cboMateria", "31501");
+                    DataGridView g = Grilla(f);
+                    porCurso = Convert.ToString(Fila(g, L1).Cells[21].Value);
+                    Soporte.Click(f, "cmdModificar");
+                    Fila(g, L1).Cells[21].Value = "8";
+                    Soporte.Click(f, "cmdAceptar");
+                });
+
+                Assert.Equal("6", porLegajo);
+                Assert.Equal("7", porCurso);
+                Assert.Equal("ZE20=8", NotasDe(L1, 31501));
             }
             finally { Limpiar(); }
         }

@@ -163,6 +163,16 @@ namespace SecretariaAlumnos.Tests
         }
 
         [Fact]
+        public void BackUpDeUnaBaseInexistenteInformaElError()
+        {
+            Dialogos d;
+            using (d = new Dialogos())
+                Init.bd.Backup(Path.GetFullPath("C:/MySQL/Backup/z10_falla.sql"), "z10_no_existe", Init.bd.serverDatos, true);
+            Assert.Contains(d.Mensajes, m => m.Contains("Error al realizar el BackUp"));
+            Assert.DoesNotContain(d.Mensajes, m => m.StartsWith("BackUp finalizado"));
+        }
+
+        [Fact]
         public void ActualizarSistemaDescargaYEjecutaElInstaladorYCierraElSistema()
         {
             string setup = Path.GetFullPath("C:/MySQL/SecNET/setup.exe");

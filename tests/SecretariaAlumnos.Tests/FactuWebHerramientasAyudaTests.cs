@@ -274,6 +274,15 @@ namespace SecretariaAlumnos.Tests
                     Assert.Equal(1, Cuenta("SELECT COUNT(*) FROM {w}sec_parte WHERE paralu_Matricula = 'ZW01' AND par_Causa = 'Conducta ZW' " +
                         "AND par_Cantidad = 2 AND par_Es_Sancion = 1 AND par_Justif IS NULL AND par_Descripcion IS NULL"));
 
+                    // Uploading again only yesterday keeps the sanction of the day before in the portal.
+                    Soporte.Mostrar(new frmFactuWebSubirPartes(), f =>
+                    {
+                        Soporte.Campo<DateTimePicker>(f, "dtpDesde").Value = DateTime.Today.AddDays(-1);
+                        Marcar(Soporte.Campo<DataGridView>(f, "grdCursos"), "ZW1");
+                        Soporte.Llamar(f, "cmdSubir_Click", null, EventArgs.Empty);
+                    });
+                    Assert.Equal(2, Cuenta("SELECT COUNT(*) FROM {w}sec_parte WHERE paralu_Matricula = 'ZW01'"));
+
                     d = Soporte.Mostrar(new frmFactuWebBajarPartes(), f =>
                     {
                         Soporte.Campo<ComboBox>(f, "cboTipoParte").SelectedValue = "3";
@@ -339,6 +348,19 @@ namespace SecretariaAlumnos.Tests
                     Assert.Contains(d.Mensajes, m => m.Contains("Se eliminaron correctamente 1 boletines"));
                     Assert.Equal(0, Cuenta("SELECT COUNT(*) FROM {w}sec_bol_orient WHERE boralu_Matricula = 'ZW01'"));
                     Assert.Equal(0, Cuenta("SELECT COUNT(*) FROM {w}sec_notas_orient WHERE noralu_Matricula = 'ZW01'"));
+
+                    // Section ZW chosen, then a course of ZV in the course filter: going back to the
+                    // section filter uploads the section shown, ZW.
+                    d = Soporte.Mostrar(new frmFactuWebSubirNotasOrient(), f =>
+                    {
+                        Soporte.Campo<ComboBox>(f, "cboSeccion").SelectedValue = "ZW";
+                        Soporte.Campo<ComboBox>(f, "cboCurso").SelectedValue = "ZV1";
+                        Soporte.Campo<ComboBox>(f, "cboTipo").SelectedValue = "2";
+                        Soporte.Campo<ComboBox>(f, "cboPeriodo").SelectedValue = "ZW2";
+                        Soporte.Llamar(f, "cmdSubir_Click", null, EventArgs.Empty);
+                    });
+                    Assert.Contains(d.Mensajes, m => m.Contains("Se subieron correctamente 1 de un total de 1 boletines"));
+                    Assert.Equal(1, Cuenta("SELECT COUNT(*) FROM {w}sec_bol_orient WHERE boralu_Matricula = 'ZW01' AND bor_Periodo = 'ZW2'"));
                 });
             }
             finally

@@ -76,13 +76,13 @@ namespace SecretariaAlumnos.Tests
         /// <summary>What the import adds for vieja.sql's keys (section V1, courses 1AV1/2AV1, subjects 29801/2...).</summary>
         private static readonly string[] Limpieza =
         {
-            "DELETE FROM avisos WHERE NRO_AVISO = 29801", "DELETE FROM comunori WHERE CODIGO IN ('V1A', 'V1B')",
+            "DELETE FROM avisos WHERE NRO_AVISO IN (29801, 29802)", "DELETE FROM comunori WHERE CODIGO IN ('V1A', 'V1B')",
             "DELETE FROM docentes WHERE LEGAJO = 29801", "DELETE FROM inasis WHERE ID_INAS = 97",
             "DELETE FROM materias WHERE M_CODIGO IN (29801, 29802)", "DELETE FROM seccion WHERE S_CODIGO = 'V1'",
             "DELETE FROM asuetos WHERE SECCION = 'V1'", "DELETE FROM cursos WHERE C_CODIGO IN ('1AV1', '2AV1')",
-            "DELETE FROM dias_hab WHERE SECCION = 'V1'", "DELETE FROM perxsec WHERE S_CODIGO = 'V1'",
+            "DELETE FROM dias_hab WHERE SECCION = 'V1'", "DELETE FROM perxsec WHERE S_CODIGO IN ('V1', 'V2')",
             "DELETE FROM matxcur WHERE C_CODIGO IN ('1AV1', '2AV1')", "DELETE FROM familia WHERE CODFAM = LPAD('V1', 9, ' ')",
-            "DELETE FROM legajos WHERE TRIM(MATRICULA) LIKE 'V100_'", "DELETE FROM f_medic WHERE TRIM(MATRICULA) LIKE 'V100_'",
+            "DELETE FROM legajos WHERE TRIM(MATRICULA) LIKE 'V100_' OR MATRICULA = ''", "DELETE FROM f_medic WHERE TRIM(MATRICULA) LIKE 'V100_'",
             "DELETE FROM parte WHERE TRIM(P_MATRICU) LIKE 'V100_'", "DELETE FROM retiros WHERE TRIM(MATRICULA) LIKE 'V100_'",
             "DELETE FROM eval_pre WHERE TRIM(MATRICULA) LIKE 'V100_'", "DELETE FROM previas WHERE TRIM(MATRICULA) LIKE 'V100_'",
             "DELETE FROM evalua WHERE TRIM(MATRICULA) LIKE 'V100_'", "DELETE FROM parcial WHERE TRIM(MATRICULA) LIKE 'V100_'",
@@ -110,6 +110,8 @@ namespace SecretariaAlumnos.Tests
                 Soporte.Ejecutar(sql);
             // The import updates paramcert's row, which Parámetros > Datos para Certificados creates on opening
             Soporte.Ejecutar("INSERT INTO paramcert (RECTOR) SELECT '' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM paramcert)");
+            // Periods already in the target: V1P1 of V1 is skipped, while V2's V1P2 does not stop V1's
+            Soporte.Ejecutar("INSERT INTO perxsec (P_CODIGO, P_DESCRIP, S_CODIGO, FECHA_INI, ORDEN) VALUES ('V1P1', 'V1', 'V1', '20240301', 1), ('V1P2', 'V2', 'V2', '20240301', 1)");
             string registro = "";
             try
             {
@@ -127,8 +129,10 @@ namespace SecretariaAlumnos.Tests
                 // One imported row of each kind, as the import maps it
                 string m1 = "V1001".PadLeft(12), m3 = "V1003".PadLeft(12);
                 Assert.Equal("29801|2024-04-15|Aviso V1: reunión de padres de 1AV1", Fila("SELECT CONCAT_WS('|', NRO_AVISO, FECHA_AVI, AVISO) FROM avisos WHERE NRO_AVISO = 29801"));
+                Assert.Equal("1", Fila("SELECT COUNT(*) FROM avisos WHERE NRO_AVISO = 29802 AND FECHA_AVI IS NULL"));
                 Assert.Equal("Avanzado V1", Fila("SELECT DESCRIPCION FROM comunori WHERE CODIGO = 'V1A'"));
                 Assert.Equal("Gómez, Laura V1|2|1|2|2|2|1976-08-14", Fila("SELECT CONCAT_WS('|', APELLIDO, EST_CIVIL, NACIONAL, TIPO, SEXO, TIPO_DOC, FECHA_NAC) FROM docentes WHERE LEGAJO = 29801"));
+                Assert.Equal("1", Fila("SELECT COUNT(*) FROM docentes WHERE LEGAJO = 29801 AND FECHA_ING IS NULL"));
                 Assert.Equal("Llegada tarde V1|0.5", Fila("SELECT CONCAT_WS('|', DESCRIPCIO, CANTIDAD) FROM inasis WHERE ID_INAS = 97"));
                 Assert.Equal("1|Colegio San José V1", Fila("SELECT CONCAT_WS('|', REGISTRADO, NOMBRECOLEGIO) FROM infocolegio"));
                 Assert.Equal("Educación Física V1|E", Fila("SELECT CONCAT_WS('|', M_DESCRIP, TIPO_MAT) FROM materias WHERE M_CODIGO = 29802"));
@@ -139,7 +143,9 @@ namespace SecretariaAlumnos.Tests
                 Assert.Equal("Segundo Año A V1|V1|2", Fila("SELECT CONCAT_WS('|', C_DESCRIP, C_SEC, ORDEN) FROM cursos WHERE C_CODIGO = '2AV1'"));
                 Assert.Equal("0|21|0", Fila("SELECT CONCAT_WS('|', ENE, MAR, DIC) FROM dias_hab WHERE SECCION = 'V1'"));
                 Assert.Equal("V1P1|1|2024-03-01,V1P2|2|2024-07-01", Fila("SELECT GROUP_CONCAT(CONCAT_WS('|', P_CODIGO, ORDEN, FECHA_INI) ORDER BY ORDEN) FROM perxsec WHERE S_CODIGO = 'V1'"));
+                Assert.Equal("1", Fila("SELECT COUNT(*) FROM perxsec WHERE P_CODIGO = 'V1P2' AND S_CODIGO = 'V1' AND FECHA_FIN IS NULL"));
                 Assert.Equal("Pérez V1|1AV1|" + "V1".PadLeft(9) + "|1", Fila("SELECT CONCAT_WS('|', APELLIDO, CURSO, CODFAM, TD) FROM legajos WHERE MATRICULA = @p0", m1));
+                Assert.Equal("0", Fila("SELECT COUNT(*) FROM legajos WHERE MATRICULA = ''"));
                 Assert.Equal("1|1|1|29801", Fila("SELECT CONCAT_WS('|', CALIF, CERTIF, BOLETIN, DOCENTE) FROM matxcur WHERE M_CODIGO = 29801 AND C_CODIGO = '1AV1'"));
                 Assert.Equal("2024-03-04|1|Penicilina", Fila("SELECT CONCAT_WS('|', FECHA, CAM3SN, CAM3C) FROM f_medic WHERE MATRICULA = @p0", m1));
                 Assert.Equal("Belgrano|742|4", Fila("SELECT CONCAT_WS('|', DIRECCION, NRO, TIPO_DNI_M) FROM familia WHERE CODFAM = @p0", "V1".PadLeft(9)));

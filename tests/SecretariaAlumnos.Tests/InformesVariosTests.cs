@@ -240,6 +240,91 @@ namespace SecretariaAlumnos.Tests
         }
 
         /// <summary>
+        /// Envío de Mails with a mistyped BCC ("sin arroba"): each student's mail fails and is
+        /// reported, and the batch ends normally instead of stopping the form.
+        /// </summary>
+        [Fact]
+        public void EnvioDeMailsConCopiaOcultaMalEscritaInformaCadaError()
+        {
+            Preparar();
+            Soporte.PrepararExternos();
+            Soporte.Ejecutar("INSERT INTO mail_servidor (SERVIDOR, DIRECCION, PUERTO, USA_SSL) VALUES ('znsrv', '127.0.0.1', 2525, 0)");
+            Soporte.Ejecutar("INSERT INTO mail_cuenta (MAIL, USUARIO, DESCRIPCION, SERVIDOR, CLAVE) VALUES ('zn@escuela.example', 'znusuario', 'ZN cuenta', 'znsrv', AES_ENCRYPT('znclave', @p0))", Init.glbClaveEncriptar);
+            Soporte.Ejecutar("INSERT INTO mail_predet (NOMBRE, ASUNTO, MENSAJE) VALUES ('znpredef', 'ZN asunto', 'Hola @ALUMNO')");
+            try
+            {
+                Dialogos d = Soporte.Mostrar(new frmInformesComunicEnvioMails(), f =>
+                {
+                    if (f is frmParamMailEnvioMasivo)
+                    {
+                        Elegir(f, "cboCuentaMail", "zn@escuela.example");
+                        Elegir(f, "cboPredefinido", "znpredef");
+                        Soporte.Campo<TextBox>(f, "txtCCO").Text = "sin arroba";
+                        Soporte.Click(f, "cmdEnviar");
+                        return;
+                    }
+                    Elegir(f, "cboTipo", "1");
+                    Tildar(f, "grdCursos", "ZN1");
+                    Soporte.Click(f, "cmdEnviar");
+                }, true, DialogResult.OK, DialogResult.OK, DialogResult.No);
+
+                Assert.Equal(4, d.Mensajes.Count);
+                Assert.StartsWith("ERROR: Error al enviar mail.", d.Mensajes[0]);
+                Assert.StartsWith("ERROR: Error al enviar mail.", d.Mensajes[1]);
+                Assert.StartsWith("Exportar Detalle: ", d.Mensajes[2]);
+                Assert.Equal("INFORMACIÓN: Envío de Mails finalizado.", d.Mensajes[3]);
+            }
+            finally
+            {
+                Limpiar();
+                Soporte.Ejecutar("DELETE FROM temp_mail WHERE mail_terminal = @p0", terminal);
+            }
+        }
+
+        /// <summary>
+        /// Boletín de Notas Orientadoras by section: section ZM (course ZO1, student ZN03) is
+        /// picked, then course ZN1 (section ZN) under "Por Curso"; back on "Por Sección", printing
+        /// the section shown, ZM, stages ZM's student, not ZN's.
+        /// </summary>
+        [Fact]
+        public void BoletinOrientadorasPorSeccionUsaLaSeccionMostrada()
+        {
+            Preparar();
+            string l3 = "ZN03".PadLeft(12);
+            Soporte.Ejecutar("INSERT INTO seccion (S_CODIGO, S_DESCRIP) VALUES ('ZM', 'Seccion ZM')");
+            Soporte.Ejecutar("INSERT INTO perxsec (P_CODIGO, P_DESCRIP, S_CODIGO, FECHA_INI, FECHA_FIN, ORDEN) VALUES ('ZMP1', 'Periodo ZM1', 'ZM', '2024-03-01', '2024-06-30', 1)");
+            Soporte.Ejecutar("INSERT INTO cursos (C_CODIGO, C_DESCRIP, C_SEC, ORDEN) VALUES ('ZO1', 'Curso ZO', 'ZM', 2)");
+            Soporte.Ejecutar("INSERT INTO matxcur (M_CODIGO, C_CODIGO, CALIF, CERTIF, BOLETIN, ORDEN) VALUES (29701, 'ZO1', 1, 1, 1, 1)");
+            Soporte.Ejecutar("INSERT INTO legajos (MATRICULA, CODFAM, APELLIDO, NOMBRE, CURSO, SEXO, TD, DNI, MARCADO, LISTA, PLANCUO) " +
+                             "VALUES (@p0, 'ZN01', 'ZNAPE', 'ZN03', 'ZO1', 1, 1, 40000003, 'N', 'N', '')", l3);
+            try
+            {
+                Impreso i = Imprimir(new frmInformesBoletinOrientadoras(), f =>
+                {
+                    Elegir(f, "cboTipoMaterias", "3");
+                    Elegir(f, "cboTipo", "2");
+                    Elegir(f, "cboSeccion", "ZM");
+                    Elegir(f, "cboTipo", "1");
+                    Elegir(f, "cboCurso", "ZN1");
+                    Elegir(f, "cboTipo", "2");
+                    Soporte.Click(f, "cmdImprimir");
+                }, "SELECT TRIM(MATRICULA), CURSO FROM rptcalif WHERE TERMINAL = @p0 AND TRIM(MATRICULA) LIKE 'ZN%' ORDER BY 1", out Dialogos d).Single();
+
+                Assert.Empty(d.Mensajes);
+                Assert.Equal(new[] { "ZN03|ZO1" }, i.Filas);
+            }
+            finally
+            {
+                Soporte.Ejecutar("DELETE FROM rptcalif WHERE TRIM(MATRICULA) LIKE 'ZN%'");
+                Soporte.Ejecutar("DELETE FROM matxcur WHERE C_CODIGO = 'ZO1'");
+                Soporte.Ejecutar("DELETE FROM cursos WHERE C_CODIGO = 'ZO1'");
+                Soporte.Ejecutar("DELETE FROM perxsec WHERE S_CODIGO = 'ZM'");
+                Soporte.Ejecutar("DELETE FROM seccion WHERE S_CODIGO = 'ZM'");
+                Limpiar();
+            }
+        }
+
+        /// <summary>
         /// Planillas por Curso, model 2 (by subject): RPTCALIF holds one row per active student of
         /// ZN1 and ticked subject, its code in MATERIA (ZN02, who left this year, is left out);
         /// PlanillaAlumnos02.rpt gets the chosen order.

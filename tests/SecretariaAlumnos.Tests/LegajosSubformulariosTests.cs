@@ -266,6 +266,55 @@ namespace SecretariaAlumnos.Tests
         }
 
         /// <summary>
+        /// Legajos > Materias Pendientes on a server that refuses a bare column beside MAX() (MySQL's
+        /// default ONLY_FULL_GROUP_BY): the student's first two subjects get orders 1 and 2.
+        /// </summary>
+        [Fact]
+        public void MateriasPendientesNumeraConAgrupamientoEstricto()
+        {
+            Preparar(L1);
+            MySql.Data.MySqlClient.MySqlConnection conexion = Init.bd.dbDat2;
+            string modo = Convert.ToString(new MySql.Data.MySqlClient.MySqlCommand("SELECT @@SESSION.sql_mode", conexion).ExecuteScalar());
+            new MySql.Data.MySqlClient.MySqlCommand("SET SESSION sql_mode = CONCAT(@@SESSION.sql_mode, ',ONLY_FULL_GROUP_BY')", conexion).ExecuteNonQuery();
+            try
+            {
+                Queue<string> materias = new Queue<string>(new[] { "26121", "26122" });
+                string materia = null;
+                List<string> m = Abrir(new frmLegajos(), f =>
+                {
+                    if (f is frmLegajos)
+                        Soporte.Click(f, "cmdMatPend");
+                    else if (f is frmLegajosMatPend)
+                    {
+                        Soporte.Click(f, "cmdAgregar");
+                        Soporte.Click(f, "cmdAgregar");
+                    }
+                    else if (f is frmLegajosMatPendEdicion)
+                    {
+                        materia = materias.Dequeue();
+                        Soporte.Campo<TextBox>(f, "txtAnio").Text = "2025";
+                        Soporte.Click(f, "cmdCurso");
+                        Soporte.Click(f, "cmdMateria");
+                        Soporte.Click(f, "cmdAceptar");
+                    }
+                    else if (f is frmCursosElegir)
+                        ElegirEnSelector(f, "ZLC");
+                    else
+                        ElegirEnSelector(f, materia);
+                });
+                Assert.Empty(m);
+                Assert.Equal("1|26121;2|26122", Fila("SELECT GROUP_CONCAT(CONCAT_WS('|', ORDEN, MATERIA) ORDER BY ORDEN SEPARATOR ';') FROM previas WHERE MATRICULA = @p0", L1));
+            }
+            finally
+            {
+                MySql.Data.MySqlClient.MySqlCommand restaurar = new MySql.Data.MySqlClient.MySqlCommand("SET SESSION sql_mode = @modo", conexion);
+                restaurar.Parameters.AddWithValue("@modo", modo);
+                restaurar.ExecuteNonQuery();
+                Limpiar();
+            }
+        }
+
+        /// <summary>
         /// Legajos > Datos Certificado loads the six certificate fields into their boxes and saves
         /// them back to the same columns, with the one changed.
         /// </summary>

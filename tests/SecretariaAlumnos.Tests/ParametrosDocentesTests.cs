@@ -360,6 +360,30 @@ namespace SecretariaAlumnos.Tests
         }
 
         /// <summary>
+        /// Cuentas de Mail: with no server chosen (as with an empty server list), Aceptar asks for
+        /// one and saves nothing.
+        /// </summary>
+        [Fact]
+        public void CuentaDeMailSinServidorPideUno()
+        {
+            const string cuenta = "zpsinsrv@escuela.example";
+            try
+            {
+                Dialogos d = Soporte.Mostrar(new frmParamMailCuentaEdicion("", true), f =>
+                {
+                    Soporte.Campo<TextBox>(f, "txtDireccion").Text = cuenta;
+                    Soporte.Campo<TextBox>(f, "txtUsuario").Text = "zpusuario";
+                    Soporte.Campo<TextBox>(f, "txtDescripcion").Text = "ZP Sin servidor";
+                    Soporte.Campo<ComboBox>(f, "cboServidor").SelectedIndex = -1;
+                    Soporte.Llamar(f, "cmdAceptar_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { "Falta Servidor: Debe seleccionar un servidor para la Cuenta de Mail." }, d.Mensajes);
+                Assert.Null(Soporte.Valor("SELECT 1 FROM mail_cuenta WHERE MAIL = @p0", cuenta));
+            }
+            finally { Soporte.Ejecutar("DELETE FROM mail_cuenta WHERE MAIL = @p0", cuenta); }
+        }
+
+        /// <summary>
         /// Mails Predefinidos: added (a second one of the same name refused), modified and deleted
         /// through the list and its edit form.
         /// </summary>

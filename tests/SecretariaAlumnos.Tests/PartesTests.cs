@@ -53,7 +53,9 @@ namespace SecretariaAlumnos.Tests
             Soporte.Ejecutar("DELETE FROM inasis WHERE DESCRIPCIO = 'ZQ Falta'");
             Soporte.Ejecutar("DELETE FROM matxcur WHERE C_CODIGO = 'ZQ1'");
             Soporte.Ejecutar("DELETE FROM materias WHERE M_CODIGO IN (29781, 29782)");
-            Soporte.Ejecutar("DELETE FROM cursos WHERE C_CODIGO = 'ZQ1'");
+            Soporte.Ejecutar("DELETE FROM cursos WHERE C_CODIGO IN ('ZQ1', 'ZQ2')");
+            Soporte.Ejecutar("DELETE FROM mail_cuenta WHERE MAIL LIKE 'zq%@escuela.example'");
+            Soporte.Ejecutar("DELETE FROM mail_servidor WHERE SERVIDOR = 'zqsrv'");
             Soporte.Ejecutar("DELETE FROM perxsec WHERE S_CODIGO = 'ZQ'");
             Soporte.Ejecutar("DELETE FROM seccion WHERE S_CODIGO = 'ZQ'");
             Soporte.Ejecutar("DELETE FROM registro_sistema WHERE reg_accion LIKE '%ZQ%'");
@@ -311,6 +313,65 @@ namespace SecretariaAlumnos.Tests
                 Assert.Contains("reincorp = primer límite", visto);
                 Assert.Contains("fecha = 10/03/2026", visto);
                 Assert.Equal("S|N|S", Soporte.Valor("SELECT GROUP_CONCAT(EMITIO_R1 ORDER BY MATRICULA SEPARATOR '|') FROM legajos WHERE TRIM(MATRICULA) LIKE 'ZQ%'"));
+            }
+            finally { Limpiar(); }
+        }
+
+        /// <summary>
+        /// Parte de Inasistencias, sending by mail: a sender whose account has no server row and a
+        /// family address that is not an address each give false, the second with its error shown,
+        /// and the send goes on (the next sender lookup still runs).
+        /// </summary>
+        [Fact]
+        public void ParteDeInasistencias_EnviarMailSigueTrasRemitenteSinServidorYDireccionMala()
+        {
+            Preparar();
+            try
+            {
+                Soporte.Ejecutar("INSERT INTO mail_servidor (SERVIDOR, DIRECCION, PUERTO, USA_SSL) VALUES ('zqsrv', '127.0.0.1', 2525, 0)");
+                Soporte.Ejecutar("INSERT INTO mail_cuenta (MAIL, USUARIO, DESCRIPCION, SERVIDOR) VALUES " +
+                                 "('zq@escuela.example', 'zq', 'ZQ cuenta', 'zqsrv'), ('zqsin@escuela.example', 'zq', 'ZQ sin servidor', 'zqnada')");
+                frmParteInasistenciasCarga f = new frmParteInasistenciasCarga();
+                using (Dialogos d = new Dialogos())
+                {
+                    Assert.Equal(false, Soporte.Llamar(f, "EnviarMail", "zqsin@escuela.example", "zq@familia.example", "", "", "ZQ", "ZQ", "", ""));
+                    Assert.Equal(false, Soporte.Llamar(f, "EnviarMail", "zq@escuela.example", "ZQ sin arroba", "", "", "ZQ", "ZQ", "", ""));
+                    Assert.StartsWith("ERROR: Error al enviar mail.", Assert.Single(d.Mensajes));
+                }
+                f.Dispose();
+            }
+            finally { Limpiar(); }
+        }
+
+        /// <summary>
+        /// Reincorporaciones by section ZQ, which also holds course ZQ2 (without students): each period
+        /// of the section takes one grade column, ZQP1 then ZQP2, not one per course of the section.
+        /// </summary>
+        [Fact]
+        public void Reincorporaciones_PorSeccionTomaCadaPeriodoUnaVez()
+        {
+            long ina = Preparar();
+            try
+            {
+                Soporte.Ejecutar("INSERT INTO cursos (C_CODIGO, C_DESCRIP, C_SEC) VALUES ('ZQ2', 'ZQ Segundo', 'ZQ')");
+                Parte(A, Dia, 0, 3, ina);
+                Soporte.Ejecutar("INSERT INTO evalua (MATRICULA, CURSO, M_CODIGO, P_CODIGO, NOTA) VALUES (@p0, 'ZQ1', 29781, 'ZQP1', '8'), (@p0, 'ZQ1', 29781, 'ZQP2', '7')", A);
+                string filas = null;
+
+                Soporte.Mostrar(new frmParteReincorporaciones(), f =>
+                {
+                    if (f is frmReporte)
+                    {
+                        filas = (string)Soporte.Valor("SELECT GROUP_CONCAT(CONCAT_WS('|', TRIM(MATRICULA), NOTA01, NOTA02, NOTA03) SEPARATOR ';') FROM rptcalif WHERE TERMINAL = @p0 AND CURSO = 'ZQ1'", Terminal);
+                        return;
+                    }
+                    Soporte.Campo<ComboBox>(f, "cboTipo").SelectedValue = "2";
+                    Soporte.Marcar(f, "grdSecciones", "ZQ");
+                    Soporte.Campo<DateTimePicker>(f, "dtpReinc").Value = Dia;
+                    Soporte.Click(f, "cmdImprimir");
+                });
+
+                Assert.Equal("ZQA|8|7|", filas);
             }
             finally { Limpiar(); }
         }

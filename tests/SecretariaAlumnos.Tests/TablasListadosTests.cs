@@ -74,6 +74,75 @@ namespace SecretariaAlumnos.Tests
             }
         }
 
+        /// <summary>
+        /// Periods added to a section on a server that refuses a bare column beside MAX() (MySQL's
+        /// default ONLY_FULL_GROUP_BY) get orders 1 and 2.
+        /// </summary>
+        [Fact]
+        public void PeriodosSeNumeranConAgrupamientoEstricto()
+        {
+            Soporte.Conectar();
+            MySql.Data.MySqlClient.MySqlConnection conexion = Init.bd.dbDat;
+            string modo = Convert.ToString(new MySql.Data.MySqlClient.MySqlCommand("SELECT @@SESSION.sql_mode", conexion).ExecuteScalar());
+            new MySql.Data.MySqlClient.MySqlCommand("SET SESSION sql_mode = CONCAT(@@SESSION.sql_mode, ',ONLY_FULL_GROUP_BY')", conexion).ExecuteNonQuery();
+            try
+            {
+                Dialogos d = Soporte.Mostrar(new frmSeccionesPeriodosEdicion("Z8", "", true), f =>
+                {
+                    Soporte.Campo<DateTimePicker>(f, "dtpInicio").Value = new DateTime(2025, 3, 1);
+                    Soporte.Campo<DateTimePicker>(f, "dtpFin").Value = new DateTime(2025, 6, 30);
+                    Soporte.Campo<TextBox>(f, "txtCodigo").Text = "Z81";
+                    Soporte.Campo<TextBox>(f, "txtDescripcion").Text = "Z8 Primero";
+                    Soporte.Click(f, "cmdAplicar");
+                    Soporte.Campo<TextBox>(f, "txtCodigo").Text = "Z82";
+                    Soporte.Campo<TextBox>(f, "txtDescripcion").Text = "Z8 Segundo";
+                    Soporte.Click(f, "cmdAceptar");
+                });
+                Assert.Empty(d.Mensajes);
+                Assert.Equal("Z81|1;Z82|2", Soporte.Valor("SELECT GROUP_CONCAT(CONCAT_WS('|', P_CODIGO, ORDEN) ORDER BY ORDEN SEPARATOR ';') FROM perxsec WHERE S_CODIGO = 'Z8'"));
+            }
+            finally
+            {
+                MySql.Data.MySqlClient.MySqlCommand restaurar = new MySql.Data.MySqlClient.MySqlCommand("SET SESSION sql_mode = @modo", conexion);
+                restaurar.Parameters.AddWithValue("@modo", modo);
+                restaurar.ExecuteNonQuery();
+                Soporte.Ejecutar("DELETE FROM perxsec WHERE S_CODIGO = 'Z8'");
+            }
+        }
+
+        /// <summary>
+        /// A subject whose code the five-digit box takes but the column does not (40000 is past
+        /// SMALLINT): the insert fails, and the dialog stays open with the typed data, nothing logged.
+        /// </summary>
+        [Fact]
+        public void MateriaQueNoSeGrabaDejaElDialogoAbierto()
+        {
+            Soporte.Conectar();
+            bool abierto = false;
+            string descripcion = null;
+            Dialogos d = Soporte.Mostrar(new frmMateriaEdicion(0, true), f =>
+            {
+                Soporte.Campo<TextBox>(f, "txtCodigo").Text = "40000";
+                Soporte.Campo<TextBox>(f, "txtDescripcion").Text = "Z8 Materia";
+                Soporte.Campo<TextBox>(f, "txtAbreviatura").Text = "Z8";
+                Soporte.Click(f, "cmdAceptar");
+                abierto = f.Visible;
+                descripcion = Soporte.Campo<TextBox>(f, "txtDescripcion").Text;
+            });
+            const string alta = "reg_accion = 'Alta de Materia ''40000 - Z8 Materia''.'";
+            try
+            {
+                Assert.Contains("ERROR: No se pudo agregar la materia", d.Mensajes);
+                Assert.True(abierto);
+                Assert.Equal("Z8 Materia", descripcion);
+                Assert.Null(Soporte.Valor("SELECT 1 FROM registro_sistema WHERE " + alta));
+            }
+            finally
+            {
+                Soporte.Ejecutar("DELETE FROM registro_sistema WHERE " + alta);
+            }
+        }
+
         [Fact]
         public void GeneradorListaLosAlumnosDelFiltro()
         {

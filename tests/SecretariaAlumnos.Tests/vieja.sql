@@ -10,7 +10,7 @@ USE vieja;
 -- Integer -> SMALLINT, Double -> DOUBLE, Date/Time -> DATETIME, Yes/No -> TINYINT(1) (read as bool),
 -- Byte -> TINYINT UNSIGNED.
 
--- AVISOS (notice): FECHA_AVI goes through Convert.ToDateTime
+-- AVISOS (notice): FECHA_AVI goes through Convert.ToDateTime; notice 29802 has none
 CREATE TABLE avisos (
   NRO_AVISO INT NULL,
   FECHA_AVI DATETIME NULL,
@@ -19,7 +19,8 @@ CREATE TABLE avisos (
   MOTIVO VARCHAR(255) NULL
 );
 INSERT INTO avisos (NRO_AVISO, FECHA_AVI, DS_ANT, AVISO, MOTIVO) VALUES
-  (29801, '2024-04-15 00:00:00', 3, 'Aviso V1: reunión de padres de 1AV1', 'Faltas reiteradas V1');
+  (29801, '2024-04-15 00:00:00', 3, 'Aviso V1: reunión de padres de 1AV1', 'Faltas reiteradas V1'),
+  (29802, NULL, 0, 'Aviso V1 sin fecha', NULL);
 
 -- COMUNORI (guidance-note types)
 CREATE TABLE comunori (
@@ -32,7 +33,7 @@ INSERT INTO comunori (CODIGO, DESCRIPCION) VALUES
   ('V1B', 'Básico V1');
 
 -- DOCENTES: EST_CIVIL, NACIONAL, TIPO, TIPO_DOC are the old combo texts; SEXO is a number
--- (Convert.ToInt32); FECHA_EGR NULL exercises the 'null' branch.
+-- (Convert.ToInt32); FECHA_EGR and FECHA_ING NULL exercise the 'null' branch.
 CREATE TABLE docentes (
   LEGAJO INT NOT NULL,
   APELLIDO VARCHAR(70) NULL,
@@ -58,7 +59,7 @@ INSERT INTO docentes (LEGAJO, APELLIDO, DIRECCION, LOCALIDAD, COD_POSTAL, TELEFO
                       NACIONAL, TIPO, SEXO, CUIL, TIPO_DOC, NRO_DOCU, FECHA_EGR, FECHA_ING, FECHA_NAC, COMENT) VALUES
   (29801, 'Gómez, Laura V1', 'Av. Rivadavia 1234', 'Morón', '1708', '4627-1234', 'Profesora',
    'Casado', 'Argentina', 'Suplente', 2, '27-25123456-3', 'L.C.', 25123456,
-   NULL, '2010-03-01 00:00:00', '1976-08-14 00:00:00', 'Docente de Matemática V1');
+   NULL, NULL, '1976-08-14 00:00:00', 'Docente de Matemática V1');
 
 -- INASIS (absence types): CANTIDAD is a Double (0.5 goes through "0,5" -> "0.5")
 CREATE TABLE inasis (
@@ -281,7 +282,7 @@ INSERT INTO dias_hab (SECCION, ENE, FEB, MAR, ABR, MAY, JUN, JUL, AGO, SEP, OCT,
 -- Flags it converts with Convert.ToInt32 (CAM3SN, CAM5SN, ANUAL1, CAMBIO1, ODONT1, OFTAL1) are Yes/No.
 -- ESTAVIVO_P/_M are Integer 1/0: the import compares their text with "0", so a Yes/No "False" would become 1.
 
--- PERXSEC: periods of section V1. Dates go through Convert.ToDateTime. CONDICION* are the
+-- PERXSEC: periods of section V1. Dates go through Convert.ToDateTime (V1P2 has no end date). CONDICION* are the
 -- comparator+value texts that frmSeccionesPeriodosEdicion writes (e.g. '>=7'); a NULL becomes ''.
 CREATE TABLE perxsec (
   P_CODIGO VARCHAR(4) NOT NULL,
@@ -296,11 +297,12 @@ CREATE TABLE perxsec (
 );
 INSERT INTO perxsec (P_CODIGO, P_DESCRIP, S_CODIGO, FECHA_INI, FECHA_FIN, CONDICION, CONDICION1, CONDICION2) VALUES
   ('V1P1', '1er Cuatrim. V1', 'V1', '2024-03-01 00:00:00', '2024-06-30 00:00:00', '>=7', '>=4', '<4'),
-  ('V1P2', '2do Cuatrim. V1', 'V1', '2024-07-01 00:00:00', '2024-11-30 00:00:00', '>=7', '>=4', NULL);
+  ('V1P2', '2do Cuatrim. V1', 'V1', '2024-07-01 00:00:00', NULL, '>=7', '>=4', NULL);
 
 -- LEGAJOS: students, unpadded. SEXO/TD are numbers (Convert.ToInt32), DNI a Long (Convert.ToInt64),
 -- INASIS/INASIS_I/AMONEST Doubles (2.5 goes through "2,5" -> "2.5"). CODFAM is the old family code;
--- the import does not read it (it writes the first 9 characters of the padded MATRICULA).
+-- the import does not read it (it writes the first 9 characters of the padded MATRICULA). The row
+-- with a blank MATRICULA is not imported.
 CREATE TABLE legajos (
   MATRICULA VARCHAR(12) NOT NULL,
   CODFAM VARCHAR(9) NULL,
@@ -359,7 +361,11 @@ INSERT INTO legajos (MATRICULA, CODFAM, MARCADO, APELLIDO, NOMBRE, SEXO, CURSO, 
   ('V1003', 'V1F2', 'N', 'Gómez V1', 'Carlos', 1, '2AV1', 'Castelar', 'Mañana', 'Buenos Aires', 'Argentina',
    '2011-09-03 00:00:00', '2023', '2023-03-01 00:00:00', NULL, 3, 51345678, NULL, 'Colegio Sarmiento', 4, 1,
    'S', 'S', 2, NULL, NULL, NULL, NULL, NULL, NULL,
-   'Alumno V1003', 'Pasó de 1AV1', NULL, NULL, 'A', '11', '20', '1003', 'B', '4003');
+   'Alumno V1003', 'Pasó de 1AV1', NULL, NULL, 'A', '11', '20', '1003', 'B', '4003'),
+  ('', NULL, 'N', 'Sin Matrícula V1', 'Pedro', 1, '1AV1', NULL, NULL, NULL, NULL,
+   NULL, NULL, NULL, NULL, 1, NULL, NULL, NULL, 0, 0,
+   'N', 'N', 0, NULL, NULL, NULL, NULL, NULL, NULL,
+   NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL);
 
 -- MATXCUR: both subjects in both courses; teacher 29801 only on 29801/1AV1 (the others have none
 -- and are written with DOCENTE 0). CALIF/CERTIF/BOLETIN are 'S'/'N' texts.
