@@ -1,6 +1,6 @@
 -- Manager database (Config.xml <BaseManager>, manager_Sec by default): users, profiles, permissions,
 -- licence parameters, terminals and the list of school databases.
--- par_Version starts before 1.0.1, so BD.ActualizarBaseManager (BD.4.cs) runs every block on the first
+-- par_Version starts before 1.0.1, so BD.ActualizarBaseManager (BD_ActualizarBaseManager.cs) runs every block on the first
 -- data connection: it adds its own acceso/permiso rows and the column parametros.par_NombreBase.
 SET NAMES utf8mb4;
 
@@ -58,10 +58,10 @@ INSERT INTO perfil (prf_codigo, prf_descripcion) VALUES (1, 'Administrador');
 INSERT INTO usuario (usu_nombre, usu_descripcion, usu_Pass, usuprf_codigo) VALUES
   ('admin', 'Administrador', AES_ENCRYPT('admin', 'CLAVE_ENCRIPTAR_PLACEHOLDER'), 1);
 
--- Lock marker of BD.5.cs: usu_Resp = 'XYZ' means locked, 'Sistema' unlocked. It has no password.
+-- Lock marker of BD_Validaciones.cs: usu_Resp = 'XYZ' means locked, 'Sistema' unlocked. It has no password.
 INSERT INTO usuario (usu_nombre, usu_Resp) VALUES ('XYZ', 'Sistema');
 
--- Codes checked with PermisoAcceso that the upgrade does not add (BD.4.cs adds the rest).
+-- Codes checked with PermisoAcceso that the upgrade does not add (BD_ActualizarBaseManager.cs adds the rest).
 INSERT INTO acceso (acc_codigo, acc_menu, acc_descripcion, acc_accion) VALUES
   ('0000', 'Parámetros', 'Tablas', 'Acceso'),
   ('0151', 'Parámetros - Tablas', 'Secciones - Períodos', 'Agregar'),
