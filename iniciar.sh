@@ -29,11 +29,11 @@ done
 bash "$raiz/stubs/externos/preparar.sh" "$raiz/bin/SecretariaAlumnos"
 
 if [ "${1:-}" = "--solo-servidor" ] || ! mysql -uroot -e "USE manager_Sec" 2>/dev/null; then
-    bash "$raiz/002_SecretaraAlumnos/BaseDatos/cargar.sh"
+    bash "$raiz/SecretariaAlumnos/BaseDatos/cargar.sh"
 fi
 [ "${1:-}" = "--solo-servidor" ] && exit 0
 
-dotnet build "$raiz/002_SecretaraAlumnos/SecretaraAlumnos.csproj" -c Release -o "$raiz/bin/SecretariaAlumnos" >/dev/null
+dotnet build "$raiz/SecretariaAlumnos/SecretariaAlumnos.csproj" -c Release -o "$raiz/bin/SecretariaAlumnos" >/dev/null
 cd "$raiz/bin/SecretariaAlumnos"
 export LANG=es_AR.UTF-8 MONO_IOMAP=all MONO_HELP_VIEWER="$PWD/VisorAyuda.exe"
 if [ -n "${DISPLAY:-}" ]; then

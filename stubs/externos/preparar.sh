@@ -12,7 +12,7 @@ mkdir -p "$1" && cd "$1"
 # pide el nombre literal (ejecutable) y corre C:/MySQL/...; la apertura por el shell usa /MySQL.
 mkdir -p C:/MySQL/Backup/Manager C:/MySQL/FE C:/MySQL/SecNET
 [ -e /MySQL ] && [ ! -L /MySQL ] || ln -sfn "$PWD/C:/MySQL" /MySQL
-cp "$raiz/002_SecretaraAlumnos/FE/stat_orig.xml" C:/MySQL/FE/
+cp "$raiz/SecretariaAlumnos/FE/stat_orig.xml" C:/MySQL/FE/
 enlazar() { ln -sfn "$1" "C:/MySQL/$2"; ln -sfn "C:/MySQL/$2" "C:\\MySQL\\$2"; }
 enlazar "$(command -v mysqldump)" mysqldump.exe
 enlazar "$(command -v mysql)" mysql.exe
