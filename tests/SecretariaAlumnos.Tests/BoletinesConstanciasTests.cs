@@ -229,7 +229,7 @@ namespace SecretariaAlumnos.Tests
         /// Boletines > Notas Parciales, Imprimir and Enviar: the chosen period's grades of the
         /// card's subjects are staged for the course's student (RPTCalif, then rptcalif_mail), and
         /// both the printed card and the one mailed to the family as PDF carry the partial-grades
-        /// title TX_PARCIAL (issue 14: the mailed one used to carry TX_FINAL).
+        /// title TX_PARCIAL, not TX_FINAL.
         /// </summary>
         [Fact]
         public void NotasParcialesImprimeYEnviaElBoletinConElTituloParcial()

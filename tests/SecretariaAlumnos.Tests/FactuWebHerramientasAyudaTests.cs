@@ -688,7 +688,7 @@ namespace SecretariaAlumnos.Tests
         }
 
         /// <summary>
-        /// Issue 14: the related-system flag saved in paramcob is loaded when the records base is
+        /// The related-system flag saved in paramcob is loaded when the records base is
         /// connected, so the main window offers Copiar Datos a Cobranzas instead of Pasaje de Cursos.
         /// </summary>
         [Fact]

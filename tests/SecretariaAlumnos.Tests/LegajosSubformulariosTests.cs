@@ -87,7 +87,7 @@ namespace SecretariaAlumnos.Tests
         }
 
         /// <summary>
-        /// Issue 13, as the user meets it: a student added in Legajos (Agregar) is listed in Parte de
+        /// As the user meets it: a student added in Legajos (Agregar) is listed in Parte de
         /// Inasistencias for his course and gets an absence; his new family, saved in Familia with a
         /// responsible person, the father's personal address on file and only the mother's ticked,
         /// keeps each parent's document type and the other three addresses unticked; Parte de Inasistencias >
