@@ -25,7 +25,6 @@ namespace Secretaría_Alumnos
 
         private bool esAlta;
         private int codInas;
-        private bool grabacionOk;
 
         protected override void Dispose(bool disposing)
         {
@@ -231,8 +230,7 @@ namespace Secretaría_Alumnos
         {
             if (!ValidarDatos())
                 return;
-            GrabarDatos();
-            if (!grabacionOk)
+            if (!GrabarDatos())
                 return;
             // Clearing the fields lets another absence be added without closing the dialog. This
             // only happens when adding, since Aplicar is disabled in edit mode.
@@ -246,8 +244,7 @@ namespace Secretaría_Alumnos
         {
             if (!ValidarDatos())
                 return;
-            GrabarDatos();
-            if (!grabacionOk)
+            if (!GrabarDatos())
                 return;
             this.Close();
         }
@@ -285,7 +282,7 @@ namespace Secretaría_Alumnos
         /// <summary>
         /// Graba los datos de la inasistencia
         /// </summary>
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string sql;
             // The field shows a comma as the decimal separator, but the statement is built with a
@@ -296,11 +293,10 @@ namespace Secretaría_Alumnos
             {
                 sql = "INSERT INTO inasis (DESCRIPCIO, CANTIDAD, ABR) VALUES (" + SqlStr(txtDescripcion.Text) + ", ";
                 sql = sql + SqlStr(cant) + ", " + SqlStr(txtAbreviatura.Text) + ") ";
-                grabacionOk = Init.bd.EjecutarSentencia(sql);
-                if (!grabacionOk)
+                if (!Init.bd.EjecutarSentencia(sql))
                 {
                     MessageBox.Show("No se pudo agregar la inasistencia", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
+                    return false;
                 }
                 RegistroAccion("Alta de Inasistencia '" + txtDescripcion.Text + "', '" + cant + "', '" + txtAbreviatura.Text + "'.");
             }
@@ -309,14 +305,14 @@ namespace Secretaría_Alumnos
                 sql = "UPDATE inasis SET DESCRIPCIO = " + SqlStr(txtDescripcion.Text) + ", ";
                 sql = sql + "CANTIDAD = " + SqlStr(cant) + ", ABR = " + SqlStr(txtAbreviatura.Text) + " ";
                 sql = sql + "WHERE ID_INAS = " + SqlStr(codInas.ToString()) + " ";
-                grabacionOk = Init.bd.EjecutarSentencia(sql);
-                if (!grabacionOk)
+                if (!Init.bd.EjecutarSentencia(sql))
                 {
                     MessageBox.Show("No se pudo actualizar la inasistencia", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
+                    return false;
                 }
                 RegistroAccion("Modificación de Inasistencia '" + codInas.ToString() + " - " + txtDescripcion.Text + "'.");
             }
+            return true;
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ namespace Secretaría_Alumnos
     public partial class frmLegajosFichaMedica : FrmBase
     {
         private string mat;
-        private bool grabado;
 
         /// <summary>
         /// Form for the medical record of one student; the record lives in f_medic and is keyed by
@@ -37,8 +36,7 @@ namespace Secretaría_Alumnos
             if (!PermisoAcceso("1051", "Legajos - Ficha Médica - Modificar")) { return; }
             if (!ValidarDatos()) { return; }
             // The form closes after GrabarDatos only when the database write succeeds.
-            GrabarDatos();
-            if (!grabado) { return; }
+            if (!GrabarDatos()) { return; }
             this.Close();
         }
 
@@ -171,7 +169,7 @@ namespace Secretaría_Alumnos
             Rs.Close();
         }
 
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string sql;
             string f, fecha;
@@ -291,13 +289,12 @@ namespace Secretaría_Alumnos
             if (!Init.bd.EjecutarSentencia(sql))
             {
                 MessageBox.Show("No se pudieron grabar los datos de la Ficha Médica", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                grabado = false;
-                return;
+                return false;
             }
-            grabado = true;
 
             // The change is logged only after a successful save.
             RegistroAccion("Actualización de Ficha Médica. Legajo: '" + mat + "'.");
+            return true;
         }
         
         /// <summary>

@@ -11,7 +11,6 @@ namespace Secretaría_Alumnos
     {
         private bool esAlta;
         private int codMat;
-        private bool grabado;
     
         /// <summary>
         /// codMateria is used only when alta is false; in create mode the code comes from
@@ -54,8 +53,7 @@ namespace Secretaría_Alumnos
         {
             if (ValidarDatos() == false)
                 return;
-            GrabarDatos();
-            if (!grabado)
+            if (!GrabarDatos())
                 return;
             LimpiarCampos();
         }
@@ -64,8 +62,7 @@ namespace Secretaría_Alumnos
         {
             if (ValidarDatos() == false)
                 return;
-            GrabarDatos();
-            if (!grabado)
+            if (!GrabarDatos())
                 return;
             this.Close();
         }
@@ -80,10 +77,9 @@ namespace Secretaría_Alumnos
             cboTipo.SelectedValue = "P";
         }
 
-        private void GrabarDatos()
+        private bool GrabarDatos()
         {
             string Consulta;
-            grabado = false;
 
             if (esAlta)
             {
@@ -97,11 +93,10 @@ namespace Secretaría_Alumnos
                 if (Init.bd.EjecutarSentencia(Consulta) == false)
                 {
                     MessageBox.Show("No se pudo agregar la materia", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
+                    return false;
                 }
 
                 RegistroAccion("Alta de Materia '" + txtCodigo.Text + " - " + txtDescripcion.Text + "'.");
-                grabado = true;
             }
             else
             {
@@ -115,11 +110,11 @@ namespace Secretaría_Alumnos
                 if (Init.bd.EjecutarSentencia(Consulta) == false)
                 {
                     MessageBox.Show("No se pudo actualizar la materia", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
+                    return false;
                 }
                 RegistroAccion("Modificación de Materia '" + codMat.ToString() + " - " + txtDescripcion.Text + "'.");
-                grabado = true;
             }
+            return true;
         }
 
         /// <summary>

@@ -6,7 +6,6 @@ namespace Secretaría_Alumnos
 	public partial class frmSeccionesObservaciones : FrmBase
 	{
 		private string codSeccion;
-		private bool datosGrabados;
 
 		public frmSeccionesObservaciones(string codSec)
 		{
@@ -48,7 +47,7 @@ namespace Secretaría_Alumnos
 			}
 		}
 
-		private void GrabarDatos()
+		private bool GrabarDatos()
 		{
 			string Consulta = "UPDATE seccion SET " +
 							  "OBSDELAN = " + SqlStr(txtFrente.Text) + ", ";
@@ -58,21 +57,20 @@ namespace Secretaría_Alumnos
 
 			// A failed update shows the error and stops here, so nothing is logged and the dialog
 			// stays open.
-			datosGrabados = Init.bd.EjecutarSentencia(Consulta);
-			if (!datosGrabados)
+			if (!Init.bd.EjecutarSentencia(Consulta))
 			{
 				MessageBox.Show("No se pudo actualizar el período", "ERROR",
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
-				return;
+				return false;
 			}
 
 			RegistroAccion("Modificación de Observaciones. Sección '" + codSeccion + "'.");
+			return true;
 		}
 
 		private void cmdAceptar_Click(object sender, EventArgs e)
 		{
-			GrabarDatos();
-			if (datosGrabados)
+			if (GrabarDatos())
 				Close();
 		}
 
