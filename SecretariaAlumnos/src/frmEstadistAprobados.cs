@@ -526,7 +526,6 @@ namespace Secretaría_Alumnos
         private bool ValidarDatos()
         {
             int codeSel = 0;
-            float notaAprobValida;
 
             if (grpCursos.Visible)
             {
@@ -582,7 +581,7 @@ namespace Secretaría_Alumnos
                 return false;
             }
 
-            if (txtNotaAprob.Text.Length == 0 || !float.TryParse(txtNotaAprob.Text, out notaAprobValida))
+            if (txtNotaAprob.Text.Length == 0 || !float.TryParse(txtNotaAprob.Text, out _))
             {
                 MessageBox.Show("Debe ingresar la Nota de aprobación.", "Ingresar Nota de aprobación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtNotaAprob.Focus();

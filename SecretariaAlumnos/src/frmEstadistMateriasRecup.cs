@@ -440,7 +440,6 @@ namespace Secretaría_Alumnos {
 
         private bool ValidarDatos() {
             int cont = 0;
-            float notaAprobValida;
 
             if (grpCursos.Visible) {
                 foreach (DataGridViewRow row in grdCursos.Rows) {
@@ -473,7 +472,7 @@ namespace Secretaría_Alumnos {
 
             // The pass mark must also parse as a number, because CumpleCondicionPeriodoNota
             // converts it for every grade.
-            if (txtNotaAprob.Text.Length == 0 || !float.TryParse(txtNotaAprob.Text, out notaAprobValida)) {
+            if (txtNotaAprob.Text.Length == 0 || !float.TryParse(txtNotaAprob.Text, out _)) {
                 MessageBox.Show("Debe ingresar la Nota de aprobación.", "Ingresar Nota de aprobación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtNotaAprob.Focus();
                 return false;
