@@ -189,7 +189,7 @@ namespace Secretaría_Alumnos
 
             WebClient d_FileSetup = new WebClient();
             WebClient d_FileActualizacion = new WebClient();
-            string updatePath = "http://www.updates.example/downloads/";
+            string updatePath = "https://www.updates.example/downloads/";
             updateFileName = "SecNET.zip";
 
             downFile = updatePath + updateFileName;
