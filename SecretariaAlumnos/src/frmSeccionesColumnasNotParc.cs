@@ -184,9 +184,10 @@ namespace Secretaría_Alumnos
 
         /// <summary>
         /// Replaces all title rows of the section and stores the column count. All 20 rows are
-        /// always inserted, disabled columns included, so their text is kept. A failing insert or
-        /// count update shows a message and returns false, with nothing logged, so the dialog keeps
-        /// the typed titles.
+        /// always inserted, disabled columns included, so their text is kept. The delete, insert and
+        /// count update are one transaction: a failing insert or count update rolls back, shows a
+        /// message and returns false, with nothing logged, so the stored titles stay and the dialog
+        /// keeps the typed ones.
         /// </summary>
         private bool GrabarDatos()
         {
@@ -194,6 +195,7 @@ namespace Secretaría_Alumnos
 
             // Deleting first keeps a single set of rows per section. Otherwise the insert would
             // add a second set next to the old one.
+            Init.bd.EjecutarSentencia("START TRANSACTION");
             if (this.ExisteTitulosColumnasSeccion())
                 this.LimpiarTitulosColumnasSeccion();
 
@@ -221,9 +223,10 @@ namespace Secretaría_Alumnos
             SQL += "(" + this.SqlStr(codSeccion) + ", '19', " + this.SqlStr(txtCol19.Text) + ", " + this.SqlStr(txtAbrev19.Text) + "), ";
             SQL += "(" + this.SqlStr(codSeccion) + ", '20', " + this.SqlStr(txtCol20.Text) + ", " + this.SqlStr(txtAbrev20.Text) + ") ";
 
-            // The old rows may already be deleted at this point.
+            // If this fails, the rollback puts back the old rows deleted above.
             if (!Init.bd.EjecutarSentencia(SQL))
             {
+                Init.bd.EjecutarSentencia("ROLLBACK");
                 MessageBox.Show("Error al Grabar Títulos de Columnas de la Sección", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
@@ -232,9 +235,11 @@ namespace Secretaría_Alumnos
             SQL = "UPDATE seccion SET COLUMNAS_NP = " + this.SqlStr(cantCols.ToString()) + " WHERE S_CODIGO = " + this.SqlStr(codSeccion) + " ";
             if (!Init.bd.EjecutarSentencia(SQL))
             {
+                Init.bd.EjecutarSentencia("ROLLBACK");
                 MessageBox.Show("Error al Grabar Títulos de Columnas de la Sección", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
+            Init.bd.EjecutarSentencia("COMMIT");
 
             this.RegistroAccion("Modificación de Títulos de Columnas. Sección '" + codSeccion + "'.");
             return true;

@@ -143,6 +143,37 @@ namespace SecretariaAlumnos.Tests
             }
         }
 
+        /// <summary>
+        /// A 10-character abbreviation (the box takes 10, the column 8): the titles are not saved,
+        /// the dialog stays open, and the section keeps its saved titles.
+        /// </summary>
+        [Fact]
+        public void TitulosDeColumnasQueNoSeGrabanDejanLosGuardados()
+        {
+            Soporte.Conectar();
+            const string titulos = "SELECT GROUP_CONCAT(CONCAT_WS('|', NRO_COL, DESCRIPCION, ABREV) ORDER BY NRO_COL SEPARATOR ';') FROM tit_col_np WHERE S_CODIGO = 'Z8'";
+            try
+            {
+                Soporte.Ejecutar("INSERT INTO seccion (S_CODIGO, S_DESCRIP, COLUMNAS_NP) VALUES ('Z8', 'Z8 Sección', 5)");
+                Soporte.Ejecutar("INSERT INTO tit_col_np (S_CODIGO, NRO_COL, DESCRIPCION, ABREV) VALUES ('Z8', 1, 'Z8 Primera', 'Z8P'), ('Z8', 2, 'Z8 Segunda', 'Z8S')");
+                bool abierto = false;
+                // As frmTablas' Columnas de Notas Parciales opens it, for the chosen section.
+                Dialogos d = Soporte.Mostrar(new frmSeccionesColumnasNotParc("Z8"), f =>
+                {
+                    Soporte.Campo<TextBox>(f, "txtAbrev01").Text = "Z8Abrevia1";
+                    Soporte.Click(f, "cmdAceptar");
+                    abierto = f.Visible;
+                });
+                Assert.Contains("ERROR: Error al Grabar Títulos de Columnas de la Sección", d.Mensajes);
+                Assert.True(abierto);
+                Assert.Equal("1|Z8 Primera|Z8P;2|Z8 Segunda|Z8S", Soporte.Valor(titulos));
+            }
+            finally
+            {
+                Soporte.Ejecutar("DELETE FROM tit_col_np WHERE S_CODIGO = 'Z8'; DELETE FROM seccion WHERE S_CODIGO = 'Z8'");
+            }
+        }
+
         [Fact]
         public void GeneradorListaLosAlumnosDelFiltro()
         {
