@@ -518,9 +518,12 @@ namespace Secretaría_Alumnos
             // eliminar todas las notas del período seleccionado
             query = "DELETE FROM parcial WHERE MATRICULA = " + SqlStr(mat) + " AND CURSO = " + SqlStr(curso) + " ";
             query += "AND P_CODIGO = " + SqlStr(periodoCod) + " ";
+            Init.bd.EjecutarSentencia("START TRANSACTION");
             if (!Init.bd.EjecutarSentencia(query))
             {
                 MessageBox.Show("Error al grabar notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Init.bd.EjecutarSentencia("ROLLBACK");
+                return;
             }
 
             // grabar las notas
@@ -551,15 +554,17 @@ namespace Secretaría_Alumnos
                     }
                 }
                 query += ") ";
-                // If the insert fails, the user sees a message and the loop goes on with the other
-                // subjects. The rows deleted above are not put back.
+                // If the insert fails, the user sees a message and the whole save is rolled back.
                 if (grabar && !Init.bd.EjecutarSentencia(query))
                 {
                     MessageBox.Show("Error al grabar notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Init.bd.EjecutarSentencia("ROLLBACK");
+                    return;
                 }
             }
+            Init.bd.EjecutarSentencia("COMMIT");
 
-            // The action is logged even when the delete or some inserts failed.
+            // The action is logged only when the whole save was committed.
             RegistroAccion("Edición de Notas Parciales por Alumno. Legajo: " + mat + " (" + txtNombre.Text + "). Período: '" +
                 periodoCod + "'. Curso '" + curso + "'.");
         }

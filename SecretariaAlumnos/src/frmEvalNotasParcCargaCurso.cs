@@ -580,9 +580,12 @@ namespace Secretaría_Alumnos
             periodo = cboPeriodo.SelectedValue.ToString();
             strSQL = "DELETE FROM parcial WHERE CURSO = " + SqlStr(curso) + " AND M_CODIGO = " + SqlStr(codigo.ToString()) + " ";
             strSQL = strSQL + "AND P_CODIGO = " + SqlStr(periodo) + " "; 
+            Init.bd.EjecutarSentencia("START TRANSACTION");
             if (!Init.bd.EjecutarSentencia(strSQL))
             {
                 MessageBox.Show("Error al grabar notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                Init.bd.EjecutarSentencia("ROLLBACK");
+                return;
             }
 
             for (i = 0; i < grdPendientes.Rows.Count; i++)
@@ -616,9 +619,12 @@ namespace Secretaría_Alumnos
                     if (!Init.bd.EjecutarSentencia(strSQL))
                     {
                         MessageBox.Show("Error al grabar notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        Init.bd.EjecutarSentencia("ROLLBACK");
+                        return;
                     }
                 }
             }
+            Init.bd.EjecutarSentencia("COMMIT");
             // The change is logged once per save, not once per student.
             RegistroAccion("Edición de Notas Parciales por Curso. Materia: '" + cboMateria.Text +
                 "'. Período: '" + periodo + "'. Curso '" + curso + "'.");
