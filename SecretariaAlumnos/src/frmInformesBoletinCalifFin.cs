@@ -1339,6 +1339,7 @@ namespace Secretaría_Alumnos
                     if (Convert.ToInt16(dr["USA_SSL"]) == 0) useSSL = false;
                     else useSSL = true;
                 } else {
+                    dr.Close();
                     return false;
                 }
                 dr.Close();

@@ -299,6 +299,8 @@ namespace Secretaría_Alumnos {
             // name, e.g. "12/3" gives "bol_12_3.pdf".
             lugar = pathPDF + "\\bol_" + lugar.Replace('/', '_') + ".pdf";
             rd.ExportToDisk(ExportFormatType.PortableDocFormat, lugar);
+            rd.Close();
+            rd.Dispose();
             return lugar;
         }
 
@@ -337,8 +339,7 @@ namespace Secretaría_Alumnos {
                     if (Convert.ToInt16(da["USA_SSL"]) == 0) { vSSL = false; }
                     else { vSSL = true; }
                 }
-                else
-                    return false;
+                else { da.Close(); return false; }
                 da.Close();
 
                 // Semicolons become commas because MailMessage accepts several recipients as a

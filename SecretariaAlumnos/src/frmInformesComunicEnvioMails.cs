@@ -389,8 +389,7 @@ namespace Secretaría_Alumnos
             }
             else
             {
-                // Returning here leaves LeerMail open, so the Close below only runs when a row was
-                // found.
+                LeerMail.Close();
                 return false;
             }
 
