@@ -521,8 +521,8 @@ namespace Secretaría_Alumnos
             Init.bd.EjecutarSentencia("START TRANSACTION");
             if (!Init.bd.EjecutarSentencia(query))
             {
-                MessageBox.Show("Error al grabar notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Init.bd.EjecutarSentencia("ROLLBACK");
+                MessageBox.Show("Error al grabar notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -557,8 +557,8 @@ namespace Secretaría_Alumnos
                 // If the insert fails, the user sees a message and the whole save is rolled back.
                 if (grabar && !Init.bd.EjecutarSentencia(query))
                 {
-                    MessageBox.Show("Error al grabar notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Init.bd.EjecutarSentencia("ROLLBACK");
+                    MessageBox.Show("Error al grabar notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }

@@ -583,8 +583,8 @@ namespace Secretaría_Alumnos
             Init.bd.EjecutarSentencia("START TRANSACTION");
             if (!Init.bd.EjecutarSentencia(strSQL))
             {
-                MessageBox.Show("Error al grabar notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 Init.bd.EjecutarSentencia("ROLLBACK");
+                MessageBox.Show("Error al grabar notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
 
@@ -618,8 +618,8 @@ namespace Secretaría_Alumnos
                 {
                     if (!Init.bd.EjecutarSentencia(strSQL))
                     {
-                        MessageBox.Show("Error al grabar notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         Init.bd.EjecutarSentencia("ROLLBACK");
+                        MessageBox.Show("Error al grabar notas", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
                 }

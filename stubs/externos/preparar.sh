@@ -36,13 +36,15 @@ echo "Sustituto del paquete de actualización (stubs/externos)." > "$raiz/bin/ac
 certificados="$raiz/bin/certificados"
 if [ ! -e "$certificados/servidor.pem" ]; then
     mkdir -p "$certificados"
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=CA local de Secretaria" \
-        -keyout "$certificados/ca.key" -out "$certificados/ca.pem" 2>>"$certificados/openssl.log"
-    openssl req -new -newkey rsa:2048 -nodes -subj "/CN=www.updates.example" \
-        -keyout "$certificados/servidor.key" -out "$certificados/servidor.csr" 2>>"$certificados/openssl.log"
-    openssl x509 -req -days 825 -in "$certificados/servidor.csr" -CA "$certificados/ca.pem" \
-        -CAkey "$certificados/ca.key" -CAcreateserial -out "$certificados/servidor.pem" \
-        -extfile <(printf 'subjectAltName=DNS:www.updates.example\nextendedKeyUsage=serverAuth\n') 2>>"$certificados/openssl.log"
+    {
+        openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=CA local de Secretaria" \
+            -keyout "$certificados/ca.key" -out "$certificados/ca.pem"
+        openssl req -new -newkey rsa:2048 -nodes -subj "/CN=www.updates.example" \
+            -keyout "$certificados/servidor.key" -out "$certificados/servidor.csr"
+        openssl x509 -req -days 825 -in "$certificados/servidor.csr" -CA "$certificados/ca.pem" \
+            -CAkey "$certificados/ca.key" -CAcreateserial -out "$certificados/servidor.pem" \
+            -extfile <(printf 'subjectAltName=DNS:www.updates.example\nextendedKeyUsage=serverAuth\n')
+    } 2>"$certificados/openssl.log"
 fi
 ca=/usr/local/share/ca-certificates/secretaria-local.crt
 if ! cmp -s "$certificados/ca.pem" "$ca"; then
